@@ -16,6 +16,16 @@ namespace DevExpress.Utils
         public Font Font { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
     }
+
+    public enum DefaultBoolean { True, False, Default }
+
+    public enum FormatType { None, Numeric, DateTime, Custom }
+
+    public class FormatInfo
+    {
+        public FormatType FormatType { get; set; }
+        public string FormatString { get; set; } = "";
+    }
 }
 
 namespace DevExpress.XtraEditors.Controls
@@ -57,10 +67,77 @@ namespace DevExpress.XtraEditors
     }
 }
 
-namespace DevExpress.XtraReports.UI
+namespace DevExpress.XtraEditors.Controls
 {
-    // Reports are a renderer that is not rebuilt here: a report only keeps what it is given.
-    public class XtraReport : System.ComponentModel.Component
+    public enum ButtonPredefines { Glyph, Combo, DropDown, Ellipsis, Close, OK, Delete }
+
+    public class EditorButton
     {
+        public EditorButton() { }
+        public EditorButton(ButtonPredefines kind) { Kind = kind; }
+        public ButtonPredefines Kind { get; set; }
+    }
+
+    public class EditorButtonCollection : System.Collections.ObjectModel.Collection<EditorButton>
+    {
+        public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
+    }
+
+    // The items of a combo box editor: the grid's drop-down reads them each time it opens.
+    public class ComboBoxItemCollection : System.Collections.ObjectModel.Collection<object>
+    {
+        public void AddRange(object[] items) { foreach (var i in items) Add(i); }
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    // An in-place editor's settings, shared by the grid columns whose ColumnEdit it is.
+    public class RepositoryItem : System.ComponentModel.Component, System.ComponentModel.ISupportInitialize
+    {
+        public string Name { get; set; }
+        public bool AutoHeight { get; set; } = true;
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class RepositoryItemComboBox : RepositoryItem
+    {
+        public Controls.EditorButtonCollection Buttons { get; } = new Controls.EditorButtonCollection();
+        public Controls.ComboBoxItemCollection Items { get; } = new Controls.ComboBoxItemCollection();
+    }
+
+    public class RepositoryItemCollection : System.Collections.ObjectModel.Collection<RepositoryItem>
+    {
+        public void AddRange(RepositoryItem[] items) { foreach (var i in items) Add(i); }
+    }
+}
+
+namespace DevExpress.XtraEditors.DXErrorProvider
+{
+    // Shows an error icon beside a control, through WinForms' own ErrorProvider.
+    public class DXErrorProvider : ErrorProvider
+    {
+        public DXErrorProvider() { }
+        public DXErrorProvider(System.ComponentModel.IContainer container) : base(container) { }
+    }
+}
+
+namespace DevExpress.XtraEditors.ViewInfo
+{
+    // The display state of an editor: nothing is drawn by the stand-in, so it holds only its bounds.
+    public class BaseEditViewInfo
+    {
+        public Rectangle Bounds { get; set; }
+    }
+}
+
+namespace DevExpress.LookAndFeel
+{
+    // Keeps the chosen skin's name; the stand-in draws no skins.
+    public class UserLookAndFeel
+    {
+        public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
+        public string SkinName { get; set; } = "DevExpress Style";
     }
 }

@@ -127,7 +127,7 @@ namespace ValvoFen.UControlsHospital
         private void searchTxt_TextChanged(object sender, EventArgs e)
         {
             prSearchQry = "Select * From priceList Where Item Like '%" + SqlText(searchTxt.Text) + "%'";
-            dataGridView1.DataSource = invClass.dataget(prSearchQry, "get");
+            dataGridView1.DataSource = mmAc.dataget(prSearchQry, "get");
             dataGridView1.Columns[0].Visible = false;
             dataGridView1.Columns[3].Visible = false;
             dataGridView1.Columns[1].Width = 200;

@@ -1,0 +1,372 @@
+-- ValvoFen database: the tables and starting rows the program uses (T-SQL for SQL Server; also run by the
+-- SQL Server stand-in in stubs/SqlServer). Each module adds the tables its screens read and write.
+
+-- Users and their permissions (LoginPage, MainPageFrm.UsersPerm). Password_ holds the string of the password's GetHashCode().
+CREATE TABLE usersTbl (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    EmpID int NULL,
+    UserName nvarchar(50) NOT NULL,
+    Password_ nvarchar(50) NULL,
+    Department nvarchar(50) NULL,
+    AdminPerm bit NOT NULL DEFAULT ((0)),
+    AddAccountPerm bit NOT NULL DEFAULT ((0)),
+    EditAccountPerm bit NOT NULL DEFAULT ((0)),
+    AddJVPerm bit NOT NULL DEFAULT ((0)),
+    UpdateJVPerm bit NOT NULL DEFAULT ((0)),
+    DeleteJVPerm bit NOT NULL DEFAULT ((0)),
+    ClosingDays bit NOT NULL DEFAULT ((0)),
+    ReOpenDayPerm bit NOT NULL DEFAULT ((0)),
+    ClosingMonthPerm bit NOT NULL DEFAULT ((0)),
+    ReOpenMonthPerm bit NOT NULL DEFAULT ((0)),
+    ShowPLPerm bit NOT NULL DEFAULT ((0)),
+    ShowBalancePerm bit NOT NULL DEFAULT ((0)),
+    ChangeCurrencyPerm bit NOT NULL DEFAULT ((0)),
+    UpdateClosedJVPerm bit NOT NULL DEFAULT ((0)),
+    DeleteClosedJVPerm bit NOT NULL DEFAULT ((0)),
+    AllocationPerm bit NOT NULL DEFAULT ((0)),
+    SplitPerm bit NOT NULL DEFAULT ((0)),
+    AddCases bit NOT NULL DEFAULT ((0)),
+    UpdateCases bit NOT NULL DEFAULT ((0)),
+    CloseCases bit NOT NULL DEFAULT ((0)),
+    OpenClosedCases bit NOT NULL DEFAULT ((0)),
+    UpdateClosedCases bit NOT NULL DEFAULT ((0)),
+    AddInvoices bit NOT NULL DEFAULT ((0)),
+    UpdateInvoices bit NOT NULL DEFAULT ((0)),
+    ClearInvoice bit NOT NULL DEFAULT ((0)),
+    addEditHotels bit NOT NULL DEFAULT ((0)),
+    addEditInsCOmp bit NOT NULL DEFAULT ((0)),
+    addEditTravelAg bit NOT NULL DEFAULT ((0)),
+    addEditLocation bit NOT NULL DEFAULT ((0)),
+    addEditDoctors bit NOT NULL DEFAULT ((0)),
+    addEditMedical bit NOT NULL DEFAULT ((0)),
+    addEditLab bit NOT NULL DEFAULT ((0)),
+    addEditPlist bit NOT NULL DEFAULT ((0)),
+    addEditNationality bit NOT NULL DEFAULT ((0)),
+    NewItemPerm bit NOT NULL DEFAULT ((0)),
+    EditItemPerm bit NOT NULL DEFAULT ((0)),
+    ShowBPricePerm bit NOT NULL DEFAULT ((0)),
+    ShowProfitPerm bit NOT NULL DEFAULT ((0)),
+    DeleteItemPerm bit NOT NULL DEFAULT ((0)),
+    SellingPerm bit NOT NULL DEFAULT ((0)),
+    NewCSTPerm bit NOT NULL DEFAULT ((0)),
+    EditCSTPerm bit NOT NULL DEFAULT ((0)),
+    DeleteCSTPerm bit NOT NULL DEFAULT ((0)),
+    ReturnSellPerm bit NOT NULL DEFAULT ((0)),
+    DeleteSInvPerm bit NOT NULL DEFAULT ((0)),
+    ReceivingPerm bit NOT NULL DEFAULT ((0)),
+    NewSPLPerm bit NOT NULL DEFAULT ((0)),
+    EditSPLPerm bit NOT NULL DEFAULT ((0)),
+    DeleteSPLPerm bit NOT NULL DEFAULT ((0)),
+    ReturnRecievePerm bit NOT NULL DEFAULT ((0)),
+    DeleteRInvPerm bit NOT NULL DEFAULT ((0)),
+    TaxPerm bit NOT NULL DEFAULT ((0)),
+    DiscountPerm bit NOT NULL DEFAULT ((0)),
+    changeSellPrice bit NOT NULL DEFAULT ((0))
+)
+GO
+
+-- Departments and the location each one works in (LoginPage's department list).
+CREATE TABLE Emp_Dep_Tbl (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    DepName nvarchar(50) NOT NULL,
+    LocationName nvarchar(50) NULL
+)
+GO
+
+-- Closed days: the system date is the day after the last one (LoginPage, MainPageFrm.closingDays).
+CREATE TABLE closingDaysTbl (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ss_Date datetime NOT NULL,
+    ss_Old decimal(18,2) NOT NULL DEFAULT ((0)),
+    ss_In decimal(18,2) NOT NULL DEFAULT ((0)),
+    saveName nvarchar(50) NULL
+)
+GO
+
+-- Accounting periods 'yyyyMM'; the last one is the open period (Status 'Opened' or 'Closed').
+CREATE TABLE Periods_Tbl (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Period nvarchar(6) NOT NULL,
+    Status nvarchar(20) NOT NULL DEFAULT (N'Opened'),
+    stockAmount decimal(18,2) NOT NULL DEFAULT ((0))
+)
+GO
+
+-- Held (open shift) invoices: a row with InvNo != 0 keeps the day from being closed.
+CREATE TABLE Inv_Hold (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    InvNo int NOT NULL DEFAULT ((0))
+)
+GO
+
+-- Features shown ('Yes'/'No') and the backup folder (BackUp_Path1 + BackUp_Path2).
+CREATE TABLE ShownFetures (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Hospital nvarchar(10) NOT NULL DEFAULT (N'No'),
+    Inventory nvarchar(10) NOT NULL DEFAULT (N'No'),
+    ChangeInvDate nvarchar(10) NOT NULL DEFAULT (N'No'),
+    BarCode nvarchar(10) NOT NULL DEFAULT (N'No'),
+    BackUp_Path1 nvarchar(255) NOT NULL DEFAULT (N''),
+    BackUp_Path2 nvarchar(255) NOT NULL DEFAULT (N'')
+)
+GO
+
+-- Folder of the images printed on reports.
+CREATE TABLE Report1Tbl (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    RptImgPath nvarchar(255) NOT NULL DEFAULT (N'')
+)
+GO
+
+CREATE TABLE ImgLinks (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    imgpath1 nvarchar(255) NOT NULL DEFAULT (N'')
+)
+GO
+
+-- Starting rows
+INSERT INTO Emp_Dep_Tbl (DepName, LocationName) VALUES (N'Administrator', N'Main')
+GO
+
+-- password 'admin': "admin".GetHashCode() under Mono is 66403596
+INSERT INTO usersTbl (EmpID, UserName, Password_, Department,
+    AdminPerm, AddAccountPerm, EditAccountPerm, AddJVPerm, UpdateJVPerm, DeleteJVPerm, ClosingDays, ReOpenDayPerm, ClosingMonthPerm,
+    ReOpenMonthPerm, ShowPLPerm, ShowBalancePerm, ChangeCurrencyPerm, UpdateClosedJVPerm, DeleteClosedJVPerm, AllocationPerm, SplitPerm,
+    AddCases, UpdateCases, CloseCases, OpenClosedCases, UpdateClosedCases, AddInvoices, UpdateInvoices, ClearInvoice,
+    addEditHotels, addEditInsCOmp, addEditTravelAg, addEditLocation, addEditDoctors, addEditMedical, addEditLab, addEditPlist, addEditNationality,
+    NewItemPerm, EditItemPerm, ShowBPricePerm, ShowProfitPerm, DeleteItemPerm, SellingPerm, NewCSTPerm, EditCSTPerm, DeleteCSTPerm,
+    ReturnSellPerm, DeleteSInvPerm, ReceivingPerm, NewSPLPerm, EditSPLPerm, DeleteSPLPerm, ReturnRecievePerm, DeleteRInvPerm,
+    TaxPerm, DiscountPerm, changeSellPrice)
+VALUES (1, N'admin', N'66403596', N'Administrator',
+    1, 1, 1, 1, 1, 1, 1, 1, 1,
+    1, 1, 1, 1, 1, 1, 1, 1,
+    1, 1, 1, 1, 1, 1, 1, 1,
+    1, 1, 1, 1, 1, 1, 1, 1, 1,
+    1, 1, 1, 1, 1, 1, 1, 1, 1,
+    1, 1, 1, 1, 1, 1, 1, 1,
+    1, 1, 1)
+GO
+
+-- the last closed day is yesterday, so the program opens on today
+INSERT INTO closingDaysTbl (ss_Date, ss_Old, ss_In, saveName) VALUES (DATEADD(day, -1, CAST(GETDATE() AS date)), 0, 0, N'All')
+GO
+
+INSERT INTO Periods_Tbl (Period, Status, stockAmount) VALUES (CONVERT(nvarchar(6), GETDATE(), 112), N'Opened', 0)
+GO
+
+SET IDENTITY_INSERT ShownFetures ON
+INSERT INTO ShownFetures (ID, Hospital, Inventory, ChangeInvDate, BarCode, BackUp_Path1, BackUp_Path2) VALUES (1, N'Yes', N'Yes', N'No', N'No', N'', N'')
+SET IDENTITY_INSERT ShownFetures OFF
+GO
+
+INSERT INTO Report1Tbl (RptImgPath) VALUES (N'')
+INSERT INTO ImgLinks (imgpath1) VALUES (N'')
+GO
+
+-- Accounts (issue 4)
+CREATE TABLE Accounts_Main (
+    Dep_ID int IDENTITY(1,1) PRIMARY KEY,
+    Dep_Name nvarchar(100) NULL,
+    Depit_Credit nvarchar(10) NULL,
+    Active bit NOT NULL DEFAULT 1
+);
+GO
+CREATE TABLE Accounts_Items (
+    Account_ID nvarchar(50) NOT NULL PRIMARY KEY,
+    Account_Name nvarchar(150) NULL,
+    Dep_Code int NULL,
+    Acc_Type nvarchar(50) NULL,
+    Active bit NOT NULL DEFAULT 1
+);
+GO
+CREATE TABLE JornalTypes_Tbl (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    Jornal_Type nvarchar(100) NULL,
+    Transaction_Ref nvarchar(50) NULL
+);
+GO
+CREATE TABLE CurrenciesTbl (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    Curr nvarchar(20) NULL,
+    Value decimal(18,4) NULL,
+    ChangeDate datetime NULL,
+    Report bit NOT NULL DEFAULT 0
+);
+GO
+CREATE TABLE Curr_History_Tbl (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    Curr nvarchar(20) NULL,
+    Value decimal(18,4) NULL,
+    ChangeDate datetime NULL
+);
+GO
+CREATE TABLE Location_Tbl (
+    LocationID int IDENTITY(1,1) PRIMARY KEY,
+    LocationName nvarchar(100) NULL
+);
+GO
+CREATE TABLE Hotels (
+    Hotel_ID int IDENTITY(1,1) PRIMARY KEY,
+    Hotel_name nvarchar(100) NULL
+);
+GO
+CREATE TABLE Travel_Agency (
+    Agent_ID int IDENTITY(1,1) PRIMARY KEY,
+    Agent_name nvarchar(100) NULL
+);
+GO
+CREATE TABLE InsuranceComp (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    insComp_Name nvarchar(100) NULL
+);
+GO
+CREATE TABLE JV (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    JV_Num int NOT NULL,
+    Comment nvarchar(500) NULL,
+    remarks nvarchar(500) NULL,
+    JournalType nvarchar(100) NULL,
+    Transaction_Ref nvarchar(50) NULL,
+    AddDate datetime NULL,
+    AddUser nvarchar(50) NULL,
+    Period nvarchar(6) NULL,
+    JV_Status nvarchar(20) NULL,
+    PostedDate datetime NULL,
+    PostedUser nvarchar(50) NULL
+);
+GO
+CREATE TABLE JV_Details (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    JV_Num int NOT NULL,
+    Acc_Code nvarchar(50) NULL,
+    Description nvarchar(500) NULL,
+    remarks nvarchar(500) NULL,
+    referance nvarchar(100) NULL,
+    DepitAmount decimal(18,2) NOT NULL DEFAULT 0,
+    CreditAmount decimal(18,2) NOT NULL DEFAULT 0,
+    Curr nvarchar(20) NULL,
+    CurrValue decimal(18,4) NOT NULL DEFAULT 1,
+    AmountEGP AS ((DepitAmount - CreditAmount) * CurrValue),
+    Location_Name nvarchar(100) NULL,
+    Location_ID int NULL,
+    HotelName nvarchar(100) NULL,
+    TravelAgency nvarchar(100) NULL,
+    InsuranceComp nvarchar(100) NULL,
+    AttachFile nvarchar(500) NULL,
+    Allocation_Marker nvarchar(50) NULL,
+    Allocation_Ref nvarchar(50) NULL,
+    Allocation_Period nvarchar(6) NULL,
+    Allocated_By nvarchar(50) NULL,
+    Allocation_Date datetime NULL,
+    Split_Original_Line int NULL,
+    Split_Date datetime NULL,
+    Split_Reference nvarchar(50) NULL,
+    Split_By nvarchar(50) NULL
+);
+GO
+CREATE TABLE JV_Hold (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    JV_Num int NOT NULL,
+    Description nvarchar(500) NULL,
+    Comment nvarchar(500) NULL,
+    remarks nvarchar(500) NULL,
+    JournalType nvarchar(100) NULL,
+    Transaction_Ref nvarchar(50) NULL,
+    AddDate datetime NULL,
+    AddUser nvarchar(50) NULL,
+    Period nvarchar(6) NULL,
+    JV_Status nvarchar(20) NULL,
+    Acc_Code nvarchar(50) NULL,
+    Acc_Name nvarchar(150) NULL,
+    DepitAmount decimal(18,2) NOT NULL DEFAULT 0,
+    CreditAmount decimal(18,2) NOT NULL DEFAULT 0,
+    Curr nvarchar(20) NULL,
+    CurrValue decimal(18,4) NOT NULL DEFAULT 1,
+    AmountEGP AS ((DepitAmount - CreditAmount) * CurrValue),
+    Location_Name nvarchar(100) NULL,
+    Location_ID int NULL,
+    HotelName nvarchar(100) NULL,
+    TravelAgency nvarchar(100) NULL,
+    InsuranceComp nvarchar(100) NULL,
+    AttachPath nvarchar(500) NULL,
+    referance nvarchar(100) NULL
+);
+GO
+CREATE TABLE JV_Deleted (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    JV_Num int NOT NULL,
+    Description nvarchar(500) NULL,
+    Comment nvarchar(500) NULL,
+    remarks nvarchar(500) NULL,
+    JournalType nvarchar(100) NULL,
+    Transaction_Ref nvarchar(50) NULL,
+    Period nvarchar(6) NULL,
+    Acc_Code nvarchar(50) NULL,
+    DepitAmount decimal(18,2) NULL,
+    CreditAmount decimal(18,2) NULL,
+    Curr nvarchar(20) NULL,
+    CurrValue decimal(18,4) NULL,
+    Acc_Name nvarchar(150) NULL,
+    AddUser nvarchar(50) NULL,
+    AddDate datetime NULL,
+    Location_Name nvarchar(100) NULL,
+    Location_ID int NULL,
+    AttachPath nvarchar(500) NULL,
+    JV_Status nvarchar(20) NULL,
+    Allocation_Marker nvarchar(50) NULL,
+    Allocation_Ref nvarchar(50) NULL,
+    Allocation_Period nvarchar(6) NULL,
+    Allocated_By nvarchar(50) NULL,
+    Allocation_Date datetime NULL,
+    Split_Original_Line int NULL,
+    Split_Date datetime NULL,
+    Split_Reference nvarchar(50) NULL,
+    Split_By nvarchar(50) NULL,
+    HotelName nvarchar(100) NULL,
+    TravelAgency nvarchar(100) NULL,
+    InsuranceComp nvarchar(100) NULL,
+    referance nvarchar(100) NULL,
+    DeletedUser nvarchar(50) NULL,
+    DeletedDate datetime NULL DEFAULT GETDATE()
+);
+GO
+CREATE TABLE JV_Modified (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    JV_Num int NOT NULL,
+    Description nvarchar(500) NULL,
+    Comment nvarchar(500) NULL,
+    remarks nvarchar(500) NULL,
+    JournalType nvarchar(100) NULL,
+    Transaction_Ref nvarchar(50) NULL,
+    Period nvarchar(6) NULL,
+    Acc_Code nvarchar(50) NULL,
+    DepitAmount decimal(18,2) NULL,
+    CreditAmount decimal(18,2) NULL,
+    Curr nvarchar(20) NULL,
+    CurrValue decimal(18,4) NULL,
+    Acc_Name nvarchar(150) NULL,
+    AddUser nvarchar(50) NULL,
+    AddDate datetime NULL,
+    Location_Name nvarchar(100) NULL,
+    Location_ID int NULL,
+    AttachPath nvarchar(500) NULL,
+    JV_Status nvarchar(20) NULL,
+    Allocation_Marker nvarchar(50) NULL,
+    Allocation_Ref nvarchar(50) NULL,
+    Allocation_Period nvarchar(6) NULL,
+    Allocated_By nvarchar(50) NULL,
+    Allocation_Date datetime NULL,
+    Split_Original_Line int NULL,
+    Split_Date datetime NULL,
+    Split_Reference nvarchar(50) NULL,
+    Split_By nvarchar(50) NULL,
+    HotelName nvarchar(100) NULL,
+    TravelAgency nvarchar(100) NULL,
+    InsuranceComp nvarchar(100) NULL,
+    referance nvarchar(100) NULL,
+    ModifiedUser nvarchar(50) NULL,
+    ModifiedDate datetime NULL DEFAULT GETDATE()
+);
+GO
+INSERT INTO CurrenciesTbl (Curr, Value, ChangeDate, Report) VALUES (N'LE', 1, GETDATE(), 1);
+GO

@@ -1,0 +1,366 @@
+// Part of the SQL Server stand-in (not SQL Server): one session per TDS connection, running translated statements on SQLite.
+using System.Globalization;
+using Microsoft.Data.Sqlite;
+
+namespace ValvoFen.SqlServer;
+
+class Param { public string Name; public SqlType T; public object Value; }
+
+/// <summary>Server settings and the database files: one SQLite file DIR/NAME.db per database.</summary>
+static class Server
+{
+    public static string DataDir = "data", User = "sa", Password = "ValvoFen@2026";
+    public static readonly bool Debug = Environment.GetEnvironmentVariable("VALVOFEN_SQL_DEBUG") == "1";
+    static readonly Dictionary<string, Catalog> catalogs = new();
+
+    public static void Log(string s) { if (Debug) lock (catalogs) Console.Error.WriteLine(s); }
+
+    /// <summary>The database file of that name (case-insensitive), or null.</summary>
+    public static string FindDb(string name)
+    {
+        if (!Directory.Exists(DataDir) || name.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0) return null;
+        return Directory.GetFiles(DataDir, "*.db").FirstOrDefault(f => string.Equals(Path.GetFileNameWithoutExtension(f), name, StringComparison.OrdinalIgnoreCase));
+    }
+
+    public static List<string> DbNames() => Directory.Exists(DataDir)
+        ? Directory.GetFiles(DataDir, "*.db").Select(f => Path.GetFileNameWithoutExtension(f)).OrderBy(n => n, StringComparer.OrdinalIgnoreCase).ToList() : new();
+
+    public static SqliteConnection Open(string path)
+    {
+        var c = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = path ?? ":memory:", Pooling = false, DefaultTimeout = 30 }.ToString());
+        c.Open();
+        // no "double-quoted string literals": an unknown "column" must fail as in SQL Server
+        SQLitePCL.raw.sqlite3_db_config(c.Handle, 1013, 0, out _);
+        SQLitePCL.raw.sqlite3_db_config(c.Handle, 1014, 0, out _);
+        using (var cmd = c.CreateCommand())
+        {
+            cmd.CommandText = "PRAGMA busy_timeout = 15000;" + (path != null ? " PRAGMA journal_mode = WAL;" : "");
+            cmd.ExecuteNonQuery();
+        }
+        return c;
+    }
+
+    public static Catalog CatalogOf(string path, SqliteConnection c)
+    {
+        var key = path == null ? "" : Path.GetFullPath(path);
+        lock (catalogs)
+        {
+            if (catalogs.TryGetValue(key, out var cat) && key != "") return cat;
+            cat = new Catalog(); cat.Load(c);
+            if (key != "") catalogs[key] = cat;
+            return cat;
+        }
+    }
+}
+
+/// <summary>What a session writes back: result sets, DONE counts, messages (the TDS token writer implements it).</summary>
+interface IOut
+{
+    void Result(List<Col> cols, List<object[]> rows, bool browse);
+    void Done(ushort cmd, long count, bool hasCount);
+    void Message(int number, string msg, byte cls);
+    void EnvChange(byte type, string nv, string ov);
+}
+
+sealed class Session : IDisposable
+{
+    public string DbName; string dbPath; SqliteConnection conn; Catalog cat;
+    readonly string initialDb;
+    bool fmtOnly, browse, nocount;
+    public string LastStatement;
+    public Func<bool> Cancelled = () => false;
+
+    public Session(string dbName) { initialDb = dbName; UseDb(dbName); }
+
+    void UseDb(string name)
+    {
+        string path = null;
+        if (!string.Equals(name, "master", StringComparison.OrdinalIgnoreCase))
+            path = Server.FindDb(name) ?? throw new TsqlError(911, $"Database '{name}' does not exist. Make sure that the name is entered correctly.");
+        conn?.Dispose();
+        conn = Server.Open(path); dbPath = path;
+        DbName = path == null ? "master" : Path.GetFileNameWithoutExtension(path);
+        cat = Server.CatalogOf(path, conn);
+        Functions.Register(conn, this);
+    }
+
+    public Catalog Cat => cat;
+    public void Interrupt() => SQLitePCL.raw.sqlite3_interrupt(conn.Handle);
+    public void Dispose() => conn?.Dispose();
+
+    /// <summary>Connection reset by the client's pool: options back to their defaults.</summary>
+    public void Reset()
+    {
+        fmtOnly = browse = nocount = false;
+        if (!conn.AutoCommit()) Exec("ROLLBACK");
+        if (!string.Equals(DbName, initialDb, StringComparison.OrdinalIgnoreCase)) UseDb(initialDb);
+    }
+
+    void Exec(string sql) { using var c = conn.CreateCommand(); c.CommandText = sql; c.ExecuteNonQuery(); }
+
+    public void RunBatch(string sql, List<Param> pars, IOut o)
+    {
+        Server.Log("BATCH: " + sql.Replace("\n", " ") + (pars is { Count: > 0 } ? "  PARAMS: " + string.Join(", ", pars.Select(x => $"{x.Name} {x.T}={x.Value}")) : ""));
+        var toks = Translator.Lex(sql);
+        Run(sql, toks, 0, toks.Count - 1, pars ?? new List<Param>(), o);
+    }
+
+    void Run(string sql, List<Tok> toks, int from, int to, List<Param> pars, IOut o)
+    {
+        var types = new Dictionary<string, SqlType>(StringComparer.OrdinalIgnoreCase);
+        foreach (var p in pars) types[p.Name] = p.T;
+        var tr = new Translator(toks, from, to, cat, types, DbName);
+        while (true)
+        {
+            if (Cancelled()) return;
+            tr.Browse = browse;
+            int start = tr.Pos;
+            while (start < to && toks[start].K == TK.Op && toks[start].S == ";") start++;
+            LastStatement = start < toks.Count ? sql[toks[start].Pos..] : "";
+            var s = tr.Next();
+            if (s == null) return;
+            LastStatement = sql[toks[start].Pos..toks[Math.Min(tr.Pos, toks.Count - 1)].Pos].Trim();
+            Server.Log("  -> " + s.Kind + ": " + s.Sql);
+            Execute(s, sql, toks, pars, o);
+            if (s.Kind == SK.Use) tr = new Translator(toks, tr.Pos, to, cat, types, DbName);
+        }
+    }
+
+    SqliteCommand Cmd(string sql, List<Param> pars)
+    {
+        var c = conn.CreateCommand(); c.CommandText = sql;
+        foreach (var p in pars) c.Parameters.AddWithValue(p.Name, Bind(p));
+        return c;
+    }
+
+    static object Bind(Param p) => p.Value switch
+    {
+        null or DBNull => DBNull.Value,
+        bool b => b ? 1L : 0L,
+        decimal d => (double)d,
+        DateTime d => (p.T.Name == "date" ? d.Date : d).ToString(Dates.Iso, CultureInfo.InvariantCulture),
+        DateTimeOffset d => d.DateTime.ToString(Dates.Iso, CultureInfo.InvariantCulture),
+        TimeSpan ts => ts.ToString(),
+        Guid g => g.ToString().ToUpperInvariant(),
+        var v => v,
+    };
+
+    void Execute(Stmt s, string sql, List<Tok> toks, List<Param> pars, IOut o)
+    {
+        switch (s.Kind)
+        {
+            case SK.Query:
+            {
+                if (s.SysDb) FillSysDb();
+                using var c = Cmd(s.Sql, pars);
+                if (fmtOnly) { c.Prepare(); o.Result(s.Cols, null, browse); o.Done(0xC1, 0, false); return; }
+                var rows = new List<object[]>();
+                using (var r = c.ExecuteReader())
+                    while (r.Read())
+                    {
+                        var row = new object[r.FieldCount]; r.GetValues(row); rows.Add(row);
+                        if ((rows.Count & 1023) == 0 && Cancelled()) return;
+                    }
+                o.Result(s.Cols, rows, browse);
+                o.Done(0xC1, rows.Count, !nocount);
+                return;
+            }
+            case SK.Dml:
+            {
+                if (fmtOnly) return;
+                using var c = Cmd(s.Sql, pars);
+                int n = c.ExecuteNonQuery();
+                o.Done((ushort)s.Cmd, n, !nocount);
+                return;
+            }
+            case SK.Ddl:
+                if (fmtOnly) return;
+                if (s.Opt == "DATABASE") { CreateDatabase(s.Name); o.Done(0, 0, false); return; }
+                using (var tx = conn.AutoCommit() ? conn.BeginTransaction() : null)   // inside BEGIN TRAN: part of it
+                {
+                    using (var c = Cmd(s.Sql, new List<Param>())) c.ExecuteNonQuery();
+                    foreach (var d in s.Dropped) cat.Drop(conn, d);
+                    if (s.NewRel != null) cat.Save(conn, s.NewRel);
+                    tx?.Commit();
+                }
+                o.Done(0, 0, false);
+                return;
+            case SK.Set:
+                if (s.Opt == "FMTONLY") fmtOnly = s.On;
+                else if (s.Opt == "NO_BROWSETABLE") browse = s.On;
+                else if (s.Opt == "NOCOUNT") nocount = s.On;
+                return;
+            case SK.If:
+            {
+                long v;
+                using (var c = Cmd(s.Sql, pars)) v = Convert.ToInt64(c.ExecuteScalar(), CultureInfo.InvariantCulture);
+                if (v == 1) Run(sql, toks, s.ThenFrom, s.ThenTo, pars, o);
+                else if (s.ElseFrom >= 0) Run(sql, toks, s.ElseFrom, s.ElseTo, pars, o);
+                return;
+            }
+            case SK.Exec:
+                ExecProc(s.Name, s.Args.Select(a => (a.Name, ArgValue(a.Val, pars))).ToList(), o);
+                return;
+            case SK.Backup: Backup(s.Name, s.Sql, o); return;
+            case SK.Tran:
+                if (fmtOnly) return;
+                if (s.Sql == "BEGIN" && !conn.AutoCommit()) { o.Done(0, 0, false); return; }
+                if (s.Sql != "BEGIN" && conn.AutoCommit())
+                    throw new TsqlError(s.Sql == "COMMIT" ? 3902 : 3903, $"The {s.Sql} TRANSACTION request has no corresponding BEGIN TRANSACTION.");
+                Exec(s.Sql);
+                o.Done(0, 0, false);
+                return;
+            case SK.Use:
+                if (Server.FindDb(s.Name) == null && !string.Equals(s.Name, "master", StringComparison.OrdinalIgnoreCase))
+                    throw new TsqlError(911, $"Database '{s.Name}' does not exist. Make sure that the name is entered correctly.");
+                var old = DbName; UseDb(s.Name);
+                o.EnvChange(1, DbName, old); o.Message(5701, $"Changed database context to '{DbName}'.", 0);
+                return;
+        }
+    }
+
+    static Param ArgValue(Tok v, List<Param> pars)
+    {
+        switch (v.K)
+        {
+            case TK.Str: return new Param { T = SqlType.NVarChar(Math.Max(1, v.S.Length)), Value = v.S };
+            case TK.Num:
+                return v.S.Contains('.') ? new Param { T = SqlType.Decimal(38, v.S.Length - v.S.IndexOf('.') - 1), Value = decimal.Parse(v.S, CultureInfo.InvariantCulture) }
+                                        : new Param { T = SqlType.BigInt, Value = long.Parse(v.S, CultureInfo.InvariantCulture) };
+            case TK.Var:
+                return pars.Find(x => string.Equals(x.Name, v.S, StringComparison.OrdinalIgnoreCase))
+                    ?? throw new TsqlError(137, $"Must declare the scalar variable \"{v.S}\".", 15);
+            default: return new Param { T = SqlType.Unknown };
+        }
+    }
+
+    /// <summary>Stored procedures: sp_executesql (named or positional arguments) and EXEC('...').</summary>
+    public void ExecProc(string name, List<(string Name, Param Val)> args, IOut o)
+    {
+        if (name == null) { RunBatch((string)args[0].Val.Value, null, o); return; }
+        if (!string.Equals(name, "sp_executesql", StringComparison.OrdinalIgnoreCase))
+            throw new TsqlError(2812, $"Could not find stored procedure '{name}'.");
+        if (args.Count == 0 || args[0].Val.Value is not string stmt)
+            throw new TsqlError(214, "Procedure expects parameter '@statement' of type 'ntext/nchar/nvarchar'.");
+        var decl = args.Count > 1 && args[1].Val.Value is string ds ? ParseDecl(ds) : new List<DeclParam>();
+        var given = args.Skip(2).ToList();
+        for (int i = 0; i < given.Count; i++)
+        {
+            var a = given[i];
+            var d = a.Name == null ? (i < decl.Count ? decl[i] : null) : decl.Find(x => string.Equals(x.Name, a.Name, StringComparison.OrdinalIgnoreCase));
+            if (d == null) throw new TsqlError(8145, $"{a.Name ?? "@" + (i + 1)} is not a parameter for procedure sp_executesql.");
+            d.Value = a.Val.Value; if (d.T.IsUnknown) d.T = a.Val.T;
+            d.Given = true;
+        }
+        var miss = decl.Find(x => !x.Given);
+        if (miss != null)
+            throw new TsqlError(8178, $"The parameterized query '({(string)args[1].Val.Value}){stmt}' expects the parameter '{miss.Name}', which was not supplied.");
+        RunBatch(stmt, decl.Select(x => new Param { Name = x.Name, T = x.T, Value = x.Value }).ToList(), o);
+    }
+
+    sealed class DeclParam : Param { public bool Given; }
+
+    static List<DeclParam> ParseDecl(string s)
+    {
+        var r = new List<DeclParam>();
+        var t = Translator.Lex(s); int i = 0;
+        while (t[i].K == TK.Var)
+        {
+            var p = new DeclParam { Name = t[i++].S };
+            if (t[i].K == TK.Id && t[i].S.Equals("AS", StringComparison.OrdinalIgnoreCase)) i++;
+            string name = t[i++].S, a = null, b = null;
+            if (t[i].S == "(") { a = t[i + 1].S; i += 2; if (t[i].S == ",") { b = t[i + 1].S; i += 2; } i++; }
+            p.T = SqlType.Parse(name, a, b);
+            while (t[i].K == TK.Id && (t[i].S.Equals("OUTPUT", StringComparison.OrdinalIgnoreCase) || t[i].S.Equals("OUT", StringComparison.OrdinalIgnoreCase) || t[i].S.Equals("READONLY", StringComparison.OrdinalIgnoreCase))) i++;
+            if (t[i].S == "=") { i++; p.Given = true; var v = t[i++]; p.Value = v.K == TK.Str ? v.S : v.K == TK.Num ? decimal.Parse(v.S, CultureInfo.InvariantCulture) : null; }
+            r.Add(p);
+            if (t[i].S == ",") i++; else break;
+        }
+        if (t[i].K != TK.End) throw new TsqlError(102, $"Incorrect syntax near '{t[i].S}'.");
+        return r;
+    }
+
+    void FillSysDb()
+    {
+        Exec("CREATE TEMP TABLE IF NOT EXISTS _sysdb (name TEXT COLLATE NOCASE, dbid INTEGER, database_id INTEGER, crdate TEXT, create_date TEXT); DELETE FROM temp._sysdb");
+        var names = new List<string> { "master" }; names.AddRange(Server.DbNames());
+        for (int i = 0; i < names.Count; i++)
+        {
+            var path = Server.FindDb(names[i]);
+            var created = (path != null ? File.GetCreationTime(path) : new DateTime(2003, 4, 8, 9, 13, 36)).ToString(Dates.Iso, CultureInfo.InvariantCulture);
+            using var c = conn.CreateCommand();
+            c.CommandText = "INSERT INTO temp._sysdb VALUES ($n, $i, $i, $d, $d)";
+            c.Parameters.AddWithValue("$n", names[i]); c.Parameters.AddWithValue("$i", i == 0 ? 1 : i + 4); c.Parameters.AddWithValue("$d", created);
+            c.ExecuteNonQuery();
+        }
+    }
+
+    void CreateDatabase(string name)
+    {
+        if (Server.FindDb(name) != null || string.Equals(name, "master", StringComparison.OrdinalIgnoreCase))
+            throw new TsqlError(1801, $"Database '{name}' already exists. Choose a different database name.");
+        Directory.CreateDirectory(Server.DataDir);
+        using var c = Server.Open(Path.Combine(Server.DataDir, name + ".db"));
+        using var cmd = c.CreateCommand(); cmd.CommandText = Catalog.Ddl; cmd.ExecuteNonQuery();
+    }
+
+    /// <summary>BACKUP DATABASE: a real copy of that database file, written with SQLite's backup API.</summary>
+    void Backup(string name, string path, IOut o)
+    {
+        var src = Server.FindDb(name);
+        if (src == null) throw new TsqlError(911, $"Database '{name}' does not exist. Make sure that the name is entered correctly.");
+        var dir = Path.GetDirectoryName(Path.GetFullPath(path));
+        if (string.IsNullOrEmpty(path) || !Directory.Exists(dir))
+        {
+            o.Message(3201, $"Cannot open backup device '{path}'. Operating system error 3(The system cannot find the path specified.).", 16);
+            throw new TsqlError(3013, "BACKUP DATABASE is terminating abnormally.");
+        }
+        if (File.Exists(path)) File.Delete(path);
+        using (var from = Path.GetFullPath(src) == Path.GetFullPath(dbPath ?? "") ? null : Server.Open(src))
+        using (var to = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = path, Pooling = false }.ToString()))
+        {
+            to.Open();
+            (from ?? conn).BackupDatabase(to);
+        }
+        long pages = new FileInfo(path).Length / 4096;
+        o.Message(4035, $"Processed {pages} pages for database '{name}', file '{name}' on file 1.", 0);
+        o.Message(3014, $"BACKUP DATABASE successfully processed {pages} pages in 0.010 seconds.", 0);
+        o.Done(0, 0, false);
+    }
+
+    /// <summary>Maps a SQLite error to the number and text SQL Server gives for it.</summary>
+    public static TsqlError Map(Exception ex)
+    {
+        if (ex is TsqlError te) return te;
+        var m = ex is SqliteException se ? se.Message : ex.Message;
+        int i = m.IndexOf("#ts#", StringComparison.Ordinal);
+        if (i >= 0) { var rest = m[(i + 4)..]; int j = rest.IndexOf('#'); return new TsqlError(int.Parse(rest[..j], CultureInfo.InvariantCulture), rest[(j + 1)..]); }
+        m = m.Replace("SQLite Error 1: ", "").Replace("SQLite Error 19: ", "").Trim('\'', ' ', '.');
+        string after(string k) => m[(m.IndexOf(k, StringComparison.Ordinal) + k.Length)..].Trim();
+        if (m.Contains("no such table:")) return new TsqlError(208, $"Invalid object name '{after("no such table:").Replace("main.", "")}'.");
+        if (m.Contains("no such column:"))
+        {
+            var c = after("no such column:").Split(" - ")[0].Trim('"');
+            return c.Contains('.') ? new TsqlError(4104, $"The multi-part identifier \"{c}\" could not be bound.") : new TsqlError(207, $"Invalid column name '{c}'.");
+        }
+        if (m.Contains("no such function:")) return new TsqlError(195, $"'{after("no such function:")}' is not a recognized built-in function name.", 15);
+        if (m.Contains("UNIQUE constraint failed:"))
+        {
+            var tc = after("UNIQUE constraint failed:").Split(',')[0].Trim(); var tb = tc.Split('.')[0];
+            return new TsqlError(2627, $"Violation of PRIMARY KEY constraint 'PK_{tb}'. Cannot insert duplicate key in object 'dbo.{tb}'.", 14);
+        }
+        if (m.Contains("NOT NULL constraint failed:"))
+        {
+            var tc = after("NOT NULL constraint failed:").Split('.');
+            return new TsqlError(515, $"Cannot insert the value NULL into column '{tc[^1]}', table '{tc[0]}'; column does not allow nulls. INSERT fails.");
+        }
+        if (m.Contains("syntax error")) { var near = m.Contains("near \"") ? m.Split('"')[1] : ""; return new TsqlError(102, $"Incorrect syntax near '{near}'.", 15); }
+        if (m.Contains("database is locked")) return new TsqlError(1222, "Lock request time out period exceeded.");
+        return new TsqlError(50000, m);
+    }
+}
+
+static class ConnExt
+{
+    public static bool AutoCommit(this SqliteConnection c) => SQLitePCL.raw.sqlite3_get_autocommit(c.Handle) != 0;
+}

@@ -1,0 +1,545 @@
+// Part of the SQL Server stand-in (not SQL Server): the TDS 7.4 side (MS-TDS): packets, PRELOGIN, LOGIN7,
+// SQL batches, RPC sp_executesql, attention, and the tokens of the answers.
+using System.Globalization;
+using System.Net.Sockets;
+using System.Numerics;
+using System.Text;
+
+namespace ValvoFen.SqlServer;
+
+/// <summary>Builds the token stream of one answer.</summary>
+sealed class TokenWriter : IOut
+{
+    readonly MemoryStream ms = new();
+    readonly BinaryWriter w;
+    readonly bool rpc;
+    (ushort Status, ushort Cmd, long Count)? pending;
+    public static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };   // SQL_Latin1_General_CP1_CI_AS
+
+    public TokenWriter(bool rpc) { w = new BinaryWriter(ms, Encoding.Unicode); this.rpc = rpc; }
+    public byte[] ToArray() => ms.ToArray();
+
+    void BVar(string s) { s ??= ""; w.Write((byte)s.Length); w.Write(Encoding.Unicode.GetBytes(s)); }
+    void UsVar(string s) { w.Write((ushort)s.Length); w.Write(Encoding.Unicode.GetBytes(s)); }
+
+    /// <summary>Writes a token whose body has a u16 length prefix.</summary>
+    void Sized(byte token, Action body)
+    {
+        Flush(true);
+        w.Write(token); long at = ms.Position; w.Write((ushort)0);
+        body();
+        long endAt = ms.Position; ms.Position = at; w.Write((ushort)(endAt - at - 2)); ms.Position = endAt;
+    }
+
+    public void EnvChange(byte type, string nv, string ov) => Sized(0xE3, () => { w.Write(type); BVar(nv); BVar(ov); });
+    public void EnvCollation() => Sized(0xE3, () => { w.Write((byte)7); w.Write((byte)5); w.Write(Collation); w.Write((byte)0); });
+
+    public void LoginAck() => Sized(0xAD, () =>
+    {
+        w.Write((byte)1); w.Write(new byte[] { 0x74, 0x00, 0x00, 0x04 });
+        BVar("Microsoft SQL Server"); w.Write(new byte[] { 15, 0, 0x07, 0xD0 });
+    });
+
+    public void Message(int number, string msg, byte cls) => Sized(cls > 10 ? (byte)0xAA : (byte)0xAB, () =>
+    {
+        w.Write(number); w.Write((byte)1); w.Write(cls); UsVar(msg); BVar("VALVOFEN"); BVar(""); w.Write(1);
+    });
+
+    public void Done(ushort cmd, long count, bool hasCount) { Flush(true); pending = ((ushort)(hasCount ? 0x10 : 0), cmd, count); }
+
+    void Flush(bool more)
+    {
+        if (pending is not var (st, cmd, count)) return;
+        pending = null;
+        w.Write(rpc ? (byte)0xFF : (byte)0xFD); w.Write((ushort)(st | (more ? 1 : 0))); w.Write(cmd); w.Write(count);
+    }
+
+    /// <summary>Closes the answer: the last DONE (batch) or RETURNSTATUS and DONEPROC (RPC); with the error bit when it failed.</summary>
+    public void Finish(bool error, bool attention = false)
+    {
+        if (rpc)
+        {
+            Flush(true);
+            w.Write((byte)0x79); w.Write(error ? 1 : 0);
+            w.Write((byte)0xFE); w.Write((ushort)((error ? 2 : 0) | (attention ? 0x20 : 0))); w.Write((ushort)0); w.Write(0L);
+            return;
+        }
+        if (pending == null) pending = (0, 0, 0);
+        var p = pending.Value; pending = ((ushort)(p.Status | (error ? 2 : 0) | (attention ? 0x20 : 0)), p.Cmd, p.Count);
+        Flush(false);
+    }
+
+    // ------------------------------------------------------------ result sets
+    public void Result(List<Col> cols, List<object[]> rows, bool browse)
+    {
+        var types = new SqlType[cols.Count];
+        for (int i = 0; i < cols.Count; i++) types[i] = Finalise(cols[i].T, rows, i);
+        Flush(true);
+        w.Write((byte)0x81); w.Write((ushort)cols.Count);
+        for (int i = 0; i < cols.Count; i++)
+        {
+            var c = cols[i]; var t = types[i];
+            w.Write(0);
+            int flags = 1;   // always nullable: the client reads NOT NULL columns as fixed-length types otherwise
+            if (c.Identity) flags |= 0x10;
+            else if (c.Computed) flags |= 0x20;
+            else if (!c.Expr) flags |= 0x08;
+            w.Write((ushort)flags);
+            TypeInfo(t);
+            BVar(c.Name);
+        }
+        if (browse)
+        {
+            var tables = cols.Where(c => !c.Expr && c.BaseTable != null).Select(c => c.BaseTable).Distinct(StringComparer.OrdinalIgnoreCase).ToList();
+            Sized(0xA4, () => { foreach (var tb in tables) { w.Write((byte)1); UsVar(tb); } });
+            Sized(0xA5, () =>
+            {
+                for (int i = 0; i < cols.Count; i++)
+                {
+                    var c = cols[i]; int tn = c.Expr || c.BaseTable == null ? 0 : tables.FindIndex(x => string.Equals(x, c.BaseTable, StringComparison.OrdinalIgnoreCase)) + 1;
+                    bool diff = tn > 0 && c.BaseCol != null && c.BaseCol != c.Name;
+                    w.Write((byte)(i + 1)); w.Write((byte)tn);
+                    w.Write((byte)((tn == 0 ? 0x04 : 0) | (c.Key && tn > 0 ? 0x08 : 0) | (c.Hidden ? 0x10 : 0) | (diff ? 0x20 : 0)));
+                    if (diff) BVar(c.BaseCol);
+                }
+            });
+        }
+        if (rows == null) return;
+        foreach (var row in rows)
+        {
+            w.Write((byte)0xD1);
+            for (int i = 0; i < cols.Count; i++) Value(types[i], row[i]);
+        }
+    }
+
+    /// <summary>The type sent for a column: its declared or inferred type; unknown ones from the values, strings widened to fit.</summary>
+    static SqlType Finalise(SqlType t, List<object[]> rows, int i)
+    {
+        if (t.IsUnknown)
+        {
+            bool str = false, dbl = false, lng = false, big = false, bin = false;
+            foreach (var r in rows ?? new())
+                switch (r[i])
+                {
+                    case string: str = true; break;
+                    case double: dbl = true; break;
+                    case long l: lng = true; big |= l is < int.MinValue or > int.MaxValue; break;
+                    case byte[]: bin = true; break;
+                }
+            t = str ? SqlType.NVarChar(4000) : bin ? new SqlType("varbinary", 0, 0, 8000) : dbl ? SqlType.Float : big ? SqlType.BigInt : lng ? SqlType.Int : SqlType.NVarChar(4000);
+        }
+        if ((t.IsStr || t.IsBin) && !t.IsLong && rows != null)
+        {
+            int max = t.Len;
+            foreach (var r in rows) max = Math.Max(max, r[i] is string s ? s.Length : r[i] is byte[] b ? b.Length : r[i] is DBNull ? 0 : Convert.ToString(r[i], CultureInfo.InvariantCulture).Length);
+            if (max > t.Len) t = new SqlType(t.IsBin ? "varbinary" : "nvarchar", 0, 0, max > (t.IsBin ? 8000 : 4000) ? -1 : t.IsBin ? 8000 : 4000);
+        }
+        return t;
+    }
+
+    void TypeInfo(SqlType t)
+    {
+        switch (t.Name)
+        {
+            case "int": case "bigint": case "smallint": case "tinyint": w.Write((byte)0x26); w.Write((byte)IntSize(t)); break;
+            case "bit": w.Write((byte)0x68); w.Write((byte)1); break;
+            case "decimal": case "numeric": w.Write((byte)0x6A); w.Write((byte)17); w.Write((byte)Math.Max(1, t.P)); w.Write((byte)t.S); break;
+            case "money": case "smallmoney": w.Write((byte)0x6E); w.Write((byte)8); break;
+            case "float": w.Write((byte)0x6D); w.Write((byte)8); break;
+            case "real": w.Write((byte)0x6D); w.Write((byte)4); break;
+            case "datetime": case "smalldatetime": case "datetime2": w.Write((byte)0x6F); w.Write((byte)8); break;
+            case "date": w.Write((byte)0x28); break;
+            default:
+                if (t.IsBin) { w.Write((byte)0xA5); w.Write((ushort)(t.IsLong ? 0xFFFF : Math.Clamp(t.Len, 1, 8000))); break; }
+                w.Write((byte)0xE7); w.Write((ushort)(t.IsLong ? 0xFFFF : Math.Clamp(t.Len, 1, 4000) * 2)); w.Write(Collation);
+                break;
+        }
+    }
+
+    static int IntSize(SqlType t) => t.Name switch { "bigint" => 8, "smallint" => 2, "tinyint" => 1, _ => 4 };
+    static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
+
+    void Value(SqlType t, object v)
+    {
+        if (v is DBNull) v = null;
+        try
+        {
+            switch (t.Name)
+            {
+                case "int": case "bigint": case "smallint": case "tinyint":
+                {
+                    if (v == null) { w.Write((byte)0); return; }
+                    long x = v switch { long l => l, double d => (long)Math.Truncate(d), string s => (long)decimal.Parse(s, NumberStyles.Float, Inv), _ => Convert.ToInt64(v, Inv) };
+                    int n = IntSize(t); w.Write((byte)n);
+                    if (n == 8) w.Write(x); else if (n == 4) w.Write((int)x); else if (n == 2) w.Write((short)x); else w.Write((byte)x);
+                    return;
+                }
+                case "bit":
+                    if (v == null) { w.Write((byte)0); return; }
+                    w.Write((byte)1);
+                    w.Write((byte)(v switch { string s => s.Trim().Equals("true", StringComparison.OrdinalIgnoreCase) || s.Trim() == "1", _ => Convert.ToDouble(v, Inv) != 0 } ? 1 : 0));
+                    return;
+                case "decimal": case "numeric":
+                {
+                    if (v == null) { w.Write((byte)0); return; }
+                    decimal d = Math.Round(Dec(v), t.S, MidpointRounding.AwayFromZero);
+                    var mag = BigInteger.Parse(Math.Abs(d).ToString("F" + t.S, Inv).Replace(".", ""), Inv).ToByteArray();
+                    w.Write((byte)17); w.Write((byte)(d < 0 ? 0 : 1));
+                    var buf = new byte[16]; Array.Copy(mag, buf, Math.Min(16, mag.Length)); w.Write(buf);
+                    return;
+                }
+                case "money": case "smallmoney":
+                {
+                    if (v == null) { w.Write((byte)0); return; }
+                    long m = (long)Math.Round(Dec(v) * 10000m, MidpointRounding.AwayFromZero);
+                    w.Write((byte)8); w.Write((int)(m >> 32)); w.Write((uint)m);
+                    return;
+                }
+                case "float": case "real":
+                    if (v == null) { w.Write((byte)0); return; }
+                    double f = v is string fs ? double.Parse(fs, NumberStyles.Float, Inv) : Convert.ToDouble(v, Inv);
+                    if (t.Name == "real") { w.Write((byte)4); w.Write((float)f); } else { w.Write((byte)8); w.Write(f); }
+                    return;
+                case "datetime": case "smalldatetime": case "datetime2":
+                {
+                    var d = v == null ? (DateTime?)null : ToDate(v);
+                    if (d == null) { w.Write((byte)0); return; }
+                    long ticks = (long)Math.Round(d.Value.TimeOfDay.Ticks / (TimeSpan.TicksPerSecond / 300.0));
+                    int days = (d.Value.Date - new DateTime(1900, 1, 1)).Days;
+                    if (ticks >= 300L * 86400) { ticks = 0; days++; }
+                    w.Write((byte)8); w.Write(days); w.Write((uint)ticks);
+                    return;
+                }
+                case "date":
+                {
+                    var d = v == null ? (DateTime?)null : ToDate(v);
+                    if (d == null) { w.Write((byte)0); return; }
+                    int days = (d.Value.Date - DateTime.MinValue).Days;
+                    w.Write((byte)3); w.Write((byte)days); w.Write((byte)(days >> 8)); w.Write((byte)(days >> 16));
+                    return;
+                }
+            }
+            byte[] bytes = v == null ? null : t.IsBin ? (v as byte[] ?? Encoding.UTF8.GetBytes(Convert.ToString(v, Inv)))
+                : Encoding.Unicode.GetBytes(v switch { string s => s, double d => d.ToString("R", Inv), byte[] b => Convert.ToHexString(b), _ => Convert.ToString(v, Inv) });
+            if (t.IsLong)
+            {
+                if (bytes == null) { w.Write(ulong.MaxValue); return; }
+                w.Write((ulong)bytes.Length);
+                if (bytes.Length > 0) { w.Write(bytes.Length); w.Write(bytes); }
+                w.Write(0);
+                return;
+            }
+            if (bytes == null) { w.Write((ushort)0xFFFF); return; }
+            w.Write((ushort)bytes.Length); w.Write(bytes);
+        }
+        catch (Exception ex) when (ex is FormatException or OverflowException or InvalidCastException)
+        {
+            throw new TsqlError(8114, $"Error converting data type {(v is string ? "nvarchar" : "float")} to {t.Name}.");
+        }
+    }
+
+    static decimal Dec(object v) => v switch
+    {
+        long l => l, double d => (decimal)d, string s => decimal.Parse(s.Trim(), NumberStyles.Float, Inv), _ => Convert.ToDecimal(v, Inv)
+    };
+
+    static DateTime? ToDate(object v)
+    {
+        if (v is string s)
+            return DateTime.TryParseExact(s, Dates.Iso, Inv, DateTimeStyles.None, out var d) ? d : Dates.TryParse(s, out d) ? d : null;
+        return v is long or double ? new DateTime(1900, 1, 1).AddDays(Convert.ToDouble(v, Inv)) : null;
+    }
+}
+
+/// <summary>One client connection: reads TDS messages, answers them.</summary>
+sealed class TdsConnection
+{
+    readonly TcpClient client; readonly NetworkStream ns;
+    int packetSize = 4096; byte packetId;
+    Session session;
+    static int spidSeq = 51;
+    readonly int spid = Interlocked.Increment(ref spidSeq);
+    bool attention;
+
+    public TdsConnection(TcpClient c) { client = c; ns = c.GetStream(); c.NoDelay = true; }
+
+    public void Run()
+    {
+        try
+        {
+            var (type, data, _) = Read();
+            if (type == 0x12) { PreLogin(); (type, data, _) = Read(); }
+            if (type != 0x10 || !Login(data)) return;
+            while (true)
+            {
+                var (t, d, status) = Read();
+                if (d == null) return;
+                if ((status & 0x18) != 0) session.Reset();
+                switch (t)
+                {
+                    case 0x01: SkipHeaders(d, out int at); Answer(false, w => session.RunBatch(Encoding.Unicode.GetString(d, at, d.Length - at), null, w)); break;
+                    case 0x03: Answer(true, w => Rpc(d, w)); break;
+                    case 0x06: { Server.Log("ATTENTION"); var w = new TokenWriter(false); w.Finish(false, true); Send(w.ToArray()); attention = false; break; }
+                    case 0x0E: Answer(false, _ => throw new TsqlError(50000, "Transaction manager requests are not supported by the ValvoFen SQL Server stand-in.")); break;
+                    default: return;
+                }
+            }
+        }
+        catch (Exception ex) when (ex is IOException or SocketException or ObjectDisposedException or EndOfStreamException) { }
+        catch (Exception ex) { Console.Error.WriteLine("connection error: " + ex); }
+        finally { session?.Dispose(); client.Close(); }
+    }
+
+    void Answer(bool rpc, Action<TokenWriter> run)
+    {
+        var w = new TokenWriter(rpc); bool error = false;
+        session.Cancelled = () => attention;
+        // while the request runs, a watcher looks for an attention packet (cancel, timeout) and interrupts SQLite
+        using var finished = new ManualResetEventSlim();
+        var watcher = Task.Run(() =>
+        {
+            while (!finished.Wait(100))
+                if (client.Client.Poll(0, SelectMode.SelectRead) && client.Available == 0) { session.Interrupt(); return; }   // client gone
+                else if (AttentionPending()) { Server.Log("ATTENTION during a request"); attention = true; session.Interrupt(); return; }
+        });
+        try { run(w); }
+        catch (Exception ex)
+        {
+            var e = Session.Map(ex); error = true;
+            Server.Log($"  ERROR {e.Number}: {e.Message}");
+            w.Message(e.Number, e.Message, e.Class);
+        }
+        finished.Set(); watcher.Wait();
+        if (attention)
+        {
+            // the client cancelled: drop what was produced, acknowledge with DONE(ATTN)
+            w = new TokenWriter(false); w.Finish(false, true); attention = false;
+            Send(w.ToArray()); return;
+        }
+        w.Finish(error);
+        Send(w.ToArray());
+    }
+
+    /// <summary>An attention packet waiting on the socket (the client cancelled or timed out).</summary>
+    bool AttentionPending()
+    {
+        if (client.Available < 8) return false;
+        var (t, _, _) = Read();
+        return t == 0x06;
+    }
+
+    static int SkipHeaders(byte[] d, out int at)
+    {
+        at = d.Length >= 4 ? BitConverter.ToInt32(d, 0) : 0;
+        if (at < 4 || at > d.Length) at = 0;
+        return at;
+    }
+
+    (byte Type, byte[] Data, byte Status) Read()
+    {
+        var data = new MemoryStream(); byte type = 0, first = 0; bool firstPkt = true;
+        var hdr = new byte[8];
+        while (true)
+        {
+            if (!Fill(hdr, 8)) return (0, null, 0);
+            int len = (hdr[2] << 8) | hdr[3];
+            var body = new byte[Math.Max(0, len - 8)];
+            if (!Fill(body, body.Length)) return (0, null, 0);
+            if (firstPkt) { type = hdr[0]; first = hdr[1]; firstPkt = false; }
+            data.Write(body);
+            if ((hdr[1] & 1) != 0) return (type, data.ToArray(), first);
+        }
+    }
+
+    bool Fill(byte[] b, int n)
+    {
+        int got = 0;
+        while (got < n) { int r = ns.Read(b, got, n - got); if (r <= 0) return false; got += r; }
+        return true;
+    }
+
+    void Send(byte[] data, byte type = 0x04)
+    {
+        int max = packetSize - 8, off = 0;
+        do
+        {
+            int n = Math.Min(max, data.Length - off); bool last = off + n >= data.Length;
+            var pkt = new byte[n + 8];
+            pkt[0] = type; pkt[1] = (byte)(last ? 1 : 0); pkt[2] = (byte)((n + 8) >> 8); pkt[3] = (byte)(n + 8);
+            pkt[4] = (byte)(spid >> 8); pkt[5] = (byte)spid; pkt[6] = ++packetId; pkt[7] = 0;
+            Array.Copy(data, off, pkt, 8, n);
+            ns.Write(pkt); off += n;
+        } while (off < data.Length);
+    }
+
+    void PreLogin()
+    {
+        // options: VERSION, ENCRYPTION (NOT_SUP), INSTOPT, THREADID, MARS; then their data
+        var opts = new (byte Tok, byte[] Data)[]
+        {
+            (0, new byte[] { 15, 0, 0x07, 0xD0, 0, 0 }), (1, new byte[] { 2 }), (2, new byte[] { 0 }), (3, new byte[] { 0, 0, 0, 0 }), (4, new byte[] { 0 }),
+        };
+        var ms = new MemoryStream(); int off = opts.Length * 5 + 1;
+        foreach (var (tok, d) in opts) { ms.WriteByte(tok); ms.WriteByte((byte)(off >> 8)); ms.WriteByte((byte)off); ms.WriteByte(0); ms.WriteByte((byte)d.Length); off += d.Length; }
+        ms.WriteByte(0xFF);
+        foreach (var (_, d) in opts) ms.Write(d);
+        Send(ms.ToArray());
+    }
+
+    bool Login(byte[] d)
+    {
+        int U16(int o) => d[o] | (d[o + 1] << 8);
+        string Str(int o) => Encoding.Unicode.GetString(d, U16(o), U16(o + 2) * 2);
+        packetSize = Math.Clamp(BitConverter.ToInt32(d, 8), 512, 32767);
+        var user = Str(40); var db = Str(68);
+        var pw = new byte[U16(46) * 2];
+        for (int i = 0; i < pw.Length; i++) { int b = d[U16(44) + i] ^ 0xA5; pw[i] = (byte)(((b & 0x0F) << 4) | (b >> 4)); }
+        var password = Encoding.Unicode.GetString(pw);
+        var w = new TokenWriter(false);
+        Server.Log($"LOGIN user={user} db={db} packet={packetSize}");
+        if (!string.Equals(user, Server.User, StringComparison.OrdinalIgnoreCase) || password != Server.Password)
+        {
+            w.Message(18456, $"Login failed for user '{user}'.", 14); w.Finish(true); Send(w.ToArray());
+            return false;
+        }
+        if (db.Length == 0) db = "master";
+        if (!db.Equals("master", StringComparison.OrdinalIgnoreCase) && Server.FindDb(db) == null)
+        {
+            w.Message(4060, $"Cannot open database \"{db}\" requested by the login. The login failed.", 11);
+            w.Message(18456, $"Login failed for user '{user}'.", 14); w.Finish(true); Send(w.ToArray());
+            return false;
+        }
+        session = new Session(db);
+        w.EnvChange(1, session.DbName, "master");
+        w.Message(5701, $"Changed database context to '{session.DbName}'.", 0);
+        w.EnvCollation();
+        w.EnvChange(2, "us_english", "");
+        w.Message(5703, "Changed language setting to us_english.", 0);
+        w.LoginAck();
+        w.EnvChange(4, packetSize.ToString(CultureInfo.InvariantCulture), packetSize.ToString(CultureInfo.InvariantCulture));
+        w.Finish(false);
+        Send(w.ToArray());
+        return true;
+    }
+
+    // ------------------------------------------------------------ RPC
+    void Rpc(byte[] d, TokenWriter w)
+    {
+        SkipHeaders(d, out int at);
+        var r = new BinaryReader(new MemoryStream(d, at, d.Length - at), Encoding.Unicode);
+        int nameLen = r.ReadUInt16();
+        string proc = nameLen == 0xFFFF ? r.ReadUInt16() switch { 10 => "sp_executesql", 11 => "sp_prepare", 12 => "sp_execute", 13 => "sp_prepexec", 15 => "sp_unprepare", var x => "proc#" + x }
+                                       : Encoding.Unicode.GetString(r.ReadBytes(nameLen * 2));
+        r.ReadUInt16();
+        var args = new List<(string, Param)>();
+        while (r.BaseStream.Position < r.BaseStream.Length)
+        {
+            if (d[at + r.BaseStream.Position] is 0x80 or 0xFF) throw new TsqlError(50000, "Batched RPC requests are not supported by the ValvoFen SQL Server stand-in.");
+            var name = Encoding.Unicode.GetString(r.ReadBytes(r.ReadByte() * 2));
+            r.ReadByte();
+            var p = ReadParam(r); p.Name = name.Length > 0 ? name : null;
+            args.Add((p.Name, p));
+        }
+        Server.Log($"RPC {proc} ({args.Count} params)");
+        if (proc == "sp_executesql" && args.Count > 0) { args[0] = (null, args[0].Item2); if (args.Count > 1) args[1] = (null, args[1].Item2); }
+        session.ExecProc(proc, args, w);
+    }
+
+    static Param ReadParam(BinaryReader r)
+    {
+        byte type = r.ReadByte();
+        var p = new Param();
+        int len; bool plp = false;
+        switch (type)
+        {
+            case 0x30: p.T = new SqlType("tinyint"); p.Value = (long)r.ReadByte(); return p;
+            case 0x32: p.T = SqlType.Bit; p.Value = r.ReadByte() != 0; return p;
+            case 0x34: p.T = SqlType.SmallInt; p.Value = (long)r.ReadInt16(); return p;
+            case 0x38: p.T = SqlType.Int; p.Value = (long)r.ReadInt32(); return p;
+            case 0x7F: p.T = SqlType.BigInt; p.Value = r.ReadInt64(); return p;
+            case 0x3E: p.T = SqlType.Float; p.Value = r.ReadDouble(); return p;
+            case 0x3B: p.T = new SqlType("real"); p.Value = (double)r.ReadSingle(); return p;
+            case 0x1F: p.T = SqlType.Unknown; return p;
+            case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F: case 0x24:
+            {
+                int max = r.ReadByte(); len = r.ReadByte();
+                p.T = type switch
+                {
+                    0x26 => max == 8 ? SqlType.BigInt : max == 2 ? SqlType.SmallInt : max == 1 ? new SqlType("tinyint") : SqlType.Int,
+                    0x68 => SqlType.Bit, 0x6D => SqlType.Float, 0x6E => SqlType.Money, 0x6F => SqlType.DateTime, _ => new SqlType("uniqueidentifier"),
+                };
+                if (len == 0) return p;
+                var b = r.ReadBytes(len);
+                p.Value = type switch
+                {
+                    0x26 => len switch { 1 => (long)b[0], 2 => (long)BitConverter.ToInt16(b), 4 => (long)BitConverter.ToInt32(b), _ => BitConverter.ToInt64(b) },
+                    0x68 => b[0] != 0,
+                    0x6D => len == 4 ? BitConverter.ToSingle(b) : BitConverter.ToDouble(b),
+                    0x6E => len == 4 ? BitConverter.ToInt32(b) / 10000m : (((long)BitConverter.ToInt32(b, 0) << 32) | BitConverter.ToUInt32(b, 4)) / 10000m,
+                    0x6F => len == 4 ? new DateTime(1900, 1, 1).AddDays(BitConverter.ToUInt16(b)).AddMinutes(BitConverter.ToUInt16(b, 2))
+                                     : new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(b)).AddTicks((long)Math.Round(BitConverter.ToUInt32(b, 4) * (TimeSpan.TicksPerSecond / 300.0))),
+                    _ => new Guid(b),
+                };
+                return p;
+            }
+            case 0x6A: case 0x6C:
+            {
+                r.ReadByte(); int prec = r.ReadByte(), scale = r.ReadByte(); len = r.ReadByte();
+                p.T = SqlType.Decimal(prec, scale);
+                if (len == 0) return p;
+                bool pos = r.ReadByte() == 1; var mag = r.ReadBytes(len - 1);
+                var bi = new BigInteger(mag.Concat(new byte[] { 0 }).ToArray());
+                p.Value = decimal.Parse((pos ? "" : "-") + bi.ToString(CultureInfo.InvariantCulture), CultureInfo.InvariantCulture) / (decimal)Math.Pow(10, scale);
+                return p;
+            }
+            case 0x28: case 0x29: case 0x2A: case 0x2B:
+            {
+                int scale = type == 0x28 ? 0 : r.ReadByte(); len = r.ReadByte();
+                p.T = type == 0x28 ? SqlType.Date : type == 0x29 ? new SqlType("time") : new SqlType("datetime2");
+                if (len == 0) return p;
+                var b = r.ReadBytes(len);
+                long TimeTicks(int n) { long v = 0; for (int i = n - 1; i >= 0; i--) v = (v << 8) | b[i]; return v * (long)Math.Pow(10, 7 - scale); }
+                int DaysAt(int o) => b[o] | (b[o + 1] << 8) | (b[o + 2] << 16);
+                int tl = type == 0x28 ? 0 : type == 0x2B ? len - 5 : type == 0x2A ? len - 3 : len;
+                p.Value = type switch
+                {
+                    0x28 => DateTime.MinValue.AddDays(DaysAt(0)),
+                    0x29 => (object)new TimeSpan(TimeTicks(tl)),
+                    0x2A => DateTime.MinValue.AddDays(DaysAt(tl)).AddTicks(TimeTicks(tl)),
+                    _ => DateTime.MinValue.AddDays(DaysAt(tl)).AddTicks(TimeTicks(tl)).AddMinutes(BitConverter.ToInt16(b, tl + 3)),
+                };
+                return p;
+            }
+            case 0xE7: case 0xEF: case 0xA7: case 0xAF: case 0xA5: case 0xAD:
+            {
+                int max = r.ReadUInt16(); bool chars = type is 0xE7 or 0xEF or 0xA7 or 0xAF;
+                if (chars) r.ReadBytes(5);
+                plp = max == 0xFFFF;
+                p.T = type is 0xA5 or 0xAD ? new SqlType("varbinary", 0, 0, plp ? -1 : max) : SqlType.NVarChar(plp ? -1 : type is 0xE7 or 0xEF ? max / 2 : max);
+                byte[] b;
+                if (plp)
+                {
+                    ulong total = r.ReadUInt64();
+                    if (total == ulong.MaxValue) return p;
+                    var ms = new MemoryStream();
+                    for (int n = r.ReadInt32(); n != 0; n = r.ReadInt32()) ms.Write(r.ReadBytes(n));
+                    b = ms.ToArray();
+                }
+                else { len = r.ReadUInt16(); if (len == 0xFFFF) return p; b = r.ReadBytes(len); }
+                p.Value = !chars ? b : type is 0xE7 or 0xEF ? Encoding.Unicode.GetString(b) : Encoding.Latin1.GetString(b);
+                return p;
+            }
+            case 0x63: case 0x23: case 0x22:
+            {
+                r.ReadInt32(); if (type != 0x22) r.ReadBytes(5);
+                p.T = type == 0x22 ? new SqlType("image") : new SqlType(type == 0x63 ? "ntext" : "text");
+                len = r.ReadInt32(); if (len < 0) return p;
+                var b = r.ReadBytes(len);
+                p.Value = type == 0x22 ? b : type == 0x63 ? Encoding.Unicode.GetString(b) : Encoding.Latin1.GetString(b);
+                return p;
+            }
+        }
+        throw new TsqlError(50000, $"Parameter type 0x{type:X2} is not supported by the ValvoFen SQL Server stand-in.");
+    }
+
+}

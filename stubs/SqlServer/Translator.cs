@@ -1,0 +1,1238 @@
+// Part of the SQL Server stand-in (not SQL Server): turns T-SQL statements into SQLite statements, one at a time,
+// knowing the declared T-SQL type of every column (Catalog) and inferring the type of every expression.
+using System.Globalization;
+using System.Text;
+
+namespace ValvoFen.SqlServer;
+
+enum TK { Id, Str, Num, Var, Op, End }
+sealed class Tok { public TK K; public string S; public bool Q; public int Pos; public override string ToString() => S; }
+
+enum SK { Query, Dml, Ddl, Set, If, Exec, Backup, Tran, Use, Nop }
+
+/// <summary>One translated statement.</summary>
+sealed class Stmt
+{
+    public SK Kind; public string Sql; public List<Col> Cols; public int Cmd;
+    public Rel NewRel; public List<string> Dropped = new(); public bool SysDb;
+    public string Opt; public bool On;                           // SET
+    public int ThenFrom, ThenTo, ElseFrom = -1, ElseTo;          // IF: token ranges of the branches
+    public string Name; public List<(string Name, Tok Val)> Args; // EXEC, BACKUP, USE
+}
+
+/// <summary>A translated expression: SQLite text, inferred T-SQL type, the column it is (if it is one), the string literal it is.</summary>
+sealed class E
+{
+    public string S; public SqlType T = SqlType.Unknown; public Col C; public string Lit; public bool Null;
+    public string Name;   // a column reference: the name as written (SQL Server names the result column so)
+}
+
+sealed class Src { public string Alias; public Rel Rel; }
+sealed class Scope { public Scope Up; public List<Src> Srcs = new(); }
+
+sealed class Translator
+{
+    readonly List<Tok> t; int p; readonly int end;
+    readonly Catalog cat; readonly Dictionary<string, SqlType> pars; readonly string dbName;
+    public bool Browse; bool dry; Stmt cur;
+
+    public Translator(List<Tok> toks, int from, int to, Catalog cat, Dictionary<string, SqlType> pars, string dbName)
+    { t = toks; p = from; end = to; this.cat = cat; this.pars = pars; this.dbName = dbName; }
+
+    public int Pos => p;
+    public List<Tok> Tokens => t;
+
+    // ---------------------------------------------------------------- lexer
+    public static List<Tok> Lex(string s)
+    {
+        var r = new List<Tok>(); int i = 0, n = s.Length;
+        while (i < n)
+        {
+            char c = s[i];
+            if (char.IsWhiteSpace(c)) { i++; continue; }
+            if (c == '-' && i + 1 < n && s[i + 1] == '-') { while (i < n && s[i] != '\n') i++; continue; }
+            if (c == '/' && i + 1 < n && s[i + 1] == '*')
+            {
+                int d = 1; i += 2;
+                while (i < n && d > 0)
+                    if (s[i] == '/' && i + 1 < n && s[i + 1] == '*') { d++; i += 2; }
+                    else if (s[i] == '*' && i + 1 < n && s[i + 1] == '/') { d--; i += 2; }
+                    else i++;
+                continue;
+            }
+            int st = i;
+            if ((c == 'N' || c == 'n') && i + 1 < n && s[i + 1] == '\'') { i++; c = '\''; }
+            if (c == '\'' || c == '[' || c == '"')
+            {
+                char close = c == '[' ? ']' : c; var sb = new StringBuilder(); i++;
+                while (true)
+                {
+                    if (i >= n)
+                        throw c == '\'' ? new TsqlError(105, $"Unclosed quotation mark after the character string '{sb}'.")
+                                        : new TsqlError(105, $"Unclosed quotation mark before the character string '{sb}'.");
+                    if (s[i] == close) { if (i + 1 < n && s[i + 1] == close) { sb.Append(close); i += 2; continue; } i++; break; }
+                    sb.Append(s[i++]);
+                }
+                r.Add(new Tok { K = c == '\'' ? TK.Str : TK.Id, Q = c != '\'', S = sb.ToString(), Pos = st });
+                continue;
+            }
+            if (char.IsDigit(c) || (c == '.' && i + 1 < n && char.IsDigit(s[i + 1])))
+            {
+                if (c == '0' && i + 1 < n && (s[i + 1] == 'x' || s[i + 1] == 'X')) { i += 2; while (i < n && Uri.IsHexDigit(s[i])) i++; }
+                else
+                {
+                    while (i < n && (char.IsDigit(s[i]) || s[i] == '.')) i++;
+                    if (i < n && (s[i] == 'e' || s[i] == 'E') && i + 1 < n && (char.IsDigit(s[i + 1]) || ((s[i + 1] == '-' || s[i + 1] == '+') && i + 2 < n && char.IsDigit(s[i + 2]))))
+                    { i += 2; while (i < n && char.IsDigit(s[i])) i++; }
+                }
+                r.Add(new Tok { K = TK.Num, S = s[st..i], Pos = st });
+                continue;
+            }
+            if (char.IsLetter(c) || c == '_' || c == '#' || c == '@')
+            {
+                i++;
+                while (i < n && (char.IsLetterOrDigit(s[i]) || s[i] is '_' or '#' or '@' or '$')) i++;
+                var w = s[st..i];
+                r.Add(new Tok { K = w[0] == '@' ? TK.Var : TK.Id, S = w, Pos = st });
+                continue;
+            }
+            string two = i + 1 < n ? s.Substring(i, 2) : "";
+            if (two is "<>" or "!=" or "<=" or ">=" or "!<" or "!>" or "+=" or "-=" or "*=" or "/=") { r.Add(new Tok { K = TK.Op, S = two, Pos = st }); i += 2; continue; }
+            r.Add(new Tok { K = TK.Op, S = c.ToString(), Pos = st }); i++;
+        }
+        r.Add(new Tok { K = TK.End, S = "", Pos = n });
+        return r;
+    }
+
+    // ---------------------------------------------------------------- helpers
+    Tok Cur => p < end ? t[p] : t[^1];
+    Tok Peek(int k = 1) => p + k < end ? t[p + k] : t[^1];
+    static bool Eq(string a, string b) => string.Equals(a, b, StringComparison.OrdinalIgnoreCase);
+    bool IsKw(Tok k, string w) => k.K == TK.Id && !k.Q && Eq(k.S, w);
+    bool Is(string w) => IsKw(Cur, w);
+    bool IsOp(string o) => Cur.K == TK.Op && Cur.S == o;
+    bool Accept(string w) { if (!Is(w)) return false; p++; return true; }
+    bool AcceptOp(string o) { if (!IsOp(o)) return false; p++; return true; }
+    void Expect(string w) { if (!Accept(w)) throw Syntax(); }
+    void ExpectOp(string o) { if (!AcceptOp(o)) throw Syntax(); }
+    bool AtEnd => Cur.K == TK.End || p >= end;
+    TsqlError Syntax() => AtEnd ? new TsqlError(102, "Incorrect syntax near the end of the statement.")
+        : new TsqlError(102, $"Incorrect syntax near '{Cur.S}'.");
+    static TsqlError NotSupported(string what) => new(50000, what + " is not supported by the ValvoFen SQL Server stand-in.");
+    public static string Q(string n) => "\"" + n.Replace("\"", "\"\"") + "\"";
+    public static string Lit(string s) => "'" + s.Replace("'", "''") + "'";
+
+    static readonly HashSet<string> StmtStart = new(StringComparer.OrdinalIgnoreCase)
+    { "SELECT", "INSERT", "UPDATE", "DELETE", "SET", "IF", "ELSE", "EXEC", "EXECUTE", "CREATE", "DROP", "ALTER", "BEGIN", "COMMIT",
+      "ROLLBACK", "DECLARE", "BACKUP", "USE", "PRINT", "RETURN", "TRUNCATE", "WITH", "END", "WHILE", "MERGE", "RAISERROR", "GO" };
+    static readonly HashSet<string> Reserved = new(StmtStart, StringComparer.OrdinalIgnoreCase)
+    { "FROM", "WHERE", "GROUP", "ORDER", "HAVING", "UNION", "EXCEPT", "INTERSECT", "JOIN", "INNER", "LEFT", "RIGHT", "FULL", "OUTER",
+      "CROSS", "ON", "AND", "OR", "NOT", "AS", "INTO", "VALUES", "WHEN", "THEN", "CASE", "IS", "NULL", "LIKE", "IN", "BETWEEN", "OPTION",
+      "FOR", "BY", "ASC", "DESC", "DISTINCT", "TOP", "APPLY", "ESCAPE", "COLLATE" };
+    bool AtStmtEnd => AtEnd || IsOp(";") || (Cur.K == TK.Id && !Cur.Q && StmtStart.Contains(Cur.S));
+
+    string Name()
+    {
+        if (Cur.K != TK.Id) throw Syntax();
+        return t[p++].S;
+    }
+
+    /// <summary>a, a.b, a.b.c, a..b: returns the last part (schema and database are dropped).</summary>
+    string ObjName(out string schema)
+    {
+        var parts = new List<string> { Name() };
+        while (IsOp("."))
+        {
+            p++;
+            if (IsOp(".")) { parts.Add(""); continue; }
+            parts.Add(Name());
+        }
+        schema = parts.Count > 1 ? parts[^2] : null;
+        return parts[^1];
+    }
+    string ObjName() => ObjName(out _);
+
+    Rel NeedRel(string name)
+    {
+        var r = cat.Find(name);
+        if (r == null && !dry) throw new TsqlError(208, $"Invalid object name '{name}'.");
+        return r ?? new Rel { Name = name };
+    }
+
+    // ---------------------------------------------------------------- statements
+    /// <summary>Translates the next statement; null at the end of the batch.</summary>
+    public Stmt Next()
+    {
+        while (IsOp(";")) p++;
+        if (AtEnd) return null;
+        cur = new Stmt();
+        if (IsOp("(") && IsKw(Peek(), "SELECT")) return QueryStmt();
+        if (Cur.K != TK.Id || Cur.Q) throw Syntax();
+        switch (Cur.S.ToUpperInvariant())
+        {
+            case "SELECT": return QueryStmt();
+            case "INSERT": return Insert();
+            case "UPDATE": return Update();
+            case "DELETE": return Delete();
+            case "CREATE": return Create();
+            case "DROP": return Drop();
+            case "ALTER": return Alter();
+            case "SET": return Set();
+            case "IF": return If();
+            case "EXEC": case "EXECUTE": return Exec();
+            case "BACKUP": return Backup();
+            case "TRUNCATE":
+            {
+                p++; Expect("TABLE"); var rel = NeedRel(ObjName());
+                cur.Kind = SK.Dml; cur.Cmd = 0xC4;
+                cur.Sql = "DELETE FROM " + Q(rel.Name) + (rel.Cols.Exists(c => c.Identity) ? "; DELETE FROM sqlite_sequence WHERE name = " + Lit(rel.Name) + " COLLATE NOCASE" : "");
+                return cur;
+            }
+            case "BEGIN":
+                p++;
+                if (Accept("TRAN") || Accept("TRANSACTION")) { if (Cur.K == TK.Id && !AtStmtEnd) p++; return Tran("BEGIN"); }
+                cur.Kind = SK.Nop; return cur;  // a BEGIN ... END block: its statements simply follow
+            case "END": p++; cur.Kind = SK.Nop; return cur;
+            case "COMMIT": case "ROLLBACK":
+            {
+                var w = Cur.S.ToUpperInvariant(); p++;
+                if (Accept("TRAN") || Accept("TRANSACTION") || Accept("WORK")) { if (Cur.K == TK.Id && !AtStmtEnd) p++; }
+                return Tran(w);
+            }
+            case "USE": p++; cur.Kind = SK.Use; cur.Name = Name(); return cur;
+            case "PRINT": p++; Expr(new Scope()); cur.Kind = SK.Nop; return cur;
+            case "GO": p++; cur.Kind = SK.Nop; return cur;
+        }
+        if (Is("DECLARE") || Is("WHILE") || Is("MERGE") || Is("WITH") || Is("RAISERROR") || Is("RETURN")) throw NotSupported(Cur.S.ToUpperInvariant());
+        throw Syntax();
+    }
+
+    Stmt Tran(string sql) { cur.Kind = SK.Tran; cur.Sql = sql; return cur; }
+
+    Stmt QueryStmt()
+    {
+        var (sql, cols) = Query(null, null, true);
+        cur.Kind = SK.Query; cur.Sql = sql; cur.Cols = cols; cur.Cmd = 0xC1;
+        return cur;
+    }
+
+    Stmt Insert()
+    {
+        p++; Accept("INTO");
+        var rel = NeedRel(ObjName());
+        List<Col> targets;
+        if (IsOp("(") && !IsKw(Peek(), "SELECT"))
+        {
+            p++; targets = new List<Col>();
+            do
+            {
+                var n = ObjName(); var c = rel.Find(n);
+                if (c == null && !dry) throw new TsqlError(207, $"Invalid column name '{n}'.");
+                targets.Add(c ?? new Col { Name = n });
+            } while (AcceptOp(","));
+            ExpectOp(")");
+        }
+        else targets = rel.Cols.FindAll(c => !c.Identity && !c.Computed);
+        string body;
+        if (Accept("VALUES"))
+        {
+            var rows = new List<string>();
+            do
+            {
+                ExpectOp("("); var vals = new List<string>();
+                do vals.Add(Coerce(Expr(new Scope()), vals.Count < targets.Count ? targets[vals.Count] : null)); while (AcceptOp(","));
+                ExpectOp(")");
+                if (vals.Count > targets.Count && !dry) throw new TsqlError(110, "There are fewer columns in the INSERT statement than values specified in the VALUES clause. The number of values in the VALUES clause must match the number of columns specified in the INSERT statement.");
+                if (vals.Count < targets.Count && !dry) throw new TsqlError(109, "There are more columns in the INSERT statement than values specified in the VALUES clause. The number of values in the VALUES clause must match the number of columns specified in the INSERT statement.");
+                rows.Add("(" + string.Join(", ", vals) + ")");
+            } while (AcceptOp(","));
+            body = "VALUES " + string.Join(", ", rows);
+        }
+        else if (Accept("DEFAULT")) { Expect("VALUES"); body = "DEFAULT VALUES"; targets.Clear(); }
+        else if (Is("SELECT") || IsOp("(")) body = Query(null, targets, false).Sql;
+        else throw Syntax();
+        cur.Kind = SK.Dml; cur.Cmd = 0xC3;
+        cur.Sql = "INSERT INTO " + Q(rel.Name) + (targets.Count > 0 ? " (" + string.Join(", ", targets.ConvertAll(c => Q(c.Name))) + ") " : " ") + body;
+        return cur;
+    }
+
+    Stmt Update()
+    {
+        p++;
+        if (Accept("TOP")) throw NotSupported("UPDATE TOP");
+        var name = ObjName(); var rel = NeedRel(name);
+        var sc = new Scope(); sc.Srcs.Add(new Src { Alias = name, Rel = rel });
+        Expect("SET");
+        var sets = new List<string>();
+        do
+        {
+            var n = ObjName(); var c = rel.Find(n);
+            if (c == null && !dry) throw new TsqlError(207, $"Invalid column name '{n}'.");
+            c ??= new Col { Name = n };
+            string op = Cur.S; if (Cur.K != TK.Op || op is not ("=" or "+=" or "-=" or "*=" or "/=")) throw Syntax();
+            p++;
+            var e = Expr(sc);
+            if (op != "=") e = Arith(ColE(c, Q(c.Name)), op[..1], e);
+            sets.Add(Q(c.Name) + " = " + Coerce(e, c));
+        } while (AcceptOp(","));
+        if (Is("FROM")) throw NotSupported("UPDATE ... FROM");
+        cur.Kind = SK.Dml; cur.Cmd = 0xC5;
+        cur.Sql = "UPDATE " + Q(rel.Name) + " SET " + string.Join(", ", sets) + (Accept("WHERE") ? " WHERE " + Cond(sc).S : "");
+        return cur;
+    }
+
+    Stmt Delete()
+    {
+        p++;
+        if (Accept("TOP")) throw NotSupported("DELETE TOP");
+        Accept("FROM");
+        var name = ObjName(); var rel = NeedRel(name);
+        var sc = new Scope(); sc.Srcs.Add(new Src { Alias = name, Rel = rel });
+        if (Is("FROM")) throw NotSupported("DELETE ... FROM");
+        cur.Kind = SK.Dml; cur.Cmd = 0xC4;
+        cur.Sql = "DELETE FROM " + Q(rel.Name) + (Accept("WHERE") ? " WHERE " + Cond(sc).S : "");
+        return cur;
+    }
+
+    Stmt Set()
+    {
+        p++;
+        if (Cur.K == TK.Var) throw NotSupported("SET @variable");
+        cur.Kind = SK.Set; cur.Opt = Cur.S.ToUpperInvariant();
+        string last = null;
+        while (!AtStmtEnd) last = t[p++].S;
+        cur.On = Eq(last, "ON");
+        return cur;
+    }
+
+    Stmt If()
+    {
+        p++;
+        var c = Cond(new Scope());
+        cur.Kind = SK.If; cur.Sql = "SELECT CASE WHEN " + c.S + " THEN 1 ELSE 0 END";
+        var st = cur;
+        (st.ThenFrom, st.ThenTo) = Branch();
+        if (Accept("ELSE")) (st.ElseFrom, st.ElseTo) = Branch();
+        cur = st;
+        return st;
+    }
+
+    /// <summary>Skips one statement or BEGIN ... END block, returning its token range (translated only if that branch runs).</summary>
+    (int, int) Branch()
+    {
+        while (IsOp(";")) p++;
+        int from = p;
+        if (Is("BEGIN") && !IsKw(Peek(), "TRAN") && !IsKw(Peek(), "TRANSACTION"))
+        {
+            int depth = 0;
+            do
+            {
+                if (AtEnd) throw Syntax();
+                if ((Is("BEGIN") && !IsKw(Peek(), "TRAN") && !IsKw(Peek(), "TRANSACTION")) || Is("CASE")) depth++;
+                else if (Is("END")) depth--;
+                p++;
+            } while (depth > 0);
+            return (from + 1, p - 1);
+        }
+        var save = cur; bool d = dry; dry = true;
+        try { Next(); } finally { dry = d; cur = save; }
+        return (from, p);
+    }
+
+    Stmt Exec()
+    {
+        p++;
+        cur.Kind = SK.Exec; cur.Args = new();
+        if (IsOp("("))
+        {
+            p++; var sb = new StringBuilder();
+            do { if (Cur.K != TK.Str) throw Syntax(); sb.Append(t[p++].S); } while (AcceptOp("+"));
+            ExpectOp(")");
+            cur.Args.Add((null, new Tok { K = TK.Str, S = sb.ToString() }));
+            return cur;
+        }
+        if (Cur.K == TK.Var && Peek().S == "=") p += 2;
+        cur.Name = ObjName();
+        while (!AtStmtEnd)
+        {
+            string n = null;
+            if (Cur.K == TK.Var && Peek().K == TK.Op && Peek().S == "=") { n = Cur.S; p += 2; }
+            bool neg = AcceptOp("-");
+            var v = t[p++];
+            if (neg) v = new Tok { K = TK.Num, S = "-" + v.S };
+            if (v.K == TK.Id && !Eq(v.S, "NULL") && !Eq(v.S, "DEFAULT")) throw Syntax();
+            cur.Args.Add((n, v));
+            Accept("OUTPUT"); Accept("OUT");
+            if (!AcceptOp(",")) break;
+        }
+        return cur;
+    }
+
+    Stmt Backup()
+    {
+        p++;
+        if (!Accept("DATABASE")) throw NotSupported("BACKUP " + Cur.S);
+        cur.Kind = SK.Backup; cur.Name = Name();
+        Expect("TO"); Expect("DISK"); ExpectOp("=");
+        if (Cur.K != TK.Str) throw Syntax();
+        cur.Sql = t[p++].S;
+        if (Accept("WITH")) while (!AtStmtEnd) p++;
+        return cur;
+    }
+
+    Stmt Create()
+    {
+        p++;
+        if (Accept("TABLE")) return CreateTable();
+        if (Accept("VIEW")) return CreateView();
+        bool unique = Accept("UNIQUE"); Accept("CLUSTERED"); Accept("NONCLUSTERED");
+        if (Accept("INDEX"))
+        {
+            var ix = Name(); Expect("ON"); var rel = NeedRel(ObjName());
+            ExpectOp("("); var cols = new List<string>();
+            do { var c = Name(); cols.Add(Q(c) + (Accept("DESC") ? " DESC" : Accept("ASC") ? "" : "")); } while (AcceptOp(","));
+            ExpectOp(")");
+            while (!AtStmtEnd) p++;   // INCLUDE (...), WITH (...), ON [PRIMARY]
+            cur.Kind = SK.Ddl;
+            cur.Sql = $"CREATE {(unique ? "UNIQUE " : "")}INDEX {Q(rel.Name + "_" + ix)} ON {Q(rel.Name)} ({string.Join(", ", cols)})";
+            return cur;
+        }
+        if (Accept("DATABASE")) { cur.Kind = SK.Ddl; cur.Name = Name(); cur.Opt = "DATABASE"; while (!AtStmtEnd) p++; return cur; }
+        throw NotSupported("CREATE " + Cur.S.ToUpperInvariant());
+    }
+
+    Stmt CreateTable()
+    {
+        var name = ObjName();
+        if (cat.Find(name) != null && !dry) throw new TsqlError(2714, $"There is already an object named '{name}' in the database.");
+        ExpectOp("(");
+        var rel = new Rel { Name = name };
+        var defs = new Dictionary<Col, string>(); var computed = new Dictionary<Col, int>();
+        var cons = new List<string>(); List<string> pk = null;
+        do
+        {
+            if (Accept("CONSTRAINT")) Name();
+            if (Is("PRIMARY") || Is("UNIQUE"))
+            {
+                bool isPk = Accept("PRIMARY"); if (isPk) Expect("KEY"); else p++;
+                Accept("CLUSTERED"); Accept("NONCLUSTERED");
+                ExpectOp("("); var cols = new List<string>();
+                do { cols.Add(Name()); Accept("ASC"); Accept("DESC"); } while (AcceptOp(","));
+                ExpectOp(")"); SkipWithOn();
+                if (isPk) pk = cols; else cons.Add("UNIQUE (" + string.Join(", ", cols.ConvertAll(Q)) + ")");
+                continue;
+            }
+            if (Accept("FOREIGN")) { Expect("KEY"); SkipParens(); SkipReferences(); continue; }
+            if (Accept("CHECK")) { SkipParens(); continue; }
+            var c = new Col { Name = Name() };
+            rel.Cols.Add(c);
+            if (Accept("AS"))
+            {
+                c.Computed = true; computed[c] = p;
+                int depth = 0;
+                while (!AtEnd && !(depth == 0 && (IsOp(",") || IsOp(")")))) { if (IsOp("(")) depth++; else if (IsOp(")")) depth--; p++; }
+                // PERSISTED / NOT NULL were skipped with the expression; the SQLite column is generated either way
+                continue;
+            }
+            c.T = TypeSpec();
+            if ((c.T.Name.EndsWith("char") || c.T.Name.EndsWith("binary")) && c.T.Len == 0) c.T = new SqlType(c.T.Name, 0, 0, 1);
+            var sb = new StringBuilder();
+            while (!IsOp(",") && !IsOp(")") && !AtEnd)
+            {
+                if (Accept("IDENTITY")) { c.Identity = true; c.Nullable = false; if (IsOp("(")) SkipParens(); }
+                else if (Accept("NOT")) { if (Accept("NULL")) c.Nullable = false; else if (Accept("FOR")) Expect("REPLICATION"); else throw Syntax(); }
+                else if (Accept("NULL")) { }
+                else if (Accept("CONSTRAINT")) Name();
+                else if (Accept("PRIMARY")) { Expect("KEY"); Accept("CLUSTERED"); Accept("NONCLUSTERED"); Accept("ASC"); Accept("DESC"); c.Key = true; c.Nullable = false; SkipWithOn(); }
+                else if (Accept("UNIQUE")) { Accept("CLUSTERED"); Accept("NONCLUSTERED"); sb.Append(" UNIQUE"); }
+                else if (Accept("DEFAULT")) defs[c] = Coerce(Expr(new Scope()), c);
+                else if (Accept("CHECK")) SkipParens();
+                else if (Accept("COLLATE")) Name();
+                else if (Is("REFERENCES")) SkipReferences();
+                else if (Accept("ROWGUIDCOL") || Accept("SPARSE")) { }
+                else throw Syntax();
+            }
+            defs.TryAdd(c, null);
+            if (sb.Length > 0) cons.Add("UNIQUE (" + Q(c.Name) + ")");
+        } while (AcceptOp(","));
+        ExpectOp(")");
+        SkipWithOn(); if (Accept("TEXTIMAGE_ON")) Name();
+        int after = p;
+        var sc = new Scope(); sc.Srcs.Add(new Src { Alias = name, Rel = rel });
+        var gen = new Dictionary<Col, string>();
+        foreach (var (c, at) in computed)
+        {
+            p = at; var e = Expr(sc);
+            c.T = e.T.IsUnknown ? SqlType.NVarChar(4000) : e.T; gen[c] = e.S;
+        }
+        p = after;
+        if (pk != null)
+            foreach (var k in pk)
+            {
+                var c = rel.Find(k) ?? throw new TsqlError(1911, $"Column name '{k}' does not exist in the target table or view.");
+                c.Key = true; c.Nullable = false;
+            }
+        pk ??= rel.Cols.FindAll(c => c.Key).ConvertAll(c => c.Name);
+        var ident = rel.Cols.Find(c => c.Identity);
+        var defsSql = new List<string>();
+        foreach (var c in rel.Cols)
+        {
+            c.BaseTable = name; c.BaseCol = c.Name;
+            if (c.Computed) { defsSql.Add($"{Q(c.Name)} {c.T.Affinity} GENERATED ALWAYS AS ({gen[c]}) VIRTUAL"); continue; }
+            if (c == ident) { defsSql.Add(Q(c.Name) + " INTEGER PRIMARY KEY AUTOINCREMENT"); continue; }
+            defsSql.Add(Q(c.Name) + " " + c.T.Affinity + (c.Nullable ? "" : " NOT NULL") + (defs[c] != null ? " DEFAULT (" + defs[c] + ")" : ""));
+        }
+        if (pk.Count > 0 && !(ident != null && pk.Count == 1 && Eq(pk[0], ident.Name)))
+            cons.Add((ident != null ? "UNIQUE (" : "PRIMARY KEY (") + string.Join(", ", pk.ConvertAll(Q)) + ")");
+        defsSql.AddRange(cons);
+        cur.Kind = SK.Ddl; cur.NewRel = rel;
+        cur.Sql = "CREATE TABLE " + Q(name) + " (" + string.Join(", ", defsSql) + ")";
+        return cur;
+    }
+
+    void SkipParens()
+    {
+        ExpectOp("("); int depth = 1;
+        while (depth > 0) { if (AtEnd) throw Syntax(); if (IsOp("(")) depth++; else if (IsOp(")")) depth--; p++; }
+    }
+    void SkipWithOn()
+    {
+        if (Is("WITH") && Peek().S == "(") { p++; SkipParens(); }
+        if (Accept("ON")) Name();
+    }
+    void SkipReferences()
+    {
+        Expect("REFERENCES"); ObjName(); if (IsOp("(")) SkipParens();
+        while (Is("ON") && (IsKw(Peek(), "DELETE") || IsKw(Peek(), "UPDATE")))
+        {
+            p += 2;
+            if (Accept("NO")) Expect("ACTION"); else if (Accept("SET")) p++; else Expect("CASCADE");
+        }
+        if (Accept("NOT")) { Expect("FOR"); Expect("REPLICATION"); }
+    }
+
+    Stmt CreateView()
+    {
+        var name = ObjName();
+        if (cat.Find(name) != null && !dry) throw new TsqlError(2714, $"There is already an object named '{name}' in the database.");
+        List<string> names = null;
+        if (IsOp("(")) { p++; names = new(); do names.Add(Name()); while (AcceptOp(",")); ExpectOp(")"); }
+        if (Accept("WITH")) Name();
+        Expect("AS");
+        var (sql, cols) = Query(null, null, false);
+        var rel = new Rel { Name = name, View = true };
+        for (int i = 0; i < cols.Count; i++)
+        {
+            var c = cols[i].Clone(); c.Identity = false;
+            if (names != null && i < names.Count) c.Name = names[i];
+            if (string.IsNullOrEmpty(c.Name)) throw new TsqlError(4511, $"Create View or Function failed because no column name was specified for column {i + 1}.");
+            rel.Cols.Add(c);
+        }
+        cur.Kind = SK.Ddl; cur.NewRel = rel;
+        cur.Sql = $"CREATE VIEW {Q(name)} ({string.Join(", ", rel.Cols.ConvertAll(c => Q(c.Name)))}) AS {sql}";
+        return cur;
+    }
+
+    Stmt Drop()
+    {
+        p++;
+        bool view = Accept("VIEW"); if (!view && !Accept("TABLE"))
+        {
+            if (Accept("INDEX"))
+            {
+                var ix = Name(); Expect("ON"); var tb = ObjName();
+                cur.Kind = SK.Ddl; cur.Sql = "DROP INDEX IF EXISTS " + Q(tb + "_" + ix); return cur;
+            }
+            throw NotSupported("DROP " + Cur.S.ToUpperInvariant());
+        }
+        bool ifExists = false;
+        if (Is("IF") && IsKw(Peek(), "EXISTS")) { p += 2; ifExists = true; }
+        var sql = new List<string>();
+        do
+        {
+            var n = ObjName(); var r = cat.Find(n);
+            if (r == null && !ifExists && !dry)
+                throw new TsqlError(3701, $"Cannot drop the {(view ? "view" : "table")} '{n}', because it does not exist or you do not have permission.");
+            if (r == null) continue;
+            sql.Add($"DROP {(r.View ? "VIEW" : "TABLE")} {Q(r.Name)}"); cur.Dropped.Add(r.Name);
+        } while (AcceptOp(","));
+        cur.Kind = SK.Ddl; cur.Sql = string.Join("; ", sql);
+        return cur;
+    }
+
+    Stmt Alter()
+    {
+        p++; Expect("TABLE");
+        var rel = NeedRel(ObjName());
+        var nrel = new Rel { Name = rel.Name, Cols = rel.Cols.ConvertAll(c => c.Clone()) };
+        var sql = new List<string>();
+        if (Accept("ADD"))
+        {
+            if (Is("CONSTRAINT") || Is("PRIMARY") || Is("UNIQUE") || Is("FOREIGN") || Is("DEFAULT") || Is("CHECK"))
+                throw NotSupported("ALTER TABLE ADD CONSTRAINT");
+            do
+            {
+                var c = new Col { Name = Name(), T = TypeSpec(), BaseTable = rel.Name }; c.BaseCol = c.Name;
+                string def = null;
+                while (!IsOp(",") && !AtStmtEnd)
+                {
+                    if (Accept("NOT")) { Expect("NULL"); c.Nullable = false; }
+                    else if (Accept("NULL")) { }
+                    else if (Accept("CONSTRAINT")) Name();
+                    else if (Accept("DEFAULT")) def = Coerce(Expr(new Scope()), c);
+                    else throw Syntax();
+                }
+                nrel.Cols.Add(c);
+                sql.Add($"ALTER TABLE {Q(rel.Name)} ADD COLUMN {Q(c.Name)} {c.T.Affinity}{(c.Nullable || def == null ? "" : " NOT NULL")}{(def != null ? " DEFAULT (" + def + ")" : "")}");
+            } while (AcceptOp(","));
+        }
+        else if (Accept("DROP"))
+        {
+            Accept("COLUMN");
+            do
+            {
+                var n = Name(); nrel.Cols.RemoveAll(c => Eq(c.Name, n));
+                sql.Add($"ALTER TABLE {Q(rel.Name)} DROP COLUMN {Q(n)}");
+            } while (AcceptOp(","));
+        }
+        else throw NotSupported("This ALTER TABLE");
+        cur.Kind = SK.Ddl; cur.NewRel = nrel; cur.Sql = string.Join("; ", sql);
+        return cur;
+    }
+
+    SqlType TypeSpec()
+    {
+        var n = ObjName(); string a = null, b = null;
+        if (AcceptOp("("))
+        {
+            a = Cur.S; p++;
+            if (AcceptOp(",")) { b = Cur.S; p++; }
+            ExpectOp(")");
+        }
+        if (Eq(n, "double")) Accept("PRECISION");
+        return SqlType.Parse(n, a, b);
+    }
+
+    // ---------------------------------------------------------------- queries
+    /// <summary>SELECT ... [UNION ...]; targets: the INSERT columns the select list is written into.</summary>
+    (string Sql, List<Col> Cols) Query(Scope up, List<Col> targets, bool top)
+    {
+        if (IsOp("(") && IsKw(Peek(), "SELECT")) { p++; var r = Query(up, targets, top); ExpectOp(")"); return ("SELECT * FROM (" + r.Sql + ")", r.Cols); }
+        var sb = new StringBuilder(); List<Col> first = null;
+        while (true)
+        {
+            var (s, cols) = Core(up, targets, top && first == null);
+            sb.Append(s); first ??= cols;
+            if (Accept("UNION")) { sb.Append(Accept("ALL") ? " UNION ALL " : " UNION "); continue; }
+            if (Accept("EXCEPT")) { sb.Append(" EXCEPT "); continue; }
+            if (Accept("INTERSECT")) { sb.Append(" INTERSECT "); continue; }
+            break;
+        }
+        return (sb.ToString(), first);
+    }
+
+    static readonly HashSet<string> ListStop = new(StringComparer.OrdinalIgnoreCase)
+    { "WHERE", "GROUP", "ORDER", "HAVING", "UNION", "EXCEPT", "INTERSECT", "INTO", "OPTION", "SELECT", "INSERT", "UPDATE", "DELETE",
+      "SET", "IF", "ELSE", "EXEC", "EXECUTE", "CREATE", "DROP", "ALTER", "BEGIN", "COMMIT", "ROLLBACK", "DECLARE", "BACKUP", "USE", "PRINT", "TRUNCATE", "GO" };
+
+    int FindFrom()
+    {
+        int depth = 0;
+        for (int i = p; i < end; i++)
+        {
+            var k = t[i];
+            if (k.K == TK.End) return -1;
+            if (k.K == TK.Op) { if (k.S == "(") depth++; else if (k.S == ")") { if (--depth < 0) return -1; } else if (k.S == ";" && depth == 0) return -1; continue; }
+            if (depth > 0 || k.K != TK.Id || k.Q) continue;
+            if (Eq(k.S, "FROM")) return i;
+            if (ListStop.Contains(k.S)) return -1;
+        }
+        return -1;
+    }
+
+    (string, List<Col>) Core(Scope up, List<Col> targets, bool top)
+    {
+        Expect("SELECT");
+        var sc = new Scope { Up = up };
+        bool distinct = Accept("DISTINCT"); if (!distinct) Accept("ALL");
+        string limit = null;
+        if (Accept("TOP"))
+        {
+            limit = IsOp("(") ? Primary(sc).S : Cur.K == TK.Num || Cur.K == TK.Var ? Primary(sc).S : throw Syntax();
+            if (Is("PERCENT")) throw NotSupported("TOP PERCENT");
+            if (Accept("WITH")) Expect("TIES");
+        }
+        int listAt = p, fromAt = FindFrom(), afterFrom = -1; string from = null;
+        if (fromAt >= 0) { p = fromAt + 1; from = FromClause(sc); afterFrom = p; p = listAt; }
+        var cols = new List<Col>(); var items = new List<string>();
+        do SelectItem(sc, cols, items, targets); while (AcceptOp(","));
+        if (fromAt >= 0) { if (p != fromAt) throw Syntax(); p = afterFrom; }
+        else if (Is("INTO")) throw NotSupported("SELECT ... INTO");
+        if (top && Browse && sc.Srcs.Count == 1 && sc.Srcs[0].Rel.Cols.Count > 0 && !distinct)
+        {
+            // browse mode: key columns the select list left out come back hidden, as SQL Server sends them
+            var src = sc.Srcs[0];
+            foreach (var k in src.Rel.Cols.FindAll(c => c.Key))
+                if (!cols.Exists(c => !c.Expr && Eq(c.BaseCol, k.BaseCol ?? k.Name) && Eq(c.BaseTable, k.BaseTable ?? src.Rel.Name)))
+                {
+                    var h = k.Clone(); h.Hidden = true; h.BaseTable ??= src.Rel.Name; h.BaseCol ??= k.Name;
+                    cols.Add(h); items.Add(Q(src.Alias) + "." + Q(k.Name));
+                }
+        }
+        var sb = new StringBuilder("SELECT ");
+        if (distinct) sb.Append("DISTINCT ");
+        sb.Append(string.Join(", ", items));
+        if (from != null) sb.Append(" FROM ").Append(from);
+        if (Accept("WHERE")) sb.Append(" WHERE ").Append(Cond(sc).S);
+        if (Accept("GROUP"))
+        {
+            Expect("BY"); var g = new List<string>();
+            do g.Add(Expr(sc).S); while (AcceptOp(","));
+            sb.Append(" GROUP BY ").Append(string.Join(", ", g));
+        }
+        if (Accept("HAVING")) sb.Append(" HAVING ").Append(Cond(sc).S);
+        if (Accept("ORDER"))
+        {
+            Expect("BY"); var o = new List<string>();
+            do
+            {
+                // an output alias that is no column of the sources: ORDER BY its position
+                int ix = Cur.K == TK.Id && Peek().S != "." && Peek().S != "(" && Resolve(sc, null, Cur.S) == null ? cols.FindIndex(c => Eq(c.Name, Cur.S)) : -1;
+                string item;
+                if (ix >= 0) { p++; item = (ix + 1).ToString(CultureInfo.InvariantCulture); } else item = Expr(sc).S;
+                if (Accept("DESC")) item += " DESC"; else Accept("ASC");
+                o.Add(item);
+            } while (AcceptOp(","));
+            sb.Append(" ORDER BY ").Append(string.Join(", ", o));
+        }
+        if (limit != null) sb.Append(" LIMIT ").Append(limit);
+        if (Accept("OPTION")) SkipParens();
+        return (sb.ToString(), cols);
+    }
+
+    void SelectItem(Scope sc, List<Col> cols, List<string> items, List<Col> targets)
+    {
+        if (IsOp("*") || (Cur.K == TK.Id && Peek().S == "." && Peek(2).S == "*"))
+        {
+            string q = IsOp("*") ? null : Cur.S; p += q == null ? 1 : 3;
+            foreach (var src in sc.Srcs)
+            {
+                if (q != null && !Eq(src.Alias, q)) continue;
+                if (src.Rel.Cols.Count == 0) throw new TsqlError(208, $"Invalid object name '{src.Rel.Name}'.");
+                foreach (var c in src.Rel.Cols)
+                {
+                    var o = c.Clone(); o.BaseTable ??= src.Rel.View ? null : src.Rel.Name; o.BaseCol ??= c.Name;
+                    string s = Q(src.Alias) + "." + Q(c.Name);
+                    if (targets != null && cols.Count < targets.Count) s = Coerce(new E { S = s, T = c.T, C = c }, targets[cols.Count]);
+                    cols.Add(o); items.Add(s);
+                }
+            }
+            return;
+        }
+        string alias = null;
+        if (Cur.K == TK.Id && Peek().K == TK.Op && Peek().S == "=") { alias = Cur.S; p += 2; }
+        var e = Expr(sc);
+        if (Accept("AS")) { if (Cur.K is not (TK.Id or TK.Str)) throw Syntax(); alias = t[p++].S; }
+        else if (alias == null && ((Cur.K == TK.Id && (Cur.Q || !Reserved.Contains(Cur.S))) || Cur.K == TK.Str)) alias = t[p++].S;
+        Col col;
+        if (e.C != null)
+        {
+            col = e.C.Clone(); col.Name = alias ?? e.Name ?? e.C.Name; col.Hidden = false;
+            col.BaseTable = e.C.BaseTable; col.BaseCol = e.C.BaseCol ?? e.C.Name;
+        }
+        else col = new Col { Name = alias ?? e.Name ?? "", T = e.T, Expr = true };
+        string sql = e.S;
+        if (targets != null && cols.Count < targets.Count) sql = Coerce(e, targets[cols.Count]);
+        if (alias != null) sql += " AS " + Q(alias);
+        cols.Add(col); items.Add(sql);
+    }
+
+    string FromClause(Scope sc)
+    {
+        var sb = new StringBuilder(TableSrc(sc));
+        while (true)
+        {
+            if (AcceptOp(",")) { sb.Append(", ").Append(TableSrc(sc)); continue; }
+            string jt;
+            if (Accept("JOIN")) jt = "JOIN";
+            else if (Accept("INNER")) { Expect("JOIN"); jt = "INNER JOIN"; }
+            else if (Is("LEFT") || Is("RIGHT") || Is("FULL")) { jt = Cur.S.ToUpperInvariant(); p++; Accept("OUTER"); Expect("JOIN"); jt += " JOIN"; }
+            else if (Is("CROSS") && IsKw(Peek(), "JOIN")) { p += 2; sb.Append(" CROSS JOIN ").Append(TableSrc(sc)); continue; }
+            else if (Is("CROSS") || (Is("OUTER") && IsKw(Peek(), "APPLY"))) throw NotSupported("APPLY");
+            else break;
+            sb.Append(' ').Append(jt).Append(' ').Append(TableSrc(sc));
+            Expect("ON");
+            sb.Append(" ON ").Append(Cond(sc).S);
+        }
+        return sb.ToString();
+    }
+
+    string TableSrc(Scope sc)
+    {
+        if (IsOp("("))
+        {
+            if (IsKw(Peek(), "SELECT"))
+            {
+                p++; var (s, cols) = Query(sc.Up, null, false); ExpectOp(")");
+                Accept("AS"); var alias = Name();
+                sc.Srcs.Add(new Src { Alias = alias, Rel = new Rel { Name = alias, Cols = cols } });
+                return "(" + s + ") AS " + Q(alias);
+            }
+            p++; var inner = FromClause(sc); ExpectOp(")");
+            return "(" + inner + ")";
+        }
+        var name = ObjName(out var schema);
+        Rel rel; string sql;
+        if (Eq(name, "sysdatabases") || (Eq(name, "databases") && Eq(schema, "sys")))
+        {
+            cur.SysDb = true; sql = "temp._sysdb";
+            rel = new Rel { Name = name, Cols = {
+                new Col { Name = "name", T = SqlType.NVarChar(128) }, new Col { Name = "dbid", T = SqlType.SmallInt },
+                new Col { Name = "database_id", T = SqlType.Int }, new Col { Name = "crdate", T = SqlType.DateTime },
+                new Col { Name = "create_date", T = SqlType.DateTime } } };
+        }
+        else { rel = NeedRel(name); sql = Q(rel.Name); }
+        string al = null;
+        if (Accept("AS")) al = Name();
+        else if (Cur.K == TK.Id && (Cur.Q || !Reserved.Contains(Cur.S)) && !Is("WITH")) al = Name();
+        if (Is("WITH") && Peek().S == "(") { p++; SkipParens(); }
+        sc.Srcs.Add(new Src { Alias = al ?? name, Rel = rel });
+        return sql + (al != null ? " AS " + Q(al) : sql.StartsWith("temp.") ? " AS " + Q(name) : "");
+    }
+
+    // ---------------------------------------------------------------- expressions
+    E Cond(Scope sc)
+    {
+        var l = And(sc);
+        while (Accept("OR")) { var r = And(sc); l = new E { S = l.S + " OR " + r.S }; }
+        return l;
+    }
+    E And(Scope sc)
+    {
+        var l = Not(sc);
+        while (Accept("AND")) { var r = Not(sc); l = new E { S = l.S + " AND " + r.S }; }
+        return l;
+    }
+    E Not(Scope sc) => Accept("NOT") ? new E { S = "NOT " + Not(sc).S } : Pred(sc);
+
+    E Pred(Scope sc)
+    {
+        if (Accept("EXISTS")) { ExpectOp("("); var q = Query(sc, null, false); ExpectOp(")"); return new E { S = "EXISTS (" + q.Sql + ")" }; }
+        var l = Expr(sc);
+        if (Cur.K == TK.Op && Cur.S is "=" or "<>" or "!=" or "<" or ">" or "<=" or ">=" or "!<" or "!>")
+        {
+            var op = Cur.S switch { "!<" => ">=", "!>" => "<=", _ => Cur.S }; p++;
+            if (Is("ALL") || Is("ANY") || Is("SOME")) throw NotSupported("ALL/ANY/SOME");
+            var r = Expr(sc); Fix(l, r); Fix(r, l);
+            return new E { S = l.S + " " + op + " " + r.S };
+        }
+        bool not = false;
+        if (Is("NOT") && (IsKw(Peek(), "LIKE") || IsKw(Peek(), "IN") || IsKw(Peek(), "BETWEEN"))) { p++; not = true; }
+        string n = not ? " NOT" : "";
+        if (Accept("LIKE"))
+        {
+            var r = Expr(sc); var s = l.S + n + " LIKE " + r.S;
+            if (Accept("ESCAPE")) s += " ESCAPE " + Expr(sc).S;
+            return new E { S = s };
+        }
+        if (Accept("IN"))
+        {
+            ExpectOp("(");
+            if (Is("SELECT")) { var q = Query(sc, null, false); ExpectOp(")"); return new E { S = l.S + n + " IN (" + q.Sql + ")" }; }
+            var items = new List<string>();
+            do { var r = Expr(sc); Fix(l, r); items.Add(r.S); } while (AcceptOp(","));
+            ExpectOp(")");
+            return new E { S = l.S + n + " IN (" + string.Join(", ", items) + ")" };
+        }
+        if (Accept("BETWEEN"))
+        {
+            var a = Expr(sc); Expect("AND"); var b = Expr(sc); Fix(l, a); Fix(l, b);
+            return new E { S = l.S + n + " BETWEEN " + a.S + " AND " + b.S };
+        }
+        if (Accept("IS")) { bool nn = Accept("NOT"); Expect("NULL"); return new E { S = l.S + (nn ? " IS NOT NULL" : " IS NULL") }; }
+        return l;
+    }
+
+    /// <summary>Makes 'other' comparable with 'col': date strings to ISO text, 'True'/'False' to 1/0.</summary>
+    void Fix(E col, E other)
+    {
+        if (other.Null) return;
+        if (col.T.IsDate && !other.T.IsDate)
+        {
+            if (other.Lit != null) { other.S = Lit(NormDate(other.Lit, col.T.Name == "date")); other.T = col.T; }
+            else if (other.T.IsStr) other.S = (col.T.Name == "date" ? "ts_date(" : "ts_dt(") + other.S + ")";
+        }
+        else if (col.T.Name == "bit" && other.Lit != null) { other.S = BitLit(other.Lit); other.Lit = null; other.T = SqlType.Bit; }
+    }
+
+    static string NormDate(string s, bool dateOnly) => Dates.Norm(s, dateOnly);
+    static string BitLit(string s) => s.Trim().ToLowerInvariant() switch
+    {
+        "true" or "1" => "1", "false" or "0" => "0",
+        _ => throw new TsqlError(245, $"Conversion failed when converting the varchar value '{s}' to data type bit.")
+    };
+
+    /// <summary>The value written into a column of the given type.</summary>
+    string Coerce(E e, Col c)
+    {
+        if (c == null || e.Null) return e.S;
+        var t = c.T;
+        if (t.IsDate)
+        {
+            bool d = t.Name == "date";
+            if (e.Lit != null) return Lit(NormDate(e.Lit, d));
+            if (e.T.IsDate && (!d || e.T.Name == "date")) return e.S;
+            return (d ? "ts_date(" : "ts_dt(") + e.S + ")";
+        }
+        if (t.Name == "bit") return e.Lit != null ? BitLit(e.Lit) : e.T.Name == "bit" ? e.S : e.T.IsNum ? $"(({e.S}) <> 0)" : "ts_bit(" + e.S + ")";
+        if (t.IsExact) return e.T.IsInt ? e.S : $"round({e.S}, {t.Scale})";
+        if (t.IsInt && (e.T.IsExact || e.T.IsFloat)) return $"CAST({e.S} AS INTEGER)";
+        return e.S;
+    }
+
+    E Expr(Scope sc)
+    {
+        var l = Mul(sc);
+        while (Cur.K == TK.Op && Cur.S is "+" or "-" or "&" or "|" or "^") { var op = t[p++].S; l = Arith(l, op, Mul(sc)); }
+        return l;
+    }
+    E Mul(Scope sc)
+    {
+        var l = Unary(sc);
+        while (Cur.K == TK.Op && Cur.S is "*" or "/" or "%") { var op = t[p++].S; l = Arith(l, op, Unary(sc)); }
+        return l;
+    }
+    E Unary(Scope sc)
+    {
+        if (IsOp("-") || IsOp("+") || IsOp("~"))
+        {
+            var op = t[p++].S; var e = Unary(sc);
+            return new E { S = op == "+" ? e.S : "(" + op + e.S + ")", T = e.T, Null = e.Null };
+        }
+        return Primary(sc);
+    }
+
+    static bool Strish(E e) => e.Lit != null || e.T.IsStr;
+
+    E Arith(E l, string op, E r)
+    {
+        if (op == "+" && ((Strish(l) && (Strish(r) || r.T.IsUnknown || r.Null)) || (Strish(r) && (l.T.IsUnknown || l.Null))))
+            return new E { S = "(" + l.S + " || " + r.S + ")", T = SqlType.NVarChar(Math.Min(4000, Math.Max(1, LenOf(l) + LenOf(r)))) };
+        if ((op == "+" || op == "-") && l.T.IsDate && r.T.IsNum)
+            return new E { S = $"ts_dateadd('day', {(op == "-" ? "-" : "")}({r.S}), {l.S})", T = l.T };
+        return new E { S = "(" + l.S + " " + op + " " + r.S + ")", T = NumType(l.T, op, r.T) };
+    }
+    static int LenOf(E e) => e.Lit != null ? e.Lit.Length : e.T.Len > 0 ? e.T.Len : 4000;
+
+    static SqlType AsDecimal(SqlType t) => t.Name switch
+    {
+        "decimal" or "numeric" => t, "money" => SqlType.Decimal(19, 4), "smallmoney" => SqlType.Decimal(10, 4),
+        "bigint" => SqlType.Decimal(19, 0), "smallint" => SqlType.Decimal(5, 0), "tinyint" => SqlType.Decimal(3, 0), "bit" => SqlType.Decimal(1, 0),
+        _ => SqlType.Decimal(10, 0),
+    };
+
+    /// <summary>Result type of a numeric operator, by SQL Server's precedence and decimal precision/scale rules.</summary>
+    static SqlType NumType(SqlType a, string op, SqlType b)
+    {
+        if (a.IsUnknown || b.IsUnknown) return SqlType.Unknown;
+        if (a.IsStr && b.IsNum) a = b; else if (b.IsStr && a.IsNum) b = a;
+        if (a.IsFloat || b.IsFloat) return SqlType.Float;
+        if (a.IsExact || b.IsExact)
+        {
+            if ((a.IsMoney || a.IsInt) && (b.IsMoney || b.IsInt)) return SqlType.Money;
+            var x = AsDecimal(a); var y = AsDecimal(b);
+            int p, s;
+            switch (op)
+            {
+                case "*": p = x.P + y.P + 1; s = x.S + y.S; break;
+                case "/": s = Math.Max(6, x.S + y.P + 1); p = x.P - x.S + y.S + s; break;
+                default: s = Math.Max(x.S, y.S); p = s + Math.Max(x.P - x.S, y.P - y.S) + 1; break;
+            }
+            if (p > 38) { s = Math.Max(Math.Min(s, 6), s - (p - 38)); p = 38; }
+            return SqlType.Decimal(p, Math.Min(s, 12));
+        }
+        if (a.Name == "bigint" || b.Name == "bigint") return SqlType.BigInt;
+        if (a.IsNum && b.IsNum) return SqlType.Int;
+        return SqlType.Unknown;
+    }
+
+    static SqlType Combine(SqlType a, SqlType b)
+    {
+        if (a == null || a.IsUnknown) return b;
+        if (b.IsUnknown) return a;
+        if (a.IsDate || b.IsDate) return a.IsDate ? a : b;
+        if (a.IsStr && b.IsStr) return a.Len < 0 || (b.Len >= 0 && a.Len >= b.Len) ? a : b;
+        if (a.IsNum && b.IsNum) return a.Name == b.Name && a.P == b.P && a.S == b.S ? a : NumType(a, "+", b);
+        return a.IsNum ? a : b;
+    }
+
+    E ColE(Col c, string s) => new() { S = s, T = c.T, C = c };
+
+    E Primary(Scope sc)
+    {
+        var k = Cur;
+        switch (k.K)
+        {
+            case TK.Num:
+                p++;
+                if (k.S.StartsWith("0x", StringComparison.OrdinalIgnoreCase)) return new E { S = "X'" + k.S[2..] + "'", T = new SqlType("varbinary", 0, 0, 8000) };
+                if (k.S.Contains('e') || k.S.Contains('E')) return new E { S = k.S, T = SqlType.Float };
+                if (k.S.Contains('.'))
+                {
+                    int dot = k.S.IndexOf('.'), sc2 = k.S.Length - dot - 1;
+                    return new E { S = k.S.StartsWith('.') ? "0" + k.S : k.S, T = SqlType.Decimal(Math.Max(1, k.S.Length - 1), sc2) };
+                }
+                return new E { S = k.S, T = long.TryParse(k.S, out var v) ? v is >= int.MinValue and <= int.MaxValue ? SqlType.Int : SqlType.BigInt : SqlType.Decimal(38, 0) };
+            case TK.Str:
+                p++; return new E { S = Lit(k.S), Lit = k.S, T = SqlType.NVarChar(Math.Max(1, k.S.Length)) };
+            case TK.Var:
+                p++; return Var(k.S);
+            case TK.Op when k.S == "(":
+                if (IsKw(Peek(), "SELECT"))
+                {
+                    p++; var (s, cols) = Query(sc, null, false); ExpectOp(")");
+                    return new E { S = "(" + s + ")", T = cols.Count > 0 ? cols[0].T : SqlType.Unknown };
+                }
+                {
+                    p++; var e = Cond(sc); ExpectOp(")");
+                    return new E { S = "(" + e.S + ")", T = e.T, C = e.C, Lit = e.Lit, Null = e.Null, Name = e.Name };
+                }
+            case TK.Id:
+                if (!k.Q)
+                {
+                    var u = k.S.ToUpperInvariant();
+                    if (u == "NULL") { p++; return new E { S = "NULL", Null = true }; }
+                    if (u == "CASE") return Case(sc);
+                    if (u == "EXISTS") return Pred(sc);
+                    if (u is "CURRENT_TIMESTAMP") { p++; return new E { S = "datetime('now','localtime')", T = SqlType.DateTime }; }
+                    if (u is "CURRENT_USER" or "SYSTEM_USER" or "SESSION_USER") { p++; return new E { S = "'dbo'", T = SqlType.NVarChar(128) }; }
+                    if (Peek().K == TK.Op && Peek().S == "(") return Func(sc, u);
+                }
+                return ColRef(sc);
+        }
+        throw Syntax();
+    }
+
+    E Var(string name)
+    {
+        switch (name.ToUpperInvariant())
+        {
+            case "@@IDENTITY": return new E { S = "last_insert_rowid()", T = SqlType.Decimal(38, 0) };
+            case "@@ROWCOUNT": return new E { S = "changes()", T = SqlType.Int };
+            case "@@VERSION": return new E { S = Lit("Microsoft SQL Server stand-in for ValvoFen (SQLite " + SQLitePCL.raw.sqlite3_libversion().utf8_to_string() + ")"), T = SqlType.NVarChar(300) };
+            case "@@TRANCOUNT": case "@@ERROR": return new E { S = "0", T = SqlType.Int };
+            case "@@SPID": return new E { S = "51", T = SqlType.SmallInt };
+            case "@@SERVERNAME": return new E { S = "'VALVOFEN'", T = SqlType.NVarChar(128) };
+        }
+        if (pars != null)
+            foreach (var (n, ty) in pars)
+                if (Eq(n, name)) return new E { S = n, T = ty };
+        if (dry) return new E { S = "NULL", Null = true };
+        throw new TsqlError(137, $"Must declare the scalar variable \"{name}\".", 15);
+    }
+
+    E ColRef(Scope sc)
+    {
+        var parts = new List<string> { Name() };
+        while (IsOp(".") && Peek().K == TK.Id) { p++; parts.Add(Name()); }
+        string col = parts[^1], qual = parts.Count > 1 ? parts[^2] : null;
+        var c = Resolve(sc, qual, col);
+        var s = (qual != null ? Q(qual) + "." : "") + Q(col);
+        if (c == null && qual == null) c = cat.FindAnyColumn(col);
+        return c == null ? new E { S = s, Name = col } : new E { S = s, T = c.T, C = c, Name = col };
+    }
+
+    Col Resolve(Scope sc, string qual, string name)
+    {
+        for (var s = sc; s != null; s = s.Up)
+            foreach (var src in s.Srcs)
+            {
+                if (qual != null && !Eq(src.Alias, qual) && !Eq(src.Rel.Name, qual)) continue;
+                var c = src.Rel.Find(name);
+                if (c != null)
+                {
+                    if (c.BaseTable == null && !src.Rel.View && cat.Find(src.Rel.Name) == src.Rel) { c = c.Clone(); c.BaseTable = src.Rel.Name; c.BaseCol = c.Name; }
+                    return c;
+                }
+            }
+        return null;
+    }
+
+    E Case(Scope sc)
+    {
+        p++;
+        E input = Is("WHEN") ? null : Expr(sc);
+        var sb = new StringBuilder("CASE "); if (input != null) sb.Append(input.S).Append(' ');
+        SqlType ty = null;
+        while (Accept("WHEN"))
+        {
+            var w = input != null ? Expr(sc) : Cond(sc);
+            if (input != null) Fix(input, w);
+            Expect("THEN"); var r = Expr(sc);
+            sb.Append("WHEN ").Append(w.S).Append(" THEN ").Append(r.S).Append(' ');
+            if (!r.Null) ty = Combine(ty, r.T);
+        }
+        if (Accept("ELSE")) { var r = Expr(sc); sb.Append("ELSE ").Append(r.S).Append(' '); if (!r.Null) ty = Combine(ty, r.T); }
+        Expect("END");
+        return new E { S = sb.Append("END").ToString(), T = ty ?? SqlType.Unknown };
+    }
+
+    List<E> Args(Scope sc)
+    {
+        var a = new List<E>();
+        if (!IsOp(")")) do a.Add(Expr(sc)); while (AcceptOp(","));
+        ExpectOp(")");
+        return a;
+    }
+
+    string DatePartName()
+    {
+        var n = Cur.K == TK.Str ? Cur.S : Name(); if (Cur.K == TK.Str) p++;
+        return n.ToLowerInvariant() switch
+        {
+            "year" or "yy" or "yyyy" => "year", "quarter" or "qq" or "q" => "quarter", "month" or "mm" or "m" => "month",
+            "dayofyear" or "dy" or "y" => "dayofyear", "day" or "dd" or "d" => "day", "week" or "wk" or "ww" => "week",
+            "weekday" or "dw" or "w" => "weekday", "hour" or "hh" => "hour", "minute" or "mi" or "n" => "minute",
+            "second" or "ss" or "s" => "second", "millisecond" or "ms" => "millisecond",
+            var x => throw new TsqlError(155, $"'{x}' is not a recognized datepart option.")
+        };
+    }
+
+    E Func(Scope sc, string u)
+    {
+        var fname = Cur.S; p += 2;
+        E one() { var a = Args(sc); if (a.Count != 1) throw new TsqlError(174, $"The {fname} function requires 1 argument(s)."); return a[0]; }
+        switch (u)
+        {
+            case "CAST": case "TRY_CAST":
+            {
+                var e = Expr(sc); Expect("AS"); var ty = TypeSpec(); ExpectOp(")");
+                return Convert(e, ty, null);
+            }
+            case "CONVERT": case "TRY_CONVERT":
+            {
+                var ty = TypeSpec(); ExpectOp(","); var e = Expr(sc);
+                string style = AcceptOp(",") ? Expr(sc).S : null; ExpectOp(")");
+                return Convert(e, ty, style);
+            }
+            case "COUNT": case "COUNT_BIG":
+            {
+                string inner;
+                if (AcceptOp("*")) inner = "*"; else { bool d = Accept("DISTINCT"); Accept("ALL"); inner = (d ? "DISTINCT " : "") + Expr(sc).S; }
+                ExpectOp(")");
+                return new E { S = "count(" + inner + ")", T = u == "COUNT" ? SqlType.Int : SqlType.BigInt };
+            }
+            case "SUM": case "AVG": case "MIN": case "MAX":
+            {
+                bool d = Accept("DISTINCT"); Accept("ALL"); var e = Expr(sc); ExpectOp(")");
+                var ty = e.T;
+                if (u is "SUM" or "AVG")
+                    ty = ty.IsExact && !ty.IsMoney ? SqlType.Decimal(38, u == "AVG" ? Math.Max(6, ty.S) : ty.S) : ty.Name is "smallint" or "tinyint" or "bit" ? SqlType.Int : ty;
+                return new E { S = u.ToLowerInvariant() + "(" + (d ? "DISTINCT " : "") + e.S + ")", T = ty };
+            }
+            case "ISNULL":
+            {
+                var a = Args(sc); if (a.Count != 2) throw new TsqlError(174, "The isnull function requires 2 argument(s).");
+                Fix(a[0], a[1]);
+                return new E { S = $"ifnull({a[0].S}, {a[1].S})", T = a[0].T.IsUnknown ? a[1].T : a[0].T };
+            }
+            case "COALESCE":
+            {
+                var a = Args(sc); SqlType ty = null;
+                foreach (var x in a) { if (!x.Null) ty = Combine(ty, x.T); if (a[0].C != null) Fix(a[0], x); }
+                return new E { S = "coalesce(" + string.Join(", ", a.ConvertAll(x => x.S)) + ")", T = ty ?? SqlType.Unknown };
+            }
+            case "NULLIF": { var a = Args(sc); Fix(a[0], a[1]); return new E { S = $"nullif({a[0].S}, {a[1].S})", T = a[0].T }; }
+            case "IIF":
+            {
+                var c = Cond(sc); ExpectOp(","); var a = Expr(sc); ExpectOp(","); var b = Expr(sc); ExpectOp(")");
+                return new E { S = $"(CASE WHEN {c.S} THEN {a.S} ELSE {b.S} END)", T = Combine(a.Null ? null : a.T, b.T) };
+            }
+            case "GETDATE": case "SYSDATETIME": Args(sc); return new E { S = "datetime('now','localtime')", T = SqlType.DateTime };
+            case "GETUTCDATE": case "SYSUTCDATETIME": Args(sc); return new E { S = "datetime('now')", T = SqlType.DateTime };
+            case "DATEADD":
+            {
+                var part = DatePartName(); ExpectOp(","); var n = Expr(sc); ExpectOp(","); var d = Expr(sc); ExpectOp(")");
+                return new E { S = $"ts_dateadd('{part}', {n.S}, {d.S})", T = d.T.IsDate ? d.T : SqlType.DateTime };
+            }
+            case "DATEDIFF":
+            {
+                var part = DatePartName(); ExpectOp(","); var a = Expr(sc); ExpectOp(","); var b = Expr(sc); ExpectOp(")");
+                return new E { S = $"ts_datediff('{part}', {a.S}, {b.S})", T = SqlType.Int };
+            }
+            case "DATEPART": case "DATENAME":
+            {
+                var part = DatePartName(); ExpectOp(","); var d = Expr(sc); ExpectOp(")");
+                return u == "DATEPART" ? new E { S = $"ts_datepart('{part}', {d.S})", T = SqlType.Int }
+                                       : new E { S = $"ts_datename('{part}', {d.S})", T = SqlType.NVarChar(30) };
+            }
+            case "YEAR": case "MONTH": case "DAY": return new E { S = $"ts_datepart('{u.ToLowerInvariant()}', {one().S})", T = SqlType.Int };
+            case "EOMONTH": return new E { S = $"ts_date(ts_eomonth({one().S}))", T = SqlType.Date };
+            case "LEN": return new E { S = $"length(rtrim({one().S}, ' '))", T = SqlType.Int };
+            case "DATALENGTH": { var e = one(); return new E { S = e.T.IsStr && e.T.Name.StartsWith('n') ? $"(length({e.S}) * 2)" : $"length(CAST({e.S} AS BLOB))", T = SqlType.Int }; }
+            case "SUBSTRING": { var a = Args(sc); return new E { S = $"substr({a[0].S}, {a[1].S}, {a[2].S})", T = SqlType.NVarChar(LenOf(a[0])) }; }
+            case "LEFT": { var a = Args(sc); return new E { S = $"substr({a[0].S}, 1, {a[1].S})", T = SqlType.NVarChar(LenOf(a[0])) }; }
+            case "RIGHT": { var a = Args(sc); return new E { S = $"ts_right({a[0].S}, {a[1].S})", T = SqlType.NVarChar(LenOf(a[0])) }; }
+            case "UPPER": case "LOWER": case "LTRIM": case "RTRIM": case "TRIM": case "REPLACE": case "REVERSE":
+            {
+                var a = Args(sc);
+                var f = u switch { "REPLACE" => "ts_replace", "REVERSE" => "ts_reverse", _ => u.ToLowerInvariant() };
+                return new E { S = f + "(" + string.Join(", ", a.ConvertAll(x => x.S)) + ")", T = SqlType.NVarChar(u == "REPLACE" ? 4000 : LenOf(a[0])) };
+            }
+            case "CHARINDEX": { var a = Args(sc); return new E { S = $"ts_charindex({a[0].S}, {a[1].S}, {(a.Count > 2 ? a[2].S : "1")})", T = SqlType.Int }; }
+            case "REPLICATE": { var a = Args(sc); return new E { S = $"ts_replicate({a[0].S}, {a[1].S})", T = SqlType.NVarChar(4000) }; }
+            case "SPACE": return new E { S = $"ts_replicate(' ', {one().S})", T = SqlType.NVarChar(4000) };
+            case "CONCAT":
+            {
+                var a = Args(sc);
+                return new E { S = "(" + string.Join(" || ", a.ConvertAll(x => $"ifnull({x.S}, '')")) + ")", T = SqlType.NVarChar(4000) };
+            }
+            case "FORMAT": { var a = Args(sc); return new E { S = $"ts_format({a[0].S}, {a[1].S})", T = SqlType.NVarChar(4000) }; }
+            case "ROUND":
+            {
+                var a = Args(sc);
+                return new E { S = a.Count > 2 ? $"ts_trunc({a[0].S}, {a[1].S})" : $"round({a[0].S}, {a[1].S})", T = a[0].T };
+            }
+            case "ABS": { var e = one(); return new E { S = $"abs({e.S})", T = e.T }; }
+            case "FLOOR": case "CEILING": { var e = one(); return new E { S = $"ts_{u.ToLowerInvariant()}({e.S})", T = e.T.IsExact ? SqlType.Decimal(e.T.P, 0) : e.T }; }
+            case "POWER": case "SQRT": case "SQUARE": case "EXP": case "LOG":
+                return new E { S = $"ts_math('{u.ToLowerInvariant()}', {string.Join(", ", Args(sc).ConvertAll(x => x.S))})", T = SqlType.Float };
+            case "SCOPE_IDENTITY": Args(sc); return new E { S = "last_insert_rowid()", T = SqlType.Decimal(38, 0) };
+            case "IDENT_CURRENT": return new E { S = $"(SELECT seq FROM sqlite_sequence WHERE name = {one().S} COLLATE NOCASE)", T = SqlType.Decimal(38, 0) };
+            case "DB_NAME": Args(sc); return new E { S = Lit(dbName), T = SqlType.NVarChar(128) };
+            case "OBJECT_ID": { var a = Args(sc); return new E { S = $"ts_objid({a[0].S})", T = SqlType.Int }; }
+            case "USER_NAME": case "SUSER_SNAME": case "SUSER_NAME": Args(sc); return new E { S = "'dbo'", T = SqlType.NVarChar(128) };
+            case "NEWID": Args(sc); return new E { S = "ts_newid()", T = new SqlType("uniqueidentifier") };
+            case "ISNUMERIC": return new E { S = $"ts_isnumeric({one().S})", T = SqlType.Int };
+        }
+        var args = Args(sc);
+        return new E { S = fname + "(" + string.Join(", ", args.ConvertAll(x => x.S)) + ")" };
+    }
+
+    static E Convert(E e, SqlType t, string style)
+    {
+        if (e.Null) return new E { S = "NULL", T = t, Null = true };
+        string s;
+        if (t.IsInt) s = e.T.IsInt ? e.S : e.T.IsStr || e.Lit != null ? $"ts_int({e.S})" : $"CAST({e.S} AS INTEGER)";
+        else if (t.Name == "bit") s = e.Lit != null ? BitLit(e.Lit) : $"ts_bit({e.S})";
+        else if (t.IsExact) s = $"round(CAST({e.S} AS REAL), {t.Scale})";
+        else if (t.IsFloat) s = $"CAST({e.S} AS REAL)";
+        else if (t.IsDate)
+        {
+            bool d = t.Name == "date";
+            s = e.Lit != null && style == null ? Lit(NormDate(e.Lit, d)) : style != null && e.T.IsStr ? $"ts_dtstyle({e.S}, {style}, {(d ? 1 : 0)})" : (d ? "ts_date(" : "ts_dt(") + e.S + ")";
+        }
+        else if (t.IsStr)
+        {
+            if (e.T.IsDate) s = $"ts_datestr({e.S}, {style ?? "0"})";
+            else if (e.T.IsExact) s = $"ts_numstr({e.S}, {e.T.Scale})";
+            else if (e.T.IsStr || e.Lit != null) s = e.S;
+            else s = $"CAST({e.S} AS TEXT)";
+            int len = t.Len == 0 ? 30 : t.Len;   // CAST/CONVERT without a length: 30
+            if (len > 0) s = $"substr({s}, 1, {len})";
+            t = new SqlType(t.Name, 0, 0, len);
+        }
+        else s = e.S;
+        return new E { S = s, T = t };
+    }
+}

@@ -160,14 +160,14 @@ namespace ValvoFen.UControlsHospital
         void showCaseDetails()
         {
             caseIdTxt.Text = gridViewCases.GetFocusedRowCellValue("case_id").ToString();
-            dArivalTxt.Text= gridViewCases.GetFocusedRowCellValue("DOA").ToString();
+            dArivalTxt.Value = Convert.ToDateTime(gridViewCases.GetFocusedRowCellValue("DOA"));
             nameTxt.Text = gridViewCases.GetFocusedRowCellValue("P_name").ToString();
             sexTxt.Text = gridViewCases.GetFocusedRowCellValue("Sex").ToString();
-            dBirthTxt.Text = gridViewCases.GetFocusedRowCellValue("Birth_date").ToString();
+            dBirthTxt.Value = Convert.ToDateTime(gridViewCases.GetFocusedRowCellValue("Birth_date"));
             natTxt.Text = gridViewCases.GetFocusedRowCellValue("Nationality").ToString();
             hotelTxt.Text = gridViewCases.GetFocusedRowCellValue("Hotel").ToString();
             roomTxt.Text = gridViewCases.GetFocusedRowCellValue("Room_No").ToString();
-            dDepTxt.Text = gridViewCases.GetFocusedRowCellValue("DOD").ToString();
+            dDepTxt.Value = Convert.ToDateTime(gridViewCases.GetFocusedRowCellValue("DOD"));
             agencyTxt.Text = gridViewCases.GetFocusedRowCellValue("Travel_Agency").ToString();
             insCoCombo.Text = gridViewCases.GetFocusedRowCellValue("Ins_Comp").ToString();
             pRefTxt.Text = gridViewCases.GetFocusedRowCellValue("P_Ref_No").ToString();
@@ -178,8 +178,8 @@ namespace ValvoFen.UControlsHospital
             plsTxt.Text = gridViewCases.GetFocusedRowCellValue("Pulse").ToString();
             rpTxt.Text = gridViewCases.GetFocusedRowCellValue("R_P").ToString();
             dgnosTxt.Text = gridViewCases.GetFocusedRowCellValue("Diagnosis").ToString();
-            hotelDOATxt.Text = gridViewCases.GetFocusedRowCellValue("Hotel_ArrDate").ToString();
-            hotelDODTxt.Text = gridViewCases.GetFocusedRowCellValue("Hotel_DepDate").ToString();
+            hotelDOATxt.Value = Convert.ToDateTime(gridViewCases.GetFocusedRowCellValue("Hotel_ArrDate"));
+            hotelDODTxt.Value = Convert.ToDateTime(gridViewCases.GetFocusedRowCellValue("Hotel_DepDate"));
             phoneTxt.Text = gridViewCases.GetFocusedRowCellValue("PhoneNumber").ToString();
             invType.Text = gridViewCases.GetFocusedRowCellValue("Inv_type").ToString();
             cID = gridViewCases.GetFocusedRowCellValue("P_ID").ToString();

@@ -370,3 +370,96 @@ CREATE TABLE JV_Modified (
 GO
 INSERT INTO CurrenciesTbl (Curr, Value, ChangeDate, Report) VALUES (N'LE', 1, GETDATE(), 1);
 GO
+
+-- Hospital (issue 8)
+CREATE TABLE Cases (
+    P_ID int IDENTITY(1,1) PRIMARY KEY,
+    case_id nvarchar(50) NOT NULL,
+    P_name nvarchar(150) NULL,
+    Ex_date datetime NULL,
+    Nationality nvarchar(100) NULL,
+    Birth_date datetime NULL,
+    Sex nvarchar(10) NULL,
+    Hotel nvarchar(100) NULL,
+    Room_No nvarchar(20) NULL,
+    Arrival_date datetime NULL,
+    Departure_date datetime NULL,
+    Travel_Agency nvarchar(100) NULL,
+    Ins_Comp nvarchar(100) NULL,
+    P_Ref_No nvarchar(50) NULL,
+    Policy_No nvarchar(50) NULL,
+    PhoneAddress nvarchar(255) NULL,
+    PhoneNumber nvarchar(50) NULL,
+    G_Ex nvarchar(500) NULL,
+    Temp nvarchar(20) NULL,
+    Pulse nvarchar(20) NULL,
+    R_P nvarchar(20) NULL,
+    Diagnosis nvarchar(500) NULL,
+    Hotel_ArrDate datetime NULL,
+    Hotel_DepDate datetime NULL,
+    Inv_type nvarchar(50) NULL,
+    EntryUser nvarchar(50) NULL,
+    ModifyUser nvarchar(50) NULL,
+    closecase nvarchar(10) NOT NULL DEFAULT (N'Opened')
+);
+GO
+-- the reception's treatments grid reads these by position: ID 0, Details 2, Doctor 7, Done 9
+CREATE TABLE Treatments (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    CaseNo nvarchar(50) NULL,
+    Details nvarchar(150) NULL,
+    Qty int NOT NULL DEFAULT 1,
+    EntryUser nvarchar(50) NULL,
+    EntryDate datetime NULL DEFAULT GETDATE(),
+    Cost decimal(18,2) NOT NULL DEFAULT 0,
+    Doctor nvarchar(100) NULL,
+    type nvarchar(20) NULL,
+    Done bit NOT NULL DEFAULT 0
+);
+GO
+CREATE TABLE CaseInvoice (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    S nvarchar(10) NULL,
+    CaseNo nvarchar(50) NULL,
+    ItemName nvarchar(150) NULL,
+    AreaName nvarchar(50) NULL,
+    Price decimal(18,2) NOT NULL DEFAULT 0,
+    Notes nvarchar(255) NULL,
+    curr nvarchar(20) NULL,
+    EntryUser nvarchar(50) NULL,
+    EntryDate datetime NULL DEFAULT GETDATE(),
+    ModifyUser nvarchar(50) NULL,
+    ModifyDate datetime NULL
+);
+GO
+CREATE TABLE priceList (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    Item nvarchar(150) NULL,
+    price decimal(18,2) NOT NULL DEFAULT 0,
+    area nvarchar(50) NULL,
+    ItemAccount nvarchar(50) NULL
+);
+GO
+CREATE TABLE Doctors (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    Doctor_name nvarchar(100) NULL
+);
+GO
+CREATE TABLE Nationalities (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    Nat nvarchar(100) NULL
+);
+GO
+CREATE TABLE Medical (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    Med_name nvarchar(150) NULL,
+    mCost decimal(18,2) NOT NULL DEFAULT 0,
+    type nvarchar(20) NULL
+);
+GO
+CREATE TABLE Lab (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    Lab_Name nvarchar(150) NULL,
+    lCost decimal(18,2) NOT NULL DEFAULT 0
+);
+GO

@@ -60,6 +60,7 @@ namespace ValvoFen.Tests
 
         static void NewCase(string caseNo, string arrival = "2021-01-01")
         {
+            Scalar("Insert into Travel_Agency (Agent_name) Values ('Agency H'); Insert into InsuranceComp (insComp_Name) Values ('Insurer H')");
             Scalar("Insert into Cases (case_id, P_name, Nationality, Birth_date, Arrival_date, Departure_date, Hotel_ArrDate, Hotel_DepDate, Travel_Agency, Ins_Comp) Values ('" + caseNo + "', 'Patient " + caseNo + "', 'German', '1980-01-01', '"
                 + arrival + "', '" + arrival + "', '" + arrival + "', '" + arrival + "', 'Agency H', 'Insurer H')");
         }
@@ -74,6 +75,20 @@ namespace ValvoFen.Tests
             Click(uc, "refreshSearchBtn");
             Raise(Inner(uc, "gridControlCases"), "OnDoubleClick", EventArgs.Empty);
             return uc;
+        }
+
+        // The case invoice as the reception's invoice button opens it.
+        static HosInvoiceFrm OpenInvoice(Form host, string caseNo)
+        {
+            Click(ShowCase(host, caseNo), "invBtn");
+            Ui.Pump();
+            return Application.OpenForms.OfType<HosInvoiceFrm>().Last();
+        }
+
+        static void Lines(string caseNo, params string[] itemPrices)
+        {
+            foreach (var line in itemPrices)
+                Scalar("Insert into CaseInvoice (S, CaseNo, ItemName, AreaName, Price, curr) Values ('1', '" + caseNo + "', '" + line.Split('=')[0] + "', 'Before', " + line.Split('=')[1] + ", 'LE')");
         }
 
         [Fact]
@@ -232,6 +247,292 @@ namespace ValvoFen.Tests
                     Raise(treats, "OnUserDeletingRow", new DataGridViewRowCancelEventArgs(treats.Rows[1]));
                     Assert.Equal("Deleted", boxes.All);
                     Assert.Equal("Syrup HR-140", Scalar("Select Details From Treatments Where CaseNo = 'HR-140'"));
+                }
+            });
+        }
+
+        [Fact]
+        public void InvoiceShowsTheCaseTreatmentTotalsAndAddsThemAsLines()
+        {
+            Db.Start();
+            NewCase("HI-200");
+            Scalar("Insert into Treatments (CaseNo, Details, Qty, Cost, type) Values ('HI-200', 'CBC', 1, 40, 'Lab'), ('HI-200', 'Gauze', 2, 5, 'Med Sup'), ('HI-200', 'Syrup', 3, 12.5, 'Med')");
+            Ui.Run(() =>
+            {
+                Login();
+                using (var form = Ui.Host(new Panel()))
+                using (var inv = OpenInvoice(form, "HI-200"))
+                {
+                    Assert.Equal(new[] { 40m, 10m, 37.5m }, new[] { "opReqTxt", "medSuppTxt", "medTxt" }.Select(t => decimal.Parse(F<Control>(inv, t).Text)));
+                    F<ComboBox>(inv, "currCombo").SelectedItem = "LE";
+                    Click(inv, "addTreatsBtn");
+                    var lines = (DataTable)F<DataGridView>(inv, "dataGridView2").DataSource;
+                    Assert.Equal(new object[] { "Laboratory", "Medical Supplies", "Medications" }, lines.Rows.Cast<DataRow>().Select(r => r["ItemName"]));
+                    Assert.Equal(87.5m, decimal.Parse(F<Control>(inv, "totalLbl").Text));
+                    Assert.Equal(3, Scalar("Select COUNT(*) From CaseInvoice Where CaseNo = 'HI-200' And AreaName = 'After' And curr = 'LE' And EntryUser = 'admin' And S In ('100', '101', '102')"));
+                }
+            });
+        }
+
+        [Fact]
+        public void InvoiceAddsAPriceListItemAndSavesEditsMadeAfterAnotherSearch()
+        {
+            Db.Start();
+            NewCase("HI-210");
+            Scalar("Insert into priceList (Item, price, area, ItemAccount) Values ('X-ray HI-210', 300, 'Before', '4100'), ('Dressing HI-210', 50, 'Before', '4100')");
+            Ui.Run(() =>
+            {
+                Login();
+                using (var form = Ui.Host(new Panel()))
+                using (var inv = OpenInvoice(form, "HI-210"))
+                {
+                    Set(inv, "searchTxt", "X-ray HI-210");
+                    Raise(F<DataGridView>(inv, "dataGridView1"), "OnCellDoubleClick", new DataGridViewCellEventArgs(1, 0));
+                    Assert.Equal("300.00", F<Control>(inv, "costTxt").Text);
+                    Set(inv, "serialTxt", "1");
+                    Set(inv, "NoteTxt", "left arm");
+                    Click(inv, "Addbtn");
+                    Assert.Equal(1, Scalar("Select COUNT(*) From CaseInvoice Where CaseNo = 'HI-210' And ItemName = 'X-ray HI-210' And AreaName = 'Before' And Price = 300 And Notes = 'left arm' And EntryUser = 'admin'"));
+
+                    Set(inv, "searchTxt", "Dressing");
+                    var lines = F<DataGridView>(inv, "dataGridView2");
+                    lines.Rows[0].Cells["Notes"].Value = "right arm";
+                    lines.Rows[0].Cells["Price"].Value = 280m;
+                    lines.BindingContext[lines.DataSource].EndCurrentEdit();
+                    Click(inv, "saveUpdatesBtn");
+                    Assert.Equal(1, Scalar("Select COUNT(*) From CaseInvoice Where CaseNo = 'HI-210' And Notes = 'right arm' And Price = 280 And ModifyUser = 'admin'"));
+                    Assert.Equal(280m, decimal.Parse(F<Control>(inv, "totalLbl").Text));
+                }
+            });
+        }
+
+        [Fact]
+        public void InvoiceChangesTheCurrencyDeletesALineAndClears()
+        {
+            Db.Start();
+            NewCase("HI-220");
+            Lines("HI-220", "A=10", "B=20", "C=30");
+            Ui.Run(() =>
+            {
+                Login();
+                using (var form = Ui.Host(new Panel()))
+                using (var inv = OpenInvoice(form, "HI-220"))
+                using (var boxes = new Boxes(DialogResult.Yes))
+                {
+                    F<ComboBox>(inv, "currCombo").SelectedItem = "$";
+                    Assert.Equal(3, Scalar("Select COUNT(*) From CaseInvoice Where CaseNo = 'HI-220' And curr = '$'"));
+
+                    var lines = F<DataGridView>(inv, "dataGridView2");
+                    int b = lines.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["ItemName"].Value == "B").Index;
+                    Raise(lines, "OnCellClick", new DataGridViewCellEventArgs(1, b));
+                    Raise(lines, "OnUserDeletedRow", new DataGridViewRowEventArgs(lines.Rows[b]));
+                    Assert.Equal("Are are sure about Deleting this Row?", boxes.All);
+                    Assert.Equal(0, Scalar("Select COUNT(*) From CaseInvoice Where CaseNo = 'HI-220' And ItemName = 'B'"));
+                    Assert.Equal(40m, decimal.Parse(F<Control>(inv, "totalLbl").Text));
+
+                    Click(inv, "clearInvBtn");
+                    Assert.Equal(0, Scalar("Select COUNT(*) From CaseInvoice Where CaseNo = 'HI-220'"));
+                    Assert.Equal(0, F<DataGridView>(inv, "dataGridView2").Rows.Count);
+                }
+            });
+        }
+
+        [Fact]
+        public void InvoiceClosesAndReopensTheCaseWhichClosedRefusesChangesWithoutCloseCases()
+        {
+            Db.Start();
+            NewCase("HI-230");
+            Lines("HI-230", "A=10");
+            Scalar("Insert into usersTbl (UserName, Department, UpdateInvoices, ClearInvoice) Values ('hos-clerk', 'Administrator', 1, 1)");
+            Ui.Run(() =>
+            {
+                Login();
+                using (var form = Ui.Host(new Panel()))
+                using (var boxes = new Boxes(DialogResult.Yes))
+                {
+                    using (var inv = OpenInvoice(form, "HI-230"))
+                    {
+                        Click(inv, "closeCaseBtn");
+                        Assert.Equal("Closed", Scalar("Select closecase From Cases Where case_id = 'HI-230'"));
+                        Assert.Equal("Open The Case", F<Control>(inv, "closeCaseBtn").Text);
+                    }
+                    GeneralVarClass.userName = "hos-clerk";
+                    using (var inv = OpenInvoice(form, "HI-230"))
+                    {
+                        Set(inv, "itemTxt", "D");
+                        Set(inv, "costTxt", "5");
+                        Click(inv, "Addbtn");
+                        Click(inv, "addTreatsBtn");
+                        Click(inv, "saveUpdatesBtn");
+                        F<ComboBox>(inv, "currCombo").SelectedItem = "$";
+                        Click(inv, "clearInvBtn");
+                        Click(inv, "closeCaseBtn");
+                        Assert.Equal(string.Join(" | ", Enumerable.Repeat("No permission -- It is closed Case", 5)) + " | You have no permission to close invoices", boxes.All);
+                        Assert.Equal(1, Scalar("Select COUNT(*) From CaseInvoice Where CaseNo = 'HI-230' And curr = 'LE'"));
+                    }
+                    GeneralVarClass.userName = "admin";
+                    using (var inv = OpenInvoice(form, "HI-230"))
+                    {
+                        Click(inv, "closeCaseBtn");
+                        Assert.Equal("Opened", Scalar("Select closecase From Cases Where case_id = 'HI-230'"));
+                        Assert.Equal("Close The Case", F<Control>(inv, "closeCaseBtn").Text);
+                    }
+                }
+            });
+        }
+
+        [Fact]
+        public void InvoiceRefusesAnEmptyItemAndAUserWithoutInvoicePermissions()
+        {
+            Db.Start();
+            NewCase("HI-240");
+            Lines("HI-240", "A=10");
+            Scalar("Insert into usersTbl (UserName, Department) Values ('hos-viewer', 'Administrator')");
+            Ui.Run(() =>
+            {
+                Login();
+                GeneralVarClass.userName = "hos-viewer";
+                using (var form = Ui.Host(new Panel()))
+                using (var inv = OpenInvoice(form, "HI-240"))
+                using (var boxes = new Boxes(DialogResult.Yes))
+                {
+                    Click(inv, "Addbtn");
+                    Set(inv, "itemTxt", "D");
+                    Set(inv, "costTxt", "5");
+                    Click(inv, "Addbtn");
+                    Click(inv, "addTreatsBtn");
+                    Click(inv, "saveUpdatesBtn");
+                    F<ComboBox>(inv, "currCombo").SelectedItem = "$";
+                    Click(inv, "clearInvBtn");
+                    Click(inv, "closeCaseBtn");
+                    Assert.Equal("Fill Item & Cost Fields | No permission | No permission | No permission | No permission | You have no permission to clear invoices | You have no permission to close invoices", boxes.All);
+                    Assert.Equal(1, Scalar("Select COUNT(*) From CaseInvoice Where CaseNo = 'HI-240' And curr = 'LE'"));
+                }
+            });
+        }
+
+        [Fact]
+        public void InvoiceJVHoldWritesAHeldJVThatTheJVPageListsAndRefusesALineWithoutAccount()
+        {
+            Db.Start();
+            NewCase("HI-250");
+            NewCase("HI-251");
+            Scalar("Insert into Accounts_Main (Dep_Name, Depit_Credit) Values ('Revenue HI', 'Credit')");
+            Scalar("Insert into Accounts_Items (Account_ID, Account_Name, Dep_Code) Values ('4100-HI', 'Clinic Revenue', (Select MAX(Dep_ID) From Accounts_Main))");
+            Scalar("Insert into priceList (Item, price, area, ItemAccount) Values ('Consult HI-250', 100, 'Before', '4100-HI'), ('Suture HI-250', 50, 'Before', '4100-HI')");
+            Lines("HI-250", "Consult HI-250=100", "Suture HI-250=50");
+            Lines("HI-251", "Consult HI-250=100", "No account=5");
+            Ui.Run(() =>
+            {
+                Login();
+                using (var form = Ui.Host(new Panel()))
+                using (var boxes = new Boxes())
+                {
+                    using (var inv = OpenInvoice(form, "HI-251"))
+                        Click(inv, "jvHoldBtn");
+                    Assert.Equal("Check the Account Number", boxes.Texts.Last());
+                    Assert.Equal(0, Scalar("Select COUNT(*) From JV_Hold Where referance = 'HI-251'"));
+
+                    using (var inv = OpenInvoice(form, "HI-250"))
+                        Click(inv, "jvHoldBtn");
+                    var jv = Scalar("Select MAX(JV_Num) From JV_Hold Where referance = 'HI-250'");
+                    Assert.Equal("JV has been Holded with number : " + jv, boxes.Texts.Last());
+                    Assert.Equal(2, Scalar("Select COUNT(*) From JV_Hold Where JV_Num = " + jv + " And Acc_Code = '4100-HI' And Acc_Name = 'Clinic Revenue' And DepitAmount = 0 And Curr = 'LE' And CurrValue = 1 And TravelAgency = 'Agency H' And InsuranceComp = 'Insurer H' And AddUser = 'admin'"));
+                    Assert.Equal(150m, Scalar("Select DepitAmount From JV_Hold Where JV_Num = " + jv + " And Acc_Code = '90120026' And Acc_Name = 'City Ledger Hospital'"));
+                    // the JV page's list of held JVs (UcAddJV.ShowHoldedTabel)
+                    var held = new DBClass().dataget("select JV_Num, Comment AS [Comment], JournalType, Transaction_Ref, AddDate, AddUser, SUM(AmountEGP) AS [JV Amount] From JV_Hold Group By JV_Num, Comment, JournalType, Transaction_Ref, AddDate, AddUser", "get")
+                        .Select("JV_Num = " + jv).Single();
+                    Assert.Equal("Case No: HI-250", held["Comment"]);
+                    Assert.Equal(0m, Convert.ToDecimal(held["JV Amount"]));
+                }
+            });
+        }
+
+        [Fact]
+        public void InvoicePrintShowsTheCaseAndItsLinesWithTheTotal()
+        {
+            Db.Start();
+            NewCase("HI-260");
+            Lines("HI-260", "Consult=100", "Suture=50");
+            Ui.Run(() =>
+            {
+                Login();
+                using (var form = Ui.Host(new Panel()))
+                using (var inv = OpenInvoice(form, "HI-260"))
+                {
+                    Click(inv, "printInvBtn");
+                    Ui.Pump();
+                    using (var print = Application.OpenForms.OfType<PrintCaseInvFrm>().Single())
+                    {
+                        var viewer = print.Controls[0];
+                        Assert.Contains("HI-260", viewer.Controls["reportTitle"].Text);
+                        var shown = viewer.Controls["reportParameters"].Text;
+                        foreach (var part in new[] { "Case No = HI-260", "Patient = Patient HI-260", "Agency = Agency H", "Insurance = Insurer H", "Arrival = 1/1/2021", "Total = 150" })
+                            Assert.Contains(part, shown);
+                        Assert.Equal(2, ((DataGridView)viewer.Controls["reportRows"]).Rows.Count);
+                    }
+                }
+            });
+        }
+
+        static readonly string[][] lists =
+        {
+            new[] { "hotelsRadio", "Hotels", "Hotel_name", "Hotels" }, new[] { "insCompRadio", "InsuranceComp", "insComp_Name", "Insurance Companies" },
+            new[] { "travelAgRadio", "Travel_Agency", "Agent_name", "Travel Agencies" }, new[] { "locationsRadio", "Location_Tbl", "LocationName", "Locations" },
+            new[] { "doctorsRadio", "Doctors", "Doctor_name", "Doctors" }, new[] { "medicalsRadio", "Medical", "Med_name", "Medicals" },
+            new[] { "labRadio", "Lab", "Lab_Name", "Lab" }, new[] { "priceListsRadio", "priceList", "Item", "Price Lists" },
+            new[] { "nationalitiesRadio", "Nationalities", "Nat", "Nationalities" },
+        };
+
+        [Fact]
+        public void ControlAllDataAddsNewAndSavesEachList()
+        {
+            Db.Start();
+            Ui.Run(() =>
+            {
+                Login();
+                var uc = new UcControls();
+                using (var form = Ui.Host(uc))
+                using (var boxes = new Boxes())
+                {
+                    var view = F<GridView>(uc, "gridViewData");
+                    foreach (var l in lists)
+                    {
+                        F<RadioButton>(uc, l[0]).Checked = true;
+                        Click(uc, "addNewBtn");
+                        Assert.Equal(1, view.RowCount);
+                        view.FocusedRowHandle = 0;
+                        view.SetFocusedRowCellValue(l[2], "UC " + l[1]);
+                        Click(uc, "updateBtn");
+                        Assert.Equal(1, Scalar("Select COUNT(*) From " + l[1] + " Where " + l[2] + " = 'UC " + l[1] + "'"));
+                        Assert.Equal(Convert.ToInt32(Scalar("Select COUNT(*) From " + l[1])), view.RowCount);
+                    }
+                    Assert.Equal(Enumerable.Repeat("Done", 9), boxes.Texts);
+                    Assert.Equal(Enumerable.Repeat("Save", 9), boxes.Captions);
+                }
+            });
+        }
+
+        [Fact]
+        public void ControlAllDataSaysNoPermissionForEachListWithoutIt()
+        {
+            Db.Start();
+            Ui.Run(() =>
+            {
+                Login("False");
+                var uc = new UcControls();
+                using (var form = Ui.Host(uc))
+                using (var boxes = new Boxes())
+                {
+                    foreach (var l in lists)
+                    {
+                        F<RadioButton>(uc, l[0]).Checked = true;
+                        Click(uc, "addNewBtn");
+                        Click(uc, "updateBtn");
+                        Assert.Equal(0, Scalar("Select COUNT(*) From " + l[1] + " Where " + l[2] + " = 'New'"));
+                    }
+                    Assert.Equal(Enumerable.Repeat("No Permission", 18), boxes.Texts);
+                    Assert.Equal(lists.SelectMany(l => new[] { "Add Edit " + l[3], "Add Edit " + l[3] }), boxes.Captions);
                 }
             });
         }

@@ -44,10 +44,12 @@ namespace ValvoFen.Tests
                 string line;
                 while ((line = server.StandardOutput.ReadLine()) != null && !line.StartsWith("Listening")) { }
                 if (line == null) throw new Exception("The SQL Server stand-in did not start: " + error.Result);
-                AppDomain.CurrentDomain.ProcessExit += (s, e) =>
+                EventHandler stop = (s, e) =>
                 {
                     try { server.Kill(); server.WaitForExit(5000); Directory.Delete(Folder, true); } catch { }
                 };
+                AppDomain.CurrentDomain.ProcessExit += stop;
+                AppDomain.CurrentDomain.DomainUnload += stop; // the tests run in their own AppDomain
                 Settings.Default.DBPath = "127.0.0.1," + Port;
                 Settings.Default.DBName = "ValvoFen";
                 Settings.Default.MainDBName = "ValvoFen";

@@ -140,5 +140,23 @@ namespace ValvoFen.Properties
             get { return ((string)(this["TaxStateSell"])); }
             set { this["TaxStateSell"] = value; }
         }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://id.eta.gov.eg")]
+        public string EtaIdUrl
+        {
+            get { return ((string)(this["EtaIdUrl"])); }
+            set { this["EtaIdUrl"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://api.invoicing.eta.gov.eg")]
+        public string EtaApiUrl
+        {
+            get { return ((string)(this["EtaApiUrl"])); }
+            set { this["EtaApiUrl"] = value; }
+        }
     }
 }

@@ -174,7 +174,7 @@ namespace ValvoFen
                 new KeyValuePair<string, string>("client_secret", "<CLIENT_SECRET>"),
                 new KeyValuePair<string, string>("scope", "InvoicingAPI")
             };
-            string url = "https://id.eta.gov.eg/connect/token";
+            string url = Properties.Settings.Default.EtaIdUrl + "/connect/token";
             HttpClient httpClient = new HttpClient();
             try
             {
@@ -221,7 +221,7 @@ namespace ValvoFen
                 reason = reason
             };
             string body = JsonConvert.SerializeObject(objects);
-            string url = "https://api.invoicing.eta.gov.eg/api/v1.0/documents/state/" + uuid + "/state";
+            string url = Properties.Settings.Default.EtaApiUrl + "/api/v1.0/documents/state/" + uuid + "/state";
             WebRequest httpWebRequest = WebRequest.Create(url);
             httpWebRequest.Method = "PUT";
             byte[] data = System.Text.Encoding.UTF8.GetBytes(body);
@@ -229,10 +229,10 @@ namespace ValvoFen
             httpWebRequest.ContentLength = data.Length;
             httpWebRequest.Headers.Add("Authorization", "Bearer " + Config.GeneratedAccessToken);
             httpWebRequest.Headers.Add("cache-control", "no-cache");
-            httpWebRequest.Headers.Add("User-Agent", "swap-erp");
-            httpWebRequest.Headers.Add("Accept", "*/*");
+            ((HttpWebRequest)httpWebRequest).UserAgent = "swap-erp";
+            ((HttpWebRequest)httpWebRequest).Accept = "*/*";
             httpWebRequest.Headers.Add("Accept-Encoding", "gzip, deflate, br");
-            httpWebRequest.Headers.Add("Connection", "keep-alive");
+            ((HttpWebRequest)httpWebRequest).KeepAlive = true;
             try
             {
                 using (Stream stream = httpWebRequest.GetRequestStream())
@@ -257,7 +257,7 @@ namespace ValvoFen
                 StreamReader reader = new StreamReader(responseStream);
                 string res1 = reader.ReadToEnd();
                 dynamic objResponse = JObject.Parse(res1);
-                dynamic txt = objResponse.message.ToString() + " " + objResponse.details[0].error.ToString();
+                dynamic txt = objResponse.error.message + " " + objResponse.error.details;
                 return false;
             }
             catch (Exception ex)
@@ -275,7 +275,7 @@ namespace ValvoFen
             }
 
             string body = CreateBody();
-            string url = "https://api.invoicing.eta.gov.eg/api/v1/documentsubmissions";
+            string url = Properties.Settings.Default.EtaApiUrl + "/api/v1/documentsubmissions";
             WebRequest httpWebRequest = WebRequest.Create(url);
             httpWebRequest.Method = "POST";
             byte[] data = System.Text.Encoding.UTF8.GetBytes(body);
@@ -283,10 +283,10 @@ namespace ValvoFen
             httpWebRequest.ContentLength = data.Length;
             httpWebRequest.Headers.Add("Authorization", "Bearer " + Config.GeneratedAccessToken);
             httpWebRequest.Headers.Add("cache-control", "no-cache");
-            httpWebRequest.Headers.Add("User-Agent", "swap-erp");
-            httpWebRequest.Headers.Add("Accept", "*/*");
+            ((HttpWebRequest)httpWebRequest).UserAgent = "swap-erp";
+            ((HttpWebRequest)httpWebRequest).Accept = "*/*";
             httpWebRequest.Headers.Add("Accept-Encoding", "gzip, deflate, br");
-            httpWebRequest.Headers.Add("Connection", "keep-alive");
+            ((HttpWebRequest)httpWebRequest).KeepAlive = true;
 
             try
             {

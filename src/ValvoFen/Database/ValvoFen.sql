@@ -370,3 +370,51 @@ CREATE TABLE JV_Modified (
 GO
 INSERT INTO CurrenciesTbl (Curr, Value, ChangeDate, Report) VALUES (N'LE', 1, GETDATE(), 1);
 GO
+
+-- Tax e-invoices (issue 10)
+-- The e-invoices sent to the tax authority (VAT/Invoice.cs): UUID is the document's id there, [Status] 'OK' once sent, 'Canceled' once cancelled.
+CREATE TABLE Invoice (
+    InvoiceID int IDENTITY(1,1) PRIMARY KEY,
+    BranchID nvarchar(50) NULL,
+    Country nvarchar(2) NULL,
+    Governate nvarchar(100) NULL,
+    RegionCity nvarchar(100) NULL,
+    Street nvarchar(200) NULL,
+    BuildingNumber nvarchar(100) NULL,
+    PostalCode nvarchar(30) NULL,
+    [Floor] nvarchar(100) NULL,
+    Room nvarchar(100) NULL,
+    Landmark nvarchar(500) NULL,
+    AdditionalInformation nvarchar(500) NULL,
+    ReceiverType nvarchar(1) NULL,
+    ReceiverID nvarchar(30) NULL,
+    ReceiverName nvarchar(200) NULL,
+    DateTimeIssued datetime NULL,
+    InternalId nvarchar(50) NULL,
+    PurchaseOrderReference nvarchar(100) NULL,
+    PurchaseOrderDescription nvarchar(500) NULL,
+    BankName nvarchar(100) NULL,
+    BankAddress nvarchar(500) NULL,
+    BankAccountNo nvarchar(50) NULL,
+    UUID nvarchar(50) NULL,
+    TotalAmount decimal(18,5) NULL,
+    [Status] nvarchar(20) NULL
+);
+GO
+-- Its lines: DiscountRate, T1 (VAT) and T4 (withholding) are percentages.
+CREATE TABLE InvoiceLine (
+    InvoiceID int NOT NULL,
+    Description nvarchar(500) NULL,
+    ItemType nvarchar(10) NULL,
+    ItemCode nvarchar(100) NULL,
+    UnitType nvarchar(30) NULL,
+    Quantity int NOT NULL,
+    UnitValue decimal(18,5) NOT NULL,
+    InternalCode nvarchar(50) NULL,
+    ValueDifference decimal(18,5) NOT NULL DEFAULT ((0)),
+    ItemsDiscount decimal(18,5) NOT NULL DEFAULT ((0)),
+    DiscountRate decimal(18,5) NOT NULL DEFAULT ((0)),
+    T1 decimal(18,5) NOT NULL DEFAULT ((0)),
+    T4 decimal(18,5) NOT NULL DEFAULT ((0))
+);
+GO

@@ -29,27 +29,9 @@ namespace ValvoFen.Tests
             lock (gate)
             {
                 if (server != null) return;
-                var dll = Directory.GetFiles(Path.Combine(Root, "stubs", "SqlServer", "bin"), "ValvoFen.SqlServer.dll", SearchOption.AllDirectories)
-                    .OrderByDescending(File.GetLastWriteTimeUtc).First();
-                var listener = new TcpListener(IPAddress.Loopback, 0);
-                listener.Start();
-                Port = ((IPEndPoint)listener.LocalEndpoint).Port;
-                listener.Stop();
                 Directory.CreateDirectory(Folder);
                 var script = Path.Combine(Root, "src", "ValvoFen", "Database", "ValvoFen.sql");
-                var info = new ProcessStartInfo("dotnet", $"\"{dll}\" --port {Port} --data \"{Folder}\" --password {Password} --create \"ValvoFen={script}\"")
-                { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
-                server = Process.Start(info);
-                var error = server.StandardError.ReadToEndAsync();
-                string line;
-                while ((line = server.StandardOutput.ReadLine()) != null && !line.StartsWith("Listening")) { }
-                if (line == null) throw new Exception("The SQL Server stand-in did not start: " + error.Result);
-                EventHandler stop = (s, e) =>
-                {
-                    try { server.Kill(); server.WaitForExit(5000); Directory.Delete(Folder, true); } catch { }
-                };
-                AppDomain.CurrentDomain.ProcessExit += stop;
-                AppDomain.CurrentDomain.DomainUnload += stop; // the tests run in their own AppDomain
+                server = Launch("SqlServer", "ValvoFen.SqlServer.dll", $"--data \"{Folder}\" --password {Password} --create \"ValvoFen={script}\"", out Port, () => Directory.Delete(Folder, true));
                 Settings.Default.DBPath = "127.0.0.1," + Port;
                 Settings.Default.DBName = "ValvoFen";
                 Settings.Default.MainDBName = "ValvoFen";
@@ -57,6 +39,30 @@ namespace ValvoFen.Tests
                 Settings.Default.DBPass = Password;
                 Settings.Default.KeyWord = "ValvoFen";
             }
+        }
+
+        // Starts a built stand-in of stubs/ on a free port, waits until it listens, and stops it when the tests' AppDomain goes.
+        public static Process Launch(string project, string dllName, string args, out int port, Action cleanUp = null)
+        {
+            var dll = Directory.GetFiles(Path.Combine(Root, "stubs", project, "bin"), dllName, SearchOption.AllDirectories)
+                .OrderByDescending(File.GetLastWriteTimeUtc).First();
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            var process = Process.Start(new ProcessStartInfo("dotnet", $"\"{dll}\" --port {port} {args}")
+            { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+            var error = process.StandardError.ReadToEndAsync();
+            string line;
+            while ((line = process.StandardOutput.ReadLine()) != null && !line.StartsWith("Listening")) { }
+            if (line == null) throw new Exception(project + " stand-in did not start: " + error.Result);
+            EventHandler stop = (s, e) =>
+            {
+                try { process.Kill(); process.WaitForExit(5000); cleanUp?.Invoke(); } catch { }
+            };
+            AppDomain.CurrentDomain.ProcessExit += stop;
+            AppDomain.CurrentDomain.DomainUnload += stop; // the tests run in their own AppDomain
+            return process;
         }
 
         static string FindRoot()

@@ -122,17 +122,7 @@ namespace ValvoFen.Tests
             lock (typeof(Eta))
             {
                 if (server != null) return;
-                var dll = Directory.GetFiles(Path.Combine(Db.Root, "stubs", "EInvoicing", "bin"), "ValvoFen.EInvoicing.dll", SearchOption.AllDirectories)
-                    .OrderByDescending(File.GetLastWriteTimeUtc).First();
-                var listener = new TcpListener(IPAddress.Loopback, 0);
-                listener.Start();
-                int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-                listener.Stop();
-                server = Process.Start(new ProcessStartInfo("dotnet", $"\"{dll}\" --port {port}") { UseShellExecute = false, RedirectStandardOutput = true });
-                string line;
-                while ((line = server.StandardOutput.ReadLine()) != null && !line.StartsWith("Listening")) { }
-                if (line == null) throw new Exception("The e-invoicing stand-in did not start");
-                AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { server.Kill(); } catch { } };
+                server = Db.Launch("EInvoicing", "ValvoFen.EInvoicing.dll", "", out int port);
                 Settings.Default.EtaIdUrl = Settings.Default.EtaApiUrl = "http://127.0.0.1:" + port;
             }
         }

@@ -24,7 +24,7 @@ namespace ValvoFen.Tests
             Exception error = null;
             using (var done = new ManualResetEventSlim())
             {
-                work.Add(() => { try { body(); } catch (Exception e) { error = e; } finally { done.Set(); } });
+                work.Add(() => { try { Pump(); body(); } catch (Exception e) { error = e; } finally { done.Set(); } });
                 done.Wait();
             }
             if (error != null) throw new Exception(error.Message, error);

@@ -1,0 +1,37 @@
+using System;
+using System.Data;
+using ValvoFen.ClassesFdr;
+
+namespace ValvoFen.UControls
+{
+    public partial class UcAccountsOperations : DevExpress.XtraEditors.XtraUserControl
+    {
+        DBClass DBObject = new DBClass();
+
+        public UcAccountsOperations(int opType)
+        {
+            InitializeComponent();
+        }
+
+        private void UcAccountsOperations_Load(object sender, EventArgs e)
+        {
+            accCombo.DataSource = DBObject.dataget("Select Account_ID, Account_Name From Accounts_Items Order By Account_Name", "get");
+            accCombo.DisplayMember = "Account_Name";
+            accCombo.ValueMember = "Account_ID";
+        }
+
+        private void showBtn_Click(object sender, EventArgs e)
+        {
+            DataTable opDT = DBObject.dataget("Select JV.AddDate, JV.JV_Num, JV_Details.Description, JV_Details.DepitAmount, JV_Details.CreditAmount, JV_Details.Curr, JV_Details.CurrValue, JV_Details.AmountEGP From JV inner join JV_Details On JV.JV_Num = JV_Details.JV_Num " +
+                                              "Where JV_Details.Acc_Code = '" + Convert.ToString(accCombo.SelectedValue).Replace("'", "''") + "' AND JV.AddDate >= '" + fromDate.Value.ToShortDateString() + "' AND JV.AddDate < '" + toDate.Value.AddDays(1).ToShortDateString() + "' Order By JV.AddDate, JV.JV_Num", "get");
+            opDT.Columns.Add("Balance", typeof(decimal));
+            decimal balance = 0;
+            foreach (DataRow row in opDT.Rows)
+            {
+                balance += Convert.ToDecimal(row["AmountEGP"]);
+                row["Balance"] = balance;
+            }
+            gridControlOp.DataSource = opDT;
+        }
+    }
+}

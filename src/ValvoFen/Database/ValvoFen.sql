@@ -416,6 +416,8 @@ CREATE TABLE InvoiceLine (
     DiscountRate decimal(18,5) NOT NULL DEFAULT ((0)),
     T1 decimal(18,5) NOT NULL DEFAULT ((0)),
     T4 decimal(18,5) NOT NULL DEFAULT ((0))
+);
+GO
 
 -- Hospital (issue 8)
 CREATE TABLE Cases (

@@ -58,6 +58,13 @@ namespace ValvoFen.Tests
             return timer;
         }
 
+        static void TypeNewCase(UcHosReception uc, string caseNo, string name)
+        {
+            F<RadioButton>(uc, "newCaseRadio").Checked = true;
+            Set(uc, "caseIdTxt", caseNo);
+            Set(uc, "nameTxt", name);
+        }
+
         static void NewCase(string caseNo, string arrival = "2021-01-01")
         {
             Scalar("Insert into Travel_Agency (Agent_name) Values ('Agency H'); Insert into InsuranceComp (insComp_Name) Values ('Insurer H')");
@@ -103,9 +110,7 @@ namespace ValvoFen.Tests
                 using (var form = Ui.Host(uc))
                 using (var boxes = new Boxes())
                 {
-                    F<RadioButton>(uc, "newCaseRadio").Checked = true;
-                    Set(uc, "caseIdTxt", "HR-100");
-                    Set(uc, "nameTxt", "Ann O'Neil");
+                    TypeNewCase(uc, "HR-100", "Ann O'Neil");
                     Set(uc, "sexTxt", "Female");
                     Set(uc, "natTxt", "German");
                     Set(uc, "agencyTxt", "Agency H");
@@ -135,9 +140,7 @@ namespace ValvoFen.Tests
                 using (var form = Ui.Host(uc))
                 using (var boxes = new Boxes())
                 {
-                    F<RadioButton>(uc, "newCaseRadio").Checked = true;
-                    Set(uc, "caseIdTxt", "HR-110");
-                    Set(uc, "nameTxt", "Someone Else");
+                    TypeNewCase(uc, "HR-110", "Someone Else");
                     Click(uc, "addCaseBtn");
                     Set(uc, "nameTxt", "");
                     Click(uc, "addCaseBtn");

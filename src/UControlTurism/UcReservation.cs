@@ -49,13 +49,16 @@ namespace ValvoFen.UControlTurism
 
         private void addCaseBtn_Click(object sender, EventArgs e)
         {
-            insertResQry = "Insert Into JV () Values ()";
+            nightsCountTxt.Text = (DODTxt.Value.Date - AODTxt.Value.Date).Days.ToString();
+            totalAmountTxt.Text = ((Convert.ToDecimal(roomRateTxt.Text) + Convert.ToDecimal(catRateTxt.Text) + Convert.ToDecimal(mealRateTxt.Text)) * Convert.ToDecimal(roomsCountTxt.Text) * Convert.ToDecimal(nightsCountTxt.Text) + Convert.ToDecimal(childRateTxt.Text) * Convert.ToDecimal(childsCountTxt.Text) * Convert.ToDecimal(nightsCountTxt.Text) - Convert.ToDecimal(descountAmTxt.Text)).ToString();
+            remainingTxt.Text = (Convert.ToDecimal(totalAmountTxt.Text) - Convert.ToDecimal(paidTxt.Text)).ToString();
+            insertResQry = "Insert Into JV (JV_Num, Comment, AddDate, AddUser, Period, JV_Status, PostedDate, PostedUser) Select ISNULL(MAX(JV_Num), 0) + 1, N'Reservation " + customerTxt.Text.Replace("'", "''") + " / " + guestNameTxt.Text.Replace("'", "''") + " / " + hotelCombo.Text.Replace("'", "''") + "', '" + GeneralVarClass.sysDate.ToString() + "', '" + GeneralVarClass.userName + "', '" + GeneralVarClass.Period + "', 'Opened', '" + GeneralVarClass.sysDate.ToString() + "', '" + GeneralVarClass.userName + "' From JV";
             DBObject.saveway(insertResQry, "", 0);
 
-            insertResQry = "Insert Into TourReservationTbl () Values ()";
+            insertResQry = "Insert Into TourReservationTbl (JV_Num, customer_name, guest_Name, hotel_Name, contract_ID, SPO_ID, SPO_Name, room_Type, room_Category, meal_Type, booking_Date, arrival_Date, departure_Date, rooms_Count, childs_Count, nights_Count, note) Select MAX(JV_Num), N'" + customerTxt.Text.Replace("'", "''") + "', N'" + guestNameTxt.Text.Replace("'", "''") + "', N'" + hotelCombo.Text.Replace("'", "''") + "', " + contractIDCombo.Text + ", " + SPOIDTxt.Text + ", N'" + SPONameCombo.Text.Replace("'", "''") + "', '" + roomTypeCombo.Text + "', N'" + roomCategoryTxt.Text.Replace("'", "''") + "', N'" + mealTypeCombo.Text.Replace("'", "''") + "', '" + bookingDateTxt.Value.ToString() + "', '" + AODTxt.Value.ToString() + "', '" + DODTxt.Value.ToString() + "', " + roomsCountTxt.Text + ", " + childsCountTxt.Text + ", " + nightsCountTxt.Text + ", N'" + noteTxt.Text.Replace("'", "''") + "' From JV";
             DBObject.saveway(insertResQry, "", 0);
 
-            insertResQry = "Insert Into TourReservationTbl () Values ()";
+            insertResQry = "Update TourReservationTbl Set room_Rate = " + roomRateTxt.Text + ", cat_Rate = " + catRateTxt.Text + ", meal_Rate = " + mealRateTxt.Text + ", child_Rate = " + childRateTxt.Text + ", discount_PRTG = " + discountPRTGTxt.Text + ", discount_Amount = " + descountAmTxt.Text + ", total_Amount = " + totalAmountTxt.Text + ", paid = " + paidTxt.Text + ", remaining = " + remainingTxt.Text + ", Curr = N'" + currCombo.Text.Replace("'", "''") + "' Where Res_ID = (Select MAX(Res_ID) From TourReservationTbl)";
             DBObject.saveway(insertResQry, "", 0);
         }
 

@@ -418,3 +418,92 @@ CREATE TABLE InvoiceLine (
     T4 decimal(18,5) NOT NULL DEFAULT ((0))
 );
 GO
+
+-- Tourism (issue 9)
+-- Hotel contracts (UcAddContract); UcReservation lists the active ones whose dates hold the arrival.
+CREATE TABLE TourContracts_Tbl (
+    contract_ID int IDENTITY(1,1) PRIMARY KEY,
+    hotel_Name nvarchar(100) NULL,
+    begin_Date datetime NULL,
+    end_Date datetime NULL,
+    active bit NOT NULL DEFAULT 1
+);
+GO
+-- A contract's SPOs and their nightly rates; each SPO's room-category and meal-type extras.
+CREATE TABLE TourContSPOs_Tbl (
+    SPO_ID int IDENTITY(1,1) PRIMARY KEY,
+    contract_ID int NULL,
+    SPO_Name nvarchar(100) NULL,
+    SGL_Rate decimal(18,2) NOT NULL DEFAULT 0,
+    DBL_Rate decimal(18,2) NOT NULL DEFAULT 0,
+    TPL_Rate decimal(18,2) NOT NULL DEFAULT 0,
+    Child_Rate decimal(18,2) NOT NULL DEFAULT 0
+);
+GO
+CREATE TABLE TourRoomCatExtra (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    SPO_ID int NULL,
+    room_Category nvarchar(100) NULL,
+    extra_Amount decimal(18,2) NOT NULL DEFAULT 0,
+    roomsCount int NOT NULL DEFAULT 0
+);
+GO
+CREATE TABLE TourMealTypesExtra (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    SPO_ID int NULL,
+    meal_Type nvarchar(100) NULL,
+    extra_Amount decimal(18,2) NOT NULL DEFAULT 0
+);
+GO
+CREATE TABLE TourRoomCatTbl (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    RoomCategory nvarchar(100) NULL
+);
+GO
+CREATE TABLE TourMealTypesTbl (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    MealType nvarchar(100) NULL
+);
+GO
+-- Reservations (UcReservation): JV_Num is the JV header started for each one.
+CREATE TABLE TourReservationTbl (
+    Res_ID int IDENTITY(1,1) PRIMARY KEY,
+    JV_Num int NULL,
+    customer_name nvarchar(200) NULL,
+    guest_Name nvarchar(200) NULL,
+    hotel_Name nvarchar(100) NULL,
+    contract_ID int NULL,
+    SPO_ID int NULL,
+    SPO_Name nvarchar(100) NULL,
+    room_Type nvarchar(10) NULL,
+    room_Category nvarchar(100) NULL,
+    meal_Type nvarchar(100) NULL,
+    booking_Date datetime NULL,
+    arrival_Date datetime NULL,
+    departure_Date datetime NULL,
+    rooms_Count int NOT NULL DEFAULT 0,
+    childs_Count int NOT NULL DEFAULT 0,
+    nights_Count int NOT NULL DEFAULT 0,
+    room_Rate decimal(18,2) NOT NULL DEFAULT 0,
+    cat_Rate decimal(18,2) NOT NULL DEFAULT 0,
+    meal_Rate decimal(18,2) NOT NULL DEFAULT 0,
+    child_Rate decimal(18,2) NOT NULL DEFAULT 0,
+    discount_PRTG decimal(18,2) NOT NULL DEFAULT 0,
+    discount_Amount decimal(18,2) NOT NULL DEFAULT 0,
+    total_Amount decimal(18,2) NOT NULL DEFAULT 0,
+    paid decimal(18,2) NOT NULL DEFAULT 0,
+    remaining decimal(18,2) NOT NULL DEFAULT 0,
+    Curr nvarchar(20) NULL,
+    note nvarchar(500) NULL
+);
+GO
+-- Customers as UcReservation reads them (the invoices issue adds the columns its screens use).
+CREATE TABLE Customers (
+    customer_code int IDENTITY(1,1) PRIMARY KEY,
+    customer_name nvarchar(200) NOT NULL,
+    Tel_no nvarchar(50) NULL,
+    address nvarchar(200) NULL,
+    comments nvarchar(500) NULL,
+    Discount decimal(18,2) NOT NULL DEFAULT 0
+);
+GO

@@ -289,6 +289,7 @@ namespace ValvoFen.UControlsInventory
                 groupBox3.Visible = false;
                 groupBox2.Visible = false;
                 taxInvNoTxt.Visible = false;
+                gridViewSup.ApplyFindFilter(cst);
             }
         }
 
@@ -664,6 +665,7 @@ namespace ValvoFen.UControlsInventory
                 cstDisTxt.Text = gridViewSup.GetFocusedRowCellValue("Discount").ToString();
                 cstGroupTxt.Text = gridViewSup.GetFocusedRowCellValue("Sup_Group").ToString();
                 paymentCombo.Text = gridViewSup.GetFocusedRowCellValue("Cash").ToString();
+                oldBalanceQry = "SELECT Invoices_suppliers.supplier, CONVERT([decimal](14,2), COALESCE(Sum(((([Pack_QTY] *[IN_Price]) * (1 + ([vat]) *[taxOn]) - [TaxCIP] / 100))), 0) - COALESCE(Sum(Invoices_suppliers.paid_amount), 0)) AS OldBalance FROM Invoices_suppliers left JOIN in_movements ON Invoices_suppliers.sysInvNo = in_movements.invoice_id Where(((Invoices_suppliers.supplier) = '" + SqlText(supNameTxt.Text) + "')) GROUP BY Invoices_suppliers.supplier";
                 try
                 {
                     oldBalanceAmount = Convert.ToDecimal(DBObject.dataget(oldBalanceQry, 1));
@@ -852,7 +854,7 @@ namespace ValvoFen.UControlsInventory
                 cashInsertQry = "insert into Invoices_suppliers (sysInvNo, taxInvNo, supplier, amount, invoice_date, invoice_comment, paid, old_palance, Tax, CIPTax, discount, due_Date, AddUser, saveName, period, currency, currencyRate) values (" + invID + " , 0 , '" + SqlText(supNameTxt.Text) + "', " + Convert.ToDecimal(payAmountTxt.Text) + " , '" + invDateTxt.Value.ToString() + "' , 'Payment from Invoice : " + SqlText(sysInvNoTxt.Text) + "' , 'True' , " + oldBalanceAmount.ToString() + " , '' , 0 , 0 , '" + dueDate.ToString() + "' , '" + SqlText(GeneralVarClass.userName) + "' , '" + SqlText(monyStoreCombo.Text) + "' , '" + SqlText(GeneralVarClass.Period) + "' , '" + SqlText(currCombo.Text) + "' , " + currCombo.SelectedValue?.ToString() + ")";
                 DBObject.saveway(cashInsertQry, "", 0);
             }
-            DBObject.saveway("Update Suppliers Set remain = " + (Convert.ToDecimal(totalTaxtxt.Text) + oldBalanceAmount - paiedAmount).ToString() + " Where supplier_name = '" + SqlText(supNameTxt.Text) + "'", "", 0);
+            DBObject.saveway("Update Suppliers Set remain = " + (Convert.ToDecimal(totalTaxtxt.Text) + oldBalanceAmount - Convert.ToDecimal(payAmountTxt.Text)).ToString() + " Where supplier_name = '" + SqlText(supNameTxt.Text) + "'", "", 0);
             dsOfInv.Tables["DataTableOfInv2"].Rows.Clear();
             dsOfInv.Tables["DataTableOfInv2"].AcceptChanges();
             gridControlInvoice.DataSource = dsOfInv.Tables["DataTableOfInv2"];
@@ -867,7 +869,7 @@ namespace ValvoFen.UControlsInventory
         {
             invID = Convert.ToInt32(sysInvNoTxt.Text);
             fillSameInvoice = 1;
-            paymentCombo.Text = "NotCash";
+            paymentCombo.Text = "Credit";
             payAmountTxt.Text = "0";
             noPrintRadio.Checked = true;
             saveInvBtn.Visible = true;

@@ -53,6 +53,7 @@ namespace ValvoFen.UControlsInventory
                 groupBox3.Visible = false;
                 groupBox2.Visible = false;
                 taxInvNoTxt.Visible = false;
+                gridViewCst.ApplyFindFilter(cst);
             }
         }
 
@@ -943,7 +944,13 @@ namespace ValvoFen.UControlsInventory
 
         private void saveSameInvBtn_Click(object sender, EventArgs e)
         {
-
+            invID = Convert.ToInt32(sysInvNoTxt.Text);
+            fillSameInvoice = 1;
+            paymentCombo.Text = "NotCash";
+            payAmountTxt.Text = "0";
+            noPrintRadio.Checked = true;
+            saveInvBtn.Visible = true;
+            saveInvBtn.PerformClick();
         }
 
         private void addScrapBtn_Click(object sender, EventArgs e)
@@ -1000,6 +1007,19 @@ namespace ValvoFen.UControlsInventory
 
         void PrintInvoice()
         {
+            if (noPrintRadio.Checked)
+            {
+                return;
+            }
+            DevExpress.XtraReports.UI.XtraReport rpt = new DevExpress.XtraReports.UI.XtraReport { DisplayName = printA4Radio.Checked ? "Invoice A4" : "Invoice Receipt" };
+            rpt.DataSource = DBObject.dataget("Select out_movements.item_no, Items.item_name, out_movements.OUT_Package, out_movements.Pack_QTY, out_movements.Pack_Price, out_movements.dis From out_movements left join Items On out_movements.item_no = Items.item_code Where out_movements.invoice_id = " + sysInvNoTxt.Text + " Order By out_movements.ID", "get");
+            string[] names = { "InvNo", "TaxInvNo", "Customer", "InvDate", "ItemsAmount", "Discount", "TotalAfterDis", "Total", "Payment", "Paid" };
+            Control[] values = { sysInvNoTxt, taxInvNoTxt, cstNameTxt, invDateTxt, itemsAmTxt, disAmountTxt, totalDisTxt, totalTaxtxt, paymentCombo, payAmountTxt };
+            for (int i = 0; i < names.Length; i++)
+            {
+                rpt.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = names[i], Value = values[i].Text });
+            }
+            new DevExpress.XtraReports.UI.ReportPrintTool(rpt).ShowPreview();
         }
 
         protected override void Dispose(bool disposing)

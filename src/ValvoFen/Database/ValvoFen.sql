@@ -370,3 +370,229 @@ CREATE TABLE JV_Modified (
 GO
 INSERT INTO CurrenciesTbl (Curr, Value, ChangeDate, Report) VALUES (N'LE', 1, GETDATE(), 1);
 GO
+
+-- Inventory (issue 5)
+-- Item departments; receiving lists the items of 'Stock' departments other than Dep_No 0.
+CREATE TABLE Products_Dep (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    Dep_No int NOT NULL DEFAULT 0,
+    Dep nvarchar(100) NOT NULL,
+    Type nvarchar(20) NOT NULL DEFAULT N'Stock'
+);
+GO
+CREATE TABLE Items (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    item_code nvarchar(50) NOT NULL UNIQUE,
+    item_name nvarchar(200) NULL,
+    dep_name nvarchar(100) NULL,
+    fUpPeriod int NOT NULL DEFAULT 0,
+    Basic_Calc int NOT NULL DEFAULT 1,
+    AddUser nvarchar(50) NULL
+);
+GO
+-- An item's packages: NumOfDefault base units each; Package_Serial 1 is its default package.
+CREATE TABLE Items_Packages (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    Item_Code nvarchar(50) NOT NULL,
+    Package_Serial int NOT NULL DEFAULT 1,
+    Package_Name nvarchar(100) NOT NULL,
+    NumOfDefault int NOT NULL DEFAULT 1,
+    Inventory_calc bit NOT NULL DEFAULT 1,
+    Basic_Price decimal(18,2) NOT NULL DEFAULT 0,
+    transAmount decimal(18,2) NOT NULL DEFAULT 0,
+    Dealer_Price decimal(18,2) NOT NULL DEFAULT 0,
+    Clint_Price decimal(18,2) NOT NULL DEFAULT 0,
+    AddUser nvarchar(50) NULL
+);
+GO
+-- One item master: the receiving screen's names for Items and Items_Packages.
+CREATE VIEW Products AS SELECT ID, item_code, item_name, dep_name, fUpPeriod, Basic_Calc, AddUser FROM Items;
+GO
+CREATE VIEW Product_Packages AS SELECT ID, ID AS Pack_ID, Item_Code, Package_Serial, Package_Name, NumOfDefault, Inventory_calc,
+    Basic_Price, transAmount, Dealer_Price, Clint_Price FROM Items_Packages;
+GO
+CREATE TABLE Stock_Places (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    places nvarchar(100) NOT NULL
+);
+GO
+CREATE TABLE Mony_Saves_Tbl (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    Save_Name nvarchar(100) NOT NULL
+);
+GO
+-- VAT as a fraction, the CIP tax as a percent.
+CREATE TABLE TaxValues (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    VAT decimal(18,4) NOT NULL DEFAULT 0,
+    CIPTax decimal(18,2) NOT NULL DEFAULT 0
+);
+GO
+CREATE TABLE Customers (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    customer_name nvarchar(200) NOT NULL,
+    customer_code int NULL,
+    Cash nvarchar(10) NOT NULL DEFAULT N'Cash',
+    TypeOfCST nvarchar(20) NOT NULL DEFAULT N'Client',
+    Discount decimal(18,2) NOT NULL DEFAULT 0,
+    CST_Group nvarchar(100) NULL,
+    Tel_no nvarchar(50) NULL,
+    address nvarchar(200) NULL,
+    comments nvarchar(500) NULL,
+    remain decimal(18,2) NOT NULL DEFAULT 0
+);
+GO
+CREATE TABLE Suppliers (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    supplier_name nvarchar(200) NOT NULL,
+    supplier_code int NULL,
+    Cash nvarchar(10) NOT NULL DEFAULT N'Cash',
+    Discount decimal(18,2) NOT NULL DEFAULT 0,
+    Sup_Group nvarchar(100) NULL,
+    Tel_no nvarchar(50) NULL,
+    comments nvarchar(500) NULL,
+    remain decimal(18,2) NOT NULL DEFAULT 0
+);
+GO
+-- Invoice headers (amount 0) and payment rows (amount paid) share the sysInvNo sequence.
+CREATE TABLE Invoices_customers (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    sysInvNo int NOT NULL,
+    taxInvNo bigint NOT NULL DEFAULT 0,
+    customer nvarchar(200) NULL,
+    amount decimal(18,2) NOT NULL DEFAULT 0,
+    get_amount AS (amount),
+    invoice_date datetime NULL,
+    invoice_comment nvarchar(500) NULL,
+    paid bit NOT NULL DEFAULT 0,
+    old_palance decimal(18,2) NOT NULL DEFAULT 0,
+    Tax nvarchar(10) NULL,
+    CIPTax decimal(18,2) NOT NULL DEFAULT 0,
+    discount decimal(18,2) NOT NULL DEFAULT 0,
+    due_Date datetime NULL,
+    AddUser nvarchar(50) NULL,
+    saveName nvarchar(100) NULL,
+    period nvarchar(6) NULL,
+    currency nvarchar(20) NULL,
+    currencyRate decimal(18,4) NULL
+);
+GO
+CREATE TABLE Invoices_suppliers (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    sysInvNo int NOT NULL,
+    taxInvNo bigint NOT NULL DEFAULT 0,
+    supplier nvarchar(200) NULL,
+    amount decimal(18,2) NOT NULL DEFAULT 0,
+    paid_amount AS (amount),
+    invoice_date datetime NULL,
+    invoice_comment nvarchar(500) NULL,
+    paid bit NOT NULL DEFAULT 0,
+    old_palance decimal(18,2) NOT NULL DEFAULT 0,
+    Tax nvarchar(10) NULL,
+    CIPTax decimal(18,2) NOT NULL DEFAULT 0,
+    discount decimal(18,2) NOT NULL DEFAULT 0,
+    due_Date datetime NULL,
+    AddUser nvarchar(50) NULL,
+    saveName nvarchar(100) NULL,
+    period nvarchar(6) NULL,
+    currency nvarchar(20) NULL,
+    currencyRate decimal(18,4) NULL
+);
+GO
+-- Invoice lines; IN_Price / OUT_Price are the package prices after the line's discount percent.
+CREATE TABLE in_movements (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    invoice_id int NOT NULL,
+    item_no nvarchar(50) NOT NULL,
+    IN_Package nvarchar(100) NULL,
+    Pack_Factor int NOT NULL DEFAULT 1,
+    Pack_QTY decimal(18,2) NOT NULL DEFAULT 0,
+    Pack_Price decimal(18,2) NOT NULL DEFAULT 0,
+    IN_Price AS (Pack_Price * (100 - dis) / 100),
+    THE_DATE datetime NULL,
+    Stock_Place nvarchar(100) NULL,
+    PieceSerial nvarchar(100) NOT NULL DEFAULT N'NoSerial',
+    PieceSize nvarchar(50) NOT NULL DEFAULT N'NoSize',
+    PieceColor nvarchar(50) NOT NULL DEFAULT N'NoColor',
+    comments nvarchar(500) NULL,
+    taxOn int NOT NULL DEFAULT 0,
+    vat decimal(18,4) NOT NULL DEFAULT 0,
+    dis decimal(18,2) NOT NULL DEFAULT 0,
+    TaxCIP decimal(18,2) NOT NULL DEFAULT 0,
+    AddUser nvarchar(50) NULL,
+    PackID int NULL
+);
+GO
+CREATE TABLE out_movements (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    invoice_id int NOT NULL,
+    item_no nvarchar(50) NOT NULL,
+    OUT_Package nvarchar(100) NULL,
+    Pack_Factor int NOT NULL DEFAULT 1,
+    Pack_QTY decimal(18,2) NOT NULL DEFAULT 0,
+    Pack_Price decimal(18,2) NOT NULL DEFAULT 0,
+    OUT_Price AS (Pack_Price * (100 - dis) / 100),
+    THE_DATE datetime NULL,
+    Basic decimal(18,2) NOT NULL DEFAULT 0,
+    Stock_Place nvarchar(100) NULL,
+    PieceSerial nvarchar(100) NOT NULL DEFAULT N'NoSerial',
+    PieceSize nvarchar(50) NOT NULL DEFAULT N'NoSize',
+    PieceColor nvarchar(50) NOT NULL DEFAULT N'NoColor',
+    fUpDate datetime NULL,
+    comments nvarchar(500) NULL,
+    taxOn int NOT NULL DEFAULT 0,
+    vat decimal(18,4) NOT NULL DEFAULT 0,
+    dis decimal(18,2) NOT NULL DEFAULT 0,
+    TaxCIP decimal(18,2) NOT NULL DEFAULT 0,
+    AddUser nvarchar(50) NULL,
+    PackID int NULL
+);
+GO
+-- The selling invoice's item list: stock on hand in base units per item, serial, size, colour and store.
+CREATE VIEW SellingStock AS
+SELECT Items.item_name, Items.item_code, m.PieceSerial, m.PieceSize, m.PieceColor, m.Stock_Place, SUM(m.QTY) AS Stock,
+    Items_Packages.Package_Name, Items.Basic_Calc, Items.fUpPeriod
+FROM (Items INNER JOIN (SELECT item_no, PieceSerial, PieceSize, PieceColor, Stock_Place, Pack_QTY * Pack_Factor AS QTY FROM in_movements
+    UNION ALL SELECT item_no, PieceSerial, PieceSize, PieceColor, Stock_Place, -(Pack_QTY * Pack_Factor) FROM out_movements) m ON Items.item_code = m.item_no)
+    LEFT JOIN Items_Packages ON Items_Packages.Item_Code = Items.item_code AND Items_Packages.Package_Serial = 1
+GROUP BY Items.item_name, Items.item_code, m.PieceSerial, m.PieceSize, m.PieceColor, m.Stock_Place, Items_Packages.Package_Name, Items.Basic_Calc, Items.fUpPeriod;
+GO
+-- The journal tables the receiving screen's stock reads.
+CREATE TABLE JV_Suppliers (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    JV_Num int NOT NULL,
+    Tax_Inv_No bigint NOT NULL DEFAULT 0
+);
+GO
+CREATE TABLE JV_Sup_Details (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    JV_Num int NOT NULL,
+    Prod_Pack_ID int NULL,
+    Pack_QTY decimal(18,2) NOT NULL DEFAULT 0,
+    Stock_Place nvarchar(100) NULL,
+    PieceSerial nvarchar(100) NULL,
+    PieceSize nvarchar(50) NULL,
+    PieceColor nvarchar(50) NULL
+);
+GO
+CREATE TABLE JV_CST_Details (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    JV_Num int NOT NULL,
+    Prod_Pack_ID int NULL,
+    Pack_QTY decimal(18,2) NOT NULL DEFAULT 0,
+    Stock_Place nvarchar(100) NULL,
+    PieceSerial nvarchar(100) NULL,
+    PieceSize nvarchar(50) NULL,
+    PieceColor nvarchar(50) NULL
+);
+GO
+INSERT INTO Products_Dep (Dep_No, Dep, Type) VALUES (0, N'None', N'Service');
+INSERT INTO Products_Dep (Dep_No, Dep, Type) VALUES (1, N'Main', N'Stock');
+INSERT INTO Stock_Places (places) VALUES (N'Main Store');
+INSERT INTO Mony_Saves_Tbl (Save_Name) VALUES (N'Main Save');
+INSERT INTO TaxValues (VAT, CIPTax) VALUES (0.14, 1);
+-- Number 0 opens the invoice and journal sequences: the screens number the next one MAX + 1.
+INSERT INTO Invoices_customers (sysInvNo, taxInvNo, customer, invoice_comment) VALUES (0, 0, N'None', N'Opening');
+INSERT INTO Invoices_suppliers (sysInvNo, taxInvNo, supplier, invoice_comment) VALUES (0, 0, N'None', N'Opening');
+INSERT INTO JV_Suppliers (JV_Num, Tax_Inv_No) VALUES (0, 0);
+GO

@@ -25,7 +25,7 @@ namespace ValvoFen.Tests
         static decimal Dec(string sql) => Convert.ToDecimal(Scalar(sql));
 
         // Behind the login, as LoginPage and MainPageFrm set it for the admin user (every permission 'True').
-        static void Login(string printStatus = "", string taxState = "False")
+        static void Login(string printStatus = "")
         {
             Db.Start();
             GeneralVarClass.userName = "admin";
@@ -34,7 +34,6 @@ namespace ValvoFen.Tests
             Settings.Default.DefDepartment = "Administrator";
             Settings.Default.DBName = "ValvoFen";
             Settings.Default.DefPrintStatus = printStatus;
-            Settings.Default.TaxStateSell = Settings.Default.TaxStateRec = taxState;
             foreach (var p in typeof(UsersPermClass).GetProperties().Where(p => p.Name.EndsWith("Perm")))
                 p.SetValue(null, "True");
         }
@@ -55,11 +54,20 @@ namespace ValvoFen.Tests
         static void Supplier(string name, string cash = "Cash") =>
             Scalar("Insert into Suppliers (supplier_name, supplier_code, Cash) Values ('" + name + "', 100, '" + cash + "')");
 
-        static T F<T>(object owner, string name) => Ui.Field<T>(owner, name);
-        static string T(object owner, string name) => Ui.Field<Control>(owner, name).Text;
+        // A screen's private field, also one its base class declares (UcSuppliers is UcCustomers over Suppliers).
+        static T F<T>(object owner, string name)
+        {
+            for (var t = owner.GetType(); ; t = t.BaseType)
+            {
+                var f = t.GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(owner);
+            }
+        }
+
+        static string T(object owner, string name) => F<Control>(owner, name).Text;
         static decimal N(object owner, string name) => Convert.ToDecimal(T(owner, name));
-        static void Set(object owner, string name, string text) => Ui.Field<Control>(owner, name).Text = text;
-        static void Click(object owner, string name) => Ui.Click(Ui.Field<Control>(owner, name));
+        static void Set(object owner, string name, string text) => F<Control>(owner, name).Text = text;
+        static void Click(object owner, string name) => Ui.Click(F<Control>(owner, name));
 
         // Types in a grid's find panel, as a person picks a row: the first row found is taken.
         static void Find(object owner, string view, string text)
@@ -168,6 +176,318 @@ namespace ValvoFen.Tests
                 var sell = Selling("Rcv-CST-1", "RCV-1", "1");
                 Assert.Equal(20m, N(sell, "onHandLbl"));
                 Assert.Equal(12m, N(sell, "outPriceTxt"));
+                CloseForms();
+            });
+        }
+
+        // An invoice saved before: its header, one line and its number.
+        static int OldInvoice(string table, string party, string name, string lines, string item, decimal price)
+        {
+            int inv = Convert.ToInt32(Scalar("Select MAX(sysInvNo) From " + table)) + 1;
+            Scalar("Insert into " + table + " (sysInvNo, " + party + ", amount) Values (" + inv + ", '" + name + "', 0)");
+            Scalar("Insert into " + lines + " (invoice_id, item_no, Pack_Factor, Pack_QTY, Pack_Price, Stock_Place) Values (" + inv + ", '" + item + "', 1, 1, " + price + ", 'Main Store')");
+            return inv;
+        }
+
+        [Fact]
+        public void SameInvoiceAddsLinesToAnExistingPurchaseAndSellingInvoice()
+        {
+            Login("A4");
+            Ui.Run(() =>
+            {
+                Supplier("Same-SUP-1");
+                Item("SAME-1", 0);
+                int pInv = OldInvoice("Invoices_suppliers", "supplier", "Same-SUP-1", "in_movements", "SAME-1", 10);
+                var rcv = new UcReceiving("Same", pInv.ToString(), "Same-SUP-1");
+                Ui.Host(rcv);
+                Find(rcv, "gridViewItems", "SAME-1");
+                Set(rcv, "outQtyTxt", "2");
+                Click(rcv, "addToInvBtn");
+                Save(rcv, "saveSameInvBtn");
+                Assert.Equal(3m, Dec("Select SUM(Pack_QTY) From in_movements Where invoice_id = " + pInv));
+                Assert.Equal(1L, Convert.ToInt64(Scalar("Select COUNT(*) From Invoices_suppliers Where supplier = 'Same-SUP-1'")));
+                Assert.Equal(30m, Dec("Select remain From Suppliers Where supplier_name = 'Same-SUP-1'"));
+
+                Customer("Same-CST-1", type: "Client");
+                int sInv = OldInvoice("Invoices_customers", "customer", "Same-CST-1", "out_movements", "SAME-1", 15);
+                var details = new cstInvDetailsFrm(sInv.ToString(), "Same-CST-1");
+                details.Show();
+                Click(details, "addLinesBtn");
+                var sell = (UcSelling)Application.OpenForms.Cast<Form>().Last().Controls[0];
+                Ui.Pump();
+                Find(sell, "gridViewItems", "SAME-1");
+                Set(sell, "outQtyTxt", "2");
+                Click(sell, "addToInvBtn");
+                int previews = Application.OpenForms.OfType<PrintPreviewFormEx>().Count();
+                Save(sell, "saveSameInvBtn");
+                Assert.Equal(3m, Dec("Select SUM(Pack_QTY) From out_movements Where invoice_id = " + sInv));
+                Assert.Equal(1L, Convert.ToInt64(Scalar("Select COUNT(*) From Invoices_customers Where customer = 'Same-CST-1'")));
+                Assert.Equal(45m, Dec("Select remain From Customers Where customer_name = 'Same-CST-1'"));
+                Assert.Equal(previews, Application.OpenForms.OfType<PrintPreviewFormEx>().Count());
+                CloseForms();
+            });
+        }
+
+        [Fact]
+        public void CustomersInvoicesListsTheChosenCustomersInvoicesAndOpensOne()
+        {
+            Login();
+            Ui.Run(() =>
+            {
+                Customer("List-CST-1");
+                Item("LIST-1", 10);
+                int inv = OldInvoice("Invoices_customers", "customer", "List-CST-1", "out_movements", "LIST-1", 15);
+                Scalar("Insert into out_movements (invoice_id, item_no, Pack_Factor, Pack_QTY, Pack_Price, dis) Values (" + inv + ", 'LIST-1', 1, 2, 20, 10)");
+                Scalar("Insert into Invoices_customers (sysInvNo, customer, amount, invoice_comment) Values (" + (inv + 1) + ", 'List-CST-1', 40, 'Payment from Invoice : " + inv + "')");
+                var uc = new UcCSTsInv();
+                Ui.Host(uc);
+                Find(uc, "gridViewCst", "List-CST-1");
+                var invoices = F<GridView>(uc, "gridViewInv");
+                Assert.Equal(2, invoices.RowCount);
+                Assert.Equal(51m, Convert.ToDecimal(invoices.GetRowCellValue(0, "Total")));
+                Assert.Equal(40m, Convert.ToDecimal(invoices.GetRowCellValue(1, "Paid")));
+                Click(uc, "showInvBtn");
+                var details = Application.OpenForms.OfType<cstInvDetailsFrm>().Last();
+                Assert.Equal(inv.ToString(), T(details, "invNoLbl"));
+                Assert.Equal(2, F<GridView>(details, "gridViewLines").RowCount);
+                CloseForms();
+            });
+        }
+
+        [Fact]
+        public void InvoiceDetailsShowsTheLinesAndOpensTheSellingInvoiceOnIt()
+        {
+            Login();
+            Ui.Run(() =>
+            {
+                Item("DET-1", 5);
+                int inv = OldInvoice("Invoices_customers", "customer", "Det-CST-1", "out_movements", "DET-1", 15);
+                var details = new cstInvDetailsFrm(inv.ToString(), "Det-CST-1");
+                details.Show();
+                Ui.Pump();
+                var lines = F<GridView>(details, "gridViewLines");
+                Assert.Equal("DET-1 name", lines.GetRowCellValue(0, "item_name"));
+                Click(details, "addLinesBtn");
+                var sell = (UcSelling)Application.OpenForms.Cast<Form>().Last().Controls[0];
+                Ui.Pump();
+                Assert.Equal(inv.ToString(), T(sell, "sysInvNoTxt"));
+                Assert.False(F<Control>(sell, "saveInvBtn").Visible);
+                Assert.True(F<Control>(sell, "saveSameInvBtn").Visible);
+                Assert.Same(details, F<cstInvDetailsFrm>(sell, "f"));
+                CloseForms();
+            });
+        }
+
+        [Fact]
+        public void ProductsAddMakesAnItemWithPackagesThatReceivingLists()
+        {
+            Login();
+            Ui.Run(() =>
+            {
+                var uc = new UcProductAddEdit();
+                Ui.Host(uc);
+                Set(uc, "itemCodeTxt", "PRD-1");
+                Set(uc, "itemNameTxt", "Product One");
+                F<ComboBox>(uc, "depCombo").Text = "Main";
+                F<NumericUpDown>(uc, "fUpPeriodNum").Value = 7;
+                Click(uc, "addItemBtn");
+                Assert.Equal("Main", Scalar("Select dep_name From Items Where item_code = 'PRD-1'"));
+                Assert.Equal(7, Convert.ToInt32(Scalar("Select fUpPeriod From Items Where item_code = 'PRD-1'")));
+                Click(uc, "addPackBtn");
+                var packs = F<GridView>(uc, "gridViewPacks");
+                Assert.Equal(2, packs.RowCount);
+                packs.FocusedRowHandle = 1;
+                packs.SetFocusedRowCellValue("Package_Name", "Dozen");
+                packs.SetFocusedRowCellValue("NumOfDefault", 12);
+                packs.SetFocusedRowCellValue("Dealer_Price", 50m);
+                F<GridView>(uc, "gridViewItems").SetFocusedRowCellValue("item_name", "Product 1");
+                using (var boxes = new Boxes()) { Click(uc, "saveBtn"); Assert.Equal("Done", boxes.All); }
+                Assert.Equal("Product 1", Scalar("Select item_name From Items Where item_code = 'PRD-1'"));
+                Assert.Equal(50m, Dec("Select Dealer_Price From Items_Packages Where Item_Code = 'PRD-1' And Package_Serial = 2 And Package_Name = 'Dozen' And NumOfDefault = 12"));
+
+                var rcv = new UcReceiving("New", "", "");
+                Ui.Host(rcv);
+                Find(rcv, "gridViewItems", "PRD-1");
+                Assert.Equal("Product 1", T(rcv, "itemNameTxt"));
+                Assert.Equal(2, F<ComboBox>(rcv, "packCombo").Items.Count);
+                CloseForms();
+            });
+        }
+
+        [Fact]
+        public void CustomersAddsEditsAndDeletesACustomer()
+        {
+            Login();
+            Ui.Run(() =>
+            {
+                var uc = new UcCustomers();
+                Ui.Host(uc);
+                Click(uc, "addNewBtn");
+                var grid = F<GridView>(uc, "gridViewData");
+                Assert.Equal("New", grid.GetFocusedRowCellValue("customer_name"));
+                grid.SetFocusedRowCellValue("customer_name", "Job7-CST");
+                grid.SetFocusedRowCellValue("Cash", "NotCash");
+                using (new Boxes()) Click(uc, "updateBtn");
+                Assert.Equal("NotCash", Scalar("Select Cash From Customers Where customer_name = 'Job7-CST'"));
+                Find(uc, "gridViewData", "Job7-CST");
+                using (new Boxes(DialogResult.Yes)) Click(uc, "deleteBtn");
+                Assert.Equal(0L, Convert.ToInt64(Scalar("Select COUNT(*) From Customers Where customer_name = 'Job7-CST'")));
+                CloseForms();
+            });
+        }
+
+        [Fact]
+        public void SuppliersAddsAndEditsASupplierWithCashOrCredit()
+        {
+            Login();
+            Ui.Run(() =>
+            {
+                var uc = new UcSuppliers();
+                Ui.Host(uc);
+                Click(uc, "addNewBtn");
+                var grid = F<GridView>(uc, "gridViewData");
+                Assert.Equal(new object[] { "Cash", "Credit" }, F<DevExpress.XtraEditors.Repository.RepositoryItemComboBox>(uc, "cashCombo").Items.ToArray());
+                grid.SetFocusedRowCellValue("supplier_name", "Job7-SUP");
+                grid.SetFocusedRowCellValue("Cash", "Credit");
+                using (new Boxes()) Click(uc, "updateBtn");
+                Assert.Equal("Credit", Scalar("Select Cash From Suppliers Where supplier_name = 'Job7-SUP'"));
+                CloseForms();
+            });
+        }
+
+        [Fact]
+        public void SellingKeepsLinesWithinTheStockOnHandInThePackageChosen()
+        {
+            Login();
+            Ui.Run(() =>
+            {
+                Customer("Rule-CST-1");
+                Item("RULE-S1", 20);
+                var uc = Selling("Rule-CST-1", "RULE-S1", "25");
+                using (var boxes = new Boxes()) { Click(uc, "saveInvBtn"); Click(uc, "addToInvBtn"); Assert.Equal("Empty Invoice | It's only 20.00 pieces valid for sale", boxes.All); }
+                Assert.Equal(20m, N(uc, "outQtyTxt"));
+                Assert.Equal(0, F<GridView>(uc, "gridViewInvoice").DataRowCount);
+                F<ComboBox>(uc, "packCombo").Text = "Box";
+                Assert.Equal(2m, N(uc, "onHandLbl"));
+                Assert.Equal(110m, N(uc, "outPriceTxt"));
+                Set(uc, "outQtyTxt", "1");
+                Click(uc, "addToInvBtn");
+                var lines = F<GridView>(uc, "gridViewInvoice");
+                lines.FocusedRowHandle = 0;
+                using (var boxes = new Boxes()) { lines.SetFocusedRowCellValue("Pack_QTY", "5"); Assert.Equal("More Than Stock", boxes.All); }
+                Assert.Equal(2m, Convert.ToDecimal(lines.GetRowCellValue(0, "Pack_QTY")));
+                Assert.Equal(220m, N(uc, "itemsAmTxt"));
+                CloseForms();
+            });
+        }
+
+        [Fact]
+        public void SellingWithTaxPaysCashAtTheClientPriceAndPrintsAReceipt()
+        {
+            Login("Rec");
+            Ui.Run(() =>
+            {
+                Customer("Tax-CST-1", type: "Client");
+                Item("TAX-1", 30);
+                var uc = Selling("Tax-CST-1", "TAX-1", "25");
+                Assert.Equal(15m, N(uc, "outPriceTxt"));
+                F<CheckBox>(uc, "taxChBox").Checked = true;
+                Click(uc, "addToInvBtn");
+                Assert.Equal(423.75m, N(uc, "totalTaxtxt"));
+                Assert.Equal(423.75m, N(uc, "payAmountTxt"));
+                Save(uc);
+
+                int inv = InvoiceOf("Invoices_customers", "customer", "Tax-CST-1");
+                Assert.Equal("Tax", Scalar("Select Tax From Invoices_customers Where sysInvNo = " + inv));
+                Assert.Equal(1m, Dec("Select CIPTax From Invoices_customers Where sysInvNo = " + inv));
+                Assert.True(Dec("Select taxInvNo From Invoices_customers Where sysInvNo = " + inv) > 0);
+                Assert.Equal(0.14m, Dec("Select vat From out_movements Where invoice_id = " + inv));
+                Assert.Equal(423.75m, Dec("Select amount From Invoices_customers Where saveName = 'Main Save' And invoice_comment = 'Cash of Invoice : " + inv + "'"));
+                Assert.Equal(0m, Dec("Select remain From Customers Where customer_name = 'Tax-CST-1'"));
+                Assert.Equal("Invoice Receipt", Application.OpenForms.OfType<PrintPreviewFormEx>().Last().Report.DisplayName);
+                CloseForms();
+            });
+        }
+
+        [Fact]
+        public void PurchaseTakesLineAndInvoiceDiscountsAndPaysCash()
+        {
+            Login();
+            Ui.Run(() =>
+            {
+                Supplier("Dis-SUP-1");
+                Item("DIS-1", 0);
+                var uc = new UcReceiving("New", "", "");
+                Ui.Host(uc);
+                Find(uc, "gridViewSup", "Dis-SUP-1");
+                Find(uc, "gridViewItems", "DIS-1");
+                Set(uc, "outQtyTxt", "0");
+                using (var boxes = new Boxes()) { Click(uc, "addToInvBtn"); Assert.Equal("Null Value", boxes.All); }
+                Set(uc, "outQtyTxt", "10");
+                Set(uc, "itemDisTxt", "10");
+                Set(uc, "disAmountTxt", "5");
+                Click(uc, "addToInvBtn");
+                Assert.Equal(85m, N(uc, "totalTaxtxt"));
+                Save(uc);
+
+                int inv = InvoiceOf("Invoices_suppliers", "supplier", "Dis-SUP-1");
+                Assert.Equal(9m, Dec("Select IN_Price From in_movements Where invoice_id = " + inv + " And item_no = 'DIS-1'"));
+                Assert.Equal(-5m, Dec("Select Pack_Price From in_movements Where invoice_id = " + inv + " And item_no = '99999'"));
+                Assert.Equal(85m, Dec("Select amount From Invoices_suppliers Where invoice_comment = 'Cash of Invoice : " + inv + "'"));
+                Assert.Equal(0m, Dec("Select remain From Suppliers Where supplier_name = 'Dis-SUP-1'"));
+                CloseForms();
+            });
+        }
+
+        [Fact]
+        public void ProductsAddChecksItsPermissionsAndTheItemCode()
+        {
+            Login();
+            Ui.Run(() =>
+            {
+                Item("PRD-USED", 0);
+                var uc = new UcProductAddEdit();
+                Ui.Host(uc);
+                Set(uc, "itemCodeTxt", "PRD-USED");
+                Set(uc, "itemNameTxt", "");
+                using (var boxes = new Boxes())
+                {
+                    Click(uc, "addItemBtn");
+                    Set(uc, "itemNameTxt", "Used");
+                    Click(uc, "addItemBtn");
+                    UsersPermClass.NewItemPerm = UsersPermClass.EditItemPerm = "False";
+                    Click(uc, "addItemBtn");
+                    Click(uc, "addPackBtn");
+                    Click(uc, "saveBtn");
+                    Assert.Equal("Null | Item code used before | No Permission | No Permission | No Permission", boxes.All);
+                    Assert.Equal("New Item,New Item,Edit Items", string.Join(",", boxes.Captions.Skip(2)));
+                }
+                Assert.Equal(2L, Convert.ToInt64(Scalar("Select COUNT(*) From Items_Packages Where Item_Code = 'PRD-USED'")));
+                CloseForms();
+            });
+        }
+
+        [Fact]
+        public void CustomersAndSuppliersCheckTheirOwnPermissions()
+        {
+            Login();
+            Ui.Run(() =>
+            {
+                UsersPermClass.NewCSTPerm = UsersPermClass.EditCSTPerm = UsersPermClass.DeleteCSTPerm = "False";
+                UsersPermClass.NewSPLPerm = UsersPermClass.EditSPLPerm = UsersPermClass.DeleteSPLPerm = "False";
+                long before = Convert.ToInt64(Scalar("Select COUNT(*) From Customers")) + Convert.ToInt64(Scalar("Select COUNT(*) From Suppliers"));
+                foreach (Control uc in new Control[] { new UcCustomers(), new UcSuppliers() })
+                {
+                    Ui.Host(uc);
+                    using (var boxes = new Boxes())
+                    {
+                        foreach (var b in new[] { "addNewBtn", "updateBtn", "deleteBtn" }) Click(uc, b);
+                        var t = uc is UcSuppliers ? "Suppliers" : "Customers";
+                        Assert.Equal(new[] { "Add " + t, "Edit " + t, "Delete " + t }, boxes.Captions);
+                        Assert.Equal("No Permission | No Permission | No Permission", boxes.All);
+                    }
+                }
+                Assert.Equal(before, Convert.ToInt64(Scalar("Select COUNT(*) From Customers")) + Convert.ToInt64(Scalar("Select COUNT(*) From Suppliers")));
                 CloseForms();
             });
         }

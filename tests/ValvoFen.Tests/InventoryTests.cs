@@ -135,6 +135,7 @@ namespace ValvoFen.Tests
                 int inv = InvoiceOf("Invoices_customers", "customer", "Sell-CST-1");
                 Assert.Equal(10m, Dec("Select discount From Invoices_customers Where sysInvNo = " + inv));
                 Assert.Equal(3m, Dec("Select Pack_QTY From out_movements Where invoice_id = " + inv + " And item_no = 'SELL-1'"));
+                Assert.Equal(10m, Dec("Select Basic From out_movements Where invoice_id = " + inv + " And item_no = 'SELL-1'"));
                 Assert.Equal(-6m, Dec("Select Pack_Price From out_movements Where invoice_id = " + inv + " And item_no = '99999'"));
                 Assert.Equal(10m, Dec("Select amount From Invoices_customers Where invoice_comment = 'Payment from Invoice : " + inv + "'"));
                 Assert.Equal(17m, Dec("Select remain From Customers Where customer_name = 'Sell-CST-1'"));

@@ -14,15 +14,7 @@ namespace ValvoFen.Tests
     // Change Currency Rate, Accounts MGT, Acounts Operations, Users and the Admin Page, behind the login as 'admin'.
     public class AccountsAdminTests
     {
-        static void Login()
-        {
-            Db.Start();
-            GeneralVarClass.userName = "admin";
-            GeneralVarClass.sysDate = DateTime.Now;
-            GeneralVarClass.Period = DateTime.Now.ToString("yyyyMM");
-            Settings.Default.DefDepartment = "Administrator";
-            UsersPermClass.AdminPerm = UsersPermClass.AddAccountPerm = UsersPermClass.EditAccountPerm = "True";
-        }
+        static void Login() => Db.Login();
 
         static string Get(string q) => new DBClass().dataget(q, 0);
 

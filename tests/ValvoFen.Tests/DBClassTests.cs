@@ -8,14 +8,7 @@ namespace ValvoFen.Tests
 {
     public class DBClassTests
     {
-        static object Scalar(string sql)
-        {
-            using (var c = new SqlConnection(Db.ConnString))
-            {
-                c.Open();
-                return new SqlCommand(sql, c).ExecuteScalar();
-            }
-        }
+        static object Scalar(string sql) => Db.Scalar(sql);
 
         [Fact]
         public void ReadsACellOrNullAndATable()

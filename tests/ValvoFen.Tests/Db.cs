@@ -1,9 +1,11 @@
 using System;
+using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using ValvoFen.ClassesFdr;
 using ValvoFen.Properties;
 using Xunit;
 
@@ -39,6 +41,28 @@ namespace ValvoFen.Tests
                 Settings.Default.DBPass = Password;
                 Settings.Default.KeyWord = "ValvoFen";
             }
+        }
+
+        public static object Scalar(string sql)
+        {
+            using (var c = new SqlConnection(ConnString))
+            {
+                c.Open();
+                return new SqlCommand(sql, c).ExecuteScalar();
+            }
+        }
+
+        // Behind the login as LoginPage and MainPageFrm set it for the admin user, with every permission set to perm.
+        public static void Login(string perm = "True")
+        {
+            Start();
+            GeneralVarClass.userName = "admin";
+            GeneralVarClass.sysDate = DateTime.Now;
+            GeneralVarClass.Period = DateTime.Now.ToString("yyyyMM");
+            Settings.Default.DefDepartment = "Administrator";
+            Settings.Default.DBName = "ValvoFen";
+            foreach (var p in typeof(UsersPermClass).GetProperties().Where(p => p.Name != "userDep"))
+                p.SetValue(null, perm);
         }
 
         // Starts a built stand-in of stubs/ on a free port, waits until it listens, and stops it when the tests' AppDomain goes.

@@ -14,26 +14,10 @@ namespace ValvoFen.Tests
 {
     public class HospitalTests
     {
-        static object Scalar(string sql)
-        {
-            using (var c = new SqlConnection(Db.ConnString))
-            {
-                c.Open();
-                return new SqlCommand(sql, c).ExecuteScalar();
-            }
-        }
+        static object Scalar(string sql) => Db.Scalar(sql);
 
         // Behind the login as the admin, with the hospital permissions MainPageFrm reads from usersTbl set to perm.
-        static void Login(string perm = "True")
-        {
-            GeneralVarClass.userName = "admin";
-            GeneralVarClass.sysDate = Convert.ToDateTime(Scalar("Select MAX(ss_Date) From closingDaysTbl")).AddDays(1);
-            GeneralVarClass.Period = GeneralVarClass.sysDate.ToString("yyyyMM");
-            Settings.Default.DefDepartment = "Administrator";
-            Settings.Default.DBName = "ValvoFen";
-            foreach (var p in typeof(UsersPermClass).GetProperties().Where(p => p.Name.StartsWith("addEdit") || p.Name.EndsWith("Cases") || p.Name.Contains("Invoice")))
-                p.SetValue(null, perm);
-        }
+        static void Login(string perm = "True") => Db.Login(perm);
 
         static T F<T>(object owner, string name) => Ui.Field<T>(owner, name);
         static void Set(object owner, string name, string text) => F<Control>(owner, name).Text = text;

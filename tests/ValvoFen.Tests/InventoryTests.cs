@@ -13,29 +13,15 @@ namespace ValvoFen.Tests
 {
     public class InventoryTests
     {
-        static object Scalar(string sql)
-        {
-            using (var c = new SqlConnection(Db.ConnString))
-            {
-                c.Open();
-                return new SqlCommand(sql, c).ExecuteScalar();
-            }
-        }
+        static object Scalar(string sql) => Db.Scalar(sql);
 
         static decimal Dec(string sql) => Convert.ToDecimal(Scalar(sql));
 
         // Behind the login, as LoginPage and MainPageFrm set it for the admin user (every permission 'True').
         static void Login(string printStatus = "")
         {
-            Db.Start();
-            GeneralVarClass.userName = "admin";
-            GeneralVarClass.sysDate = DateTime.Now;
-            GeneralVarClass.Period = DateTime.Now.ToString("yyyyMM");
-            Settings.Default.DefDepartment = "Administrator";
-            Settings.Default.DBName = "ValvoFen";
+            Db.Login();
             Settings.Default.DefPrintStatus = printStatus;
-            foreach (var p in typeof(UsersPermClass).GetProperties().Where(p => p.Name.EndsWith("Perm")))
-                p.SetValue(null, "True");
         }
 
         // An item with a piece (factor 1) and a box of 10, and pieces received into Main Store.

@@ -14,14 +14,7 @@ namespace ValvoFen.Tests
     // Contracts (UcAddContract) and Reservation (UcReservation), behind the login as 'admin'.
     public class TourismTests
     {
-        static void Login()
-        {
-            Db.Start();
-            GeneralVarClass.userName = "admin";
-            GeneralVarClass.sysDate = DateTime.Now;
-            GeneralVarClass.Period = DateTime.Now.ToString("yyyyMM");
-            Settings.Default.DefDepartment = "Administrator";
-        }
+        static void Login() => Db.Login();
 
         static string Get(string q) => new DBClass().dataget(q, 0);
 

@@ -777,18 +777,35 @@ FROM (Items INNER JOIN (SELECT item_no, PieceSerial, PieceSize, PieceColor, Stoc
     LEFT JOIN Items_Packages ON Items_Packages.Item_Code = Items.item_code AND Items_Packages.Package_Serial = 1
 GROUP BY Items.item_name, Items.item_code, m.PieceSerial, m.PieceSize, m.PieceColor, m.Stock_Place, Items_Packages.Package_Name, Items.Basic_Calc, Items.fUpPeriod;
 GO
--- The journal tables the receiving screen's stock reads.
+-- The sales and purchase journals: item lines (Prod_Pack_ID, dep_ind/cred_ind 1 on the debit/credit side) and money lines (Acc_Code).
 CREATE TABLE JV_Suppliers (
     ID int IDENTITY(1,1) PRIMARY KEY,
     JV_Num int NOT NULL,
-    Tax_Inv_No bigint NOT NULL DEFAULT 0
+    Tax_Inv_No bigint NOT NULL DEFAULT 0,
+    Supplier_Name nvarchar(200) NULL,
+    PostedDate datetime NULL,
+    AddUser nvarchar(50) NULL,
+    JournalType nvarchar(10) NULL
 );
 GO
 CREATE TABLE JV_Sup_Details (
     ID int IDENTITY(1,1) PRIMARY KEY,
     JV_Num int NOT NULL,
+    Acc_Code nvarchar(50) NULL,
+    Description nvarchar(500) NULL,
     Prod_Pack_ID int NULL,
     Pack_QTY decimal(18,2) NOT NULL DEFAULT 0,
+    Pack_Price decimal(18,2) NOT NULL DEFAULT 0,
+    dis decimal(18,2) NOT NULL DEFAULT 0,
+    dep_ind int NOT NULL DEFAULT 0,
+    cred_ind int NOT NULL DEFAULT 0,
+    DepitAmount decimal(18,2) NOT NULL DEFAULT 0,
+    CreditAmount decimal(18,2) NOT NULL DEFAULT 0,
+    Curr nvarchar(20) NULL,
+    CurrValue decimal(18,4) NOT NULL DEFAULT 1,
+    AmountEGP AS ((DepitAmount - CreditAmount) * CurrValue),
+    Tax_Value decimal(18,2) NOT NULL DEFAULT 0,
+    CIP_Value decimal(18,2) NOT NULL DEFAULT 0,
     Stock_Place nvarchar(100) NULL,
     PieceSerial nvarchar(100) NULL,
     PieceSize nvarchar(50) NULL,
@@ -798,8 +815,22 @@ GO
 CREATE TABLE JV_CST_Details (
     ID int IDENTITY(1,1) PRIMARY KEY,
     JV_Num int NOT NULL,
+    Acc_Code nvarchar(50) NULL,
+    Description nvarchar(500) NULL,
     Prod_Pack_ID int NULL,
     Pack_QTY decimal(18,2) NOT NULL DEFAULT 0,
+    Pack_Price decimal(18,2) NOT NULL DEFAULT 0,
+    dis decimal(18,2) NOT NULL DEFAULT 0,
+    dep_ind int NOT NULL DEFAULT 0,
+    cred_ind int NOT NULL DEFAULT 0,
+    DepitAmount decimal(18,2) NOT NULL DEFAULT 0,
+    CreditAmount decimal(18,2) NOT NULL DEFAULT 0,
+    Curr nvarchar(20) NULL,
+    CurrValue decimal(18,4) NOT NULL DEFAULT 1,
+    AmountEGP AS ((DepitAmount - CreditAmount) * CurrValue),
+    Tax_Value decimal(18,2) NOT NULL DEFAULT 0,
+    CIP_Value decimal(18,2) NOT NULL DEFAULT 0,
+    Service_Amount decimal(18,2) NOT NULL DEFAULT 0,
     Stock_Place nvarchar(100) NULL,
     PieceSerial nvarchar(100) NULL,
     PieceSize nvarchar(50) NULL,
@@ -815,4 +846,29 @@ INSERT INTO TaxValues (VAT, CIPTax) VALUES (0.14, 1);
 INSERT INTO Invoices_customers (sysInvNo, taxInvNo, customer, invoice_comment) VALUES (0, 0, N'None', N'Opening');
 INSERT INTO Invoices_suppliers (sysInvNo, taxInvNo, supplier, invoice_comment) VALUES (0, 0, N'None', N'Opening');
 INSERT INTO JV_Suppliers (JV_Num, Tax_Inv_No) VALUES (0, 0);
+GO
+
+-- POS, daily report and SPA operations (issue 7)
+-- Sales journal headers; JournalType '01' a sale, '05' an expense.
+CREATE TABLE JV_Customers (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    JV_Num int NOT NULL,
+    Customer_Name nvarchar(200) NULL,
+    PostedDate datetime NULL,
+    AddUser nvarchar(50) NULL,
+    Sheft int NOT NULL DEFAULT 0,
+    Sales_Name nvarchar(100) NULL,
+    Masseur_Name nvarchar(100) NULL,
+    Comment nvarchar(500) NULL,
+    JournalType nvarchar(10) NULL
+);
+GO
+-- The sessions of a sold line (JV_CST_Details.ID).
+CREATE TABLE SessionsTbl (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    JVDetailsID int NOT NULL,
+    SessionDate datetime NULL,
+    Done bit NOT NULL DEFAULT 0,
+    Comment nvarchar(500) NULL
+);
 GO

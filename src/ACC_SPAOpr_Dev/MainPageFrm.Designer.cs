@@ -504,6 +504,7 @@ namespace ValvoFen {
             this.barButtonItem6.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("barButtonItem6.ImageOptions.Image")));
             this.barButtonItem6.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("barButtonItem6.ImageOptions.LargeImage")));
             this.barButtonItem6.Name = "barButtonItem6";
+            this.barButtonItem6.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem6_ItemClick);
             // 
             // employeesBtn
             // 
@@ -581,6 +582,7 @@ namespace ValvoFen {
             this.barButtonItem9.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("barButtonItem9.ImageOptions.Image")));
             this.barButtonItem9.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("barButtonItem9.ImageOptions.LargeImage")));
             this.barButtonItem9.Name = "barButtonItem9";
+            this.barButtonItem9.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem9_ItemClick);
             // 
             // fastPOSBtn
             // 
@@ -799,7 +801,6 @@ namespace ValvoFen {
             this.ribbonPageGroup2});
             this.operationSPARibbon.Name = "operationSPARibbon";
             this.operationSPARibbon.Text = "SPA Operation";
-            this.operationSPARibbon.Visible = false;
             // 
             // ribbonPageGroup2
             // 

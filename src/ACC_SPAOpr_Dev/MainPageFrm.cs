@@ -151,6 +151,7 @@ namespace ValvoFen {
                     accountsRibbon.Visible = false;
                 if (FeturesClass.OperationSPA != "Yes")
                     operationSPARibbon.Visible = false;
+                hrRibbon.Visible = FeturesClass.HR == "Yes";
                 tourRibbon.Visible = FeturesClass.Tourism;
                 inventoryRibbon.Visible = FeturesClass.Inventory;
             }
@@ -167,6 +168,7 @@ namespace ValvoFen {
 
         private void MainPageFrm_FormClosing(object sender, FormClosingEventArgs e) {
             if (closeApp) {
+                closeApp = false;
                 Properties.Settings.Default["SkinName"] = DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName.ToString();
                 Properties.Settings.Default.Save();
                 Application.Exit();
@@ -455,14 +457,26 @@ namespace ValvoFen {
 
         private void dailyReportBtn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
             UcDailyReport ucDailyReport = new UcDailyReport() { Dock = DockStyle.Fill };
-            navigationPage23.Controls.Add(ucDailyReport);
-            navigationFrame1.SelectedPageIndex = 16;
+            navigationPage32.Controls.Add(ucDailyReport);
+            navigationFrame1.SelectedPageIndex = 25;
         }
 
         private void cstInvoicesBtn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
             UcCSTsInv csTrans = new UcCSTsInv { Dock = DockStyle.Fill };
-            navigationPage24.Controls.Add(csTrans);
-            navigationFrame1.SelectedPageIndex = 17;
+            navigationPage33.Controls.Add(csTrans);
+            navigationFrame1.SelectedPageIndex = 26;
+        }
+
+        private void barButtonItem9_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+            UcSelling ucSelling = new UcSelling("New", "", "", null) { Dock = DockStyle.Fill };
+            navigationPage30.Controls.Add(ucSelling);
+            navigationFrame1.SelectedPageIndex = 23;
+        }
+
+        private void barButtonItem6_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+            UcReceiving ucReceiving = new UcReceiving("New", "", "") { Dock = DockStyle.Fill };
+            navigationPage31.Controls.Add(ucReceiving);
+            navigationFrame1.SelectedPageIndex = 24;
         }
 
         private void prodDetailsBtn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
@@ -529,7 +543,7 @@ namespace ValvoFen {
         }
 
         private void closeDayBtn2_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
-            closingDayBtn.PerformClick();
+            closingDayBtn0.PerformClick();
         }
     }
 }

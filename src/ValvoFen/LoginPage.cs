@@ -415,6 +415,7 @@ namespace ValvoFen
                 depCombo.DataSource = dbLoginForm.dataget(@"Select DepName, LocationName From Emp_Dep_Tbl", "get");
                 depCombo.ValueMember = "LocationName";
                 depCombo.DisplayMember = "DepName";
+                depCombo_SelectedIndexChanged(depCombo, EventArgs.Empty);
                 depCombo.Text = Settings.Default["DefDepartment"].ToString();
                 testPcDate(dbLoginForm);
 

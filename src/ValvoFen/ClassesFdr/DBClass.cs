@@ -39,7 +39,7 @@ namespace ValvoFen.ClassesFdr
             }
         }
 
-        public string dataget(string qry, int x)
+        public string dataget(string qry, int x = 0)
         {
             try
             {
@@ -92,7 +92,7 @@ namespace ValvoFen.ClassesFdr
             }
 
         }
-        public void saveway(string qry1, string qry2, int y)
+        public void saveway(string qry1, string qry2, int y = 0)
         {
             SqlCommand sqlCom = new SqlCommand();
             sqlCom.Connection = sqlConn;

@@ -15,11 +15,11 @@ namespace ValvoFen.ClassesFdr
         private static string OperationPrinter_ = "";
         private static string oneArea_ = "";
         private static string oneTable_ = "";
-        public static string connString = "Data Source=" + Properties.Settings.Default["DBPath"].ToString() +
+        public static string connString => "Data Source=" + Properties.Settings.Default["DBPath"].ToString() +
                 ";Initial Catalog=" + Properties.Settings.Default["DBName"].ToString() +
                 ";Persist Security Info=True;User ID=" + Properties.Settings.Default["DBUser"].ToString() +
                 ";Password=" + Properties.Settings.Default["DBPass"].ToString() + ";Timeout=30";
-        public static string LoginconnString = "Data Source=" + Properties.Settings.Default["DBPath"].ToString() + ";User ID=" + Properties.Settings.Default["DBUser"].ToString() +
+        public static string LoginconnString => "Data Source=" + Properties.Settings.Default["DBPath"].ToString() + ";User ID=" + Properties.Settings.Default["DBUser"].ToString() +
                 ";Password=" + Properties.Settings.Default["DBPass"].ToString() + ";Timeout=30";
         private static string currentLocation_ = "";
         private static string taxesAccountCode_ = "";

@@ -166,7 +166,7 @@ namespace ValvoFen.UControlsHR
             // Stock_Place
             // 
             this.Stock_Place.Caption = "Branch";
-            this.Stock_Place.FieldName = "Stock_Place";
+            this.Stock_Place.FieldName = "Location";
             this.Stock_Place.Name = "Stock_Place";
             this.Stock_Place.Visible = true;
             this.Stock_Place.VisibleIndex = 2;

@@ -370,3 +370,110 @@ CREATE TABLE JV_Modified (
 GO
 INSERT INTO CurrenciesTbl (Curr, Value, ChangeDate, Report) VALUES (N'LE', 1, GETDATE(), 1);
 GO
+
+-- HR (issue 6)
+CREATE TABLE Emp_Tbl (
+    EmpID int IDENTITY(1,1) PRIMARY KEY,
+    EmpName nvarchar(100) NULL,
+    Location nvarchar(100) NULL,
+    EmpNatonal_ID nvarchar(20) NULL,
+    BirthDate datetime NULL,
+    Gender nvarchar(10) NULL,
+    Nationality nvarchar(50) NULL,
+    PhoneNumber nvarchar(50) NULL,
+    Address nvarchar(200) NULL,
+    HiringDate datetime NULL,
+    holydaysPerYear int NOT NULL DEFAULT 0,
+    extraHolydays int NOT NULL DEFAULT 0,
+    transHolidays int NOT NULL DEFAULT 0,
+    CST nvarchar(100) NULL,
+    Education nvarchar(100) NULL,
+    Housing nvarchar(100) NULL,
+    SocialIns_No nvarchar(50) NULL,
+    SocialIns_StartDate datetime NULL,
+    MedicalCer_ExpDate datetime NULL,
+    Custodies nvarchar(200) NULL,
+    VaccineStatus nvarchar(50) NULL,
+    ResignationDate datetime NULL,
+    resigned bit NOT NULL DEFAULT 0
+);
+GO
+CREATE TABLE Emp_Position_Tbl (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    EmpID int NOT NULL,
+    Department nvarchar(50) NULL,
+    Position nvarchar(50) NULL,
+    BasicSalary decimal(18,2) NOT NULL DEFAULT 0,
+    IncreaseBeforeYear decimal(18,2) NOT NULL DEFAULT 0,
+    IncreaseThisYear decimal(18,2) NOT NULL DEFAULT 0,
+    Accom_Allowance decimal(18,2) NOT NULL DEFAULT 0,
+    Meals_Allowance decimal(18,2) NOT NULL DEFAULT 0,
+    Trans_Allowance decimal(18,2) NOT NULL DEFAULT 0,
+    InsuranceAmount decimal(18,2) NOT NULL DEFAULT 0,
+    TaxesAmount decimal(18,2) NOT NULL DEFAULT 0,
+    Status_ nvarchar(20) NULL
+);
+GO
+CREATE TABLE Attendance_Tbl (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    EmpID int NOT NULL,
+    DateAtt datetime NULL,
+    Status nvarchar(20) NULL,
+    Period nvarchar(6) NULL,
+    RefNo int NOT NULL DEFAULT 0
+);
+GO
+CREATE TABLE Emp_Deductions_Tbl (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    EmpID int NOT NULL,
+    PenalityDays int NOT NULL DEFAULT 0,
+    PenalityAmount decimal(18,2) NOT NULL DEFAULT 0,
+    PenDetails nvarchar(200) NULL,
+    Pen_Date datetime NULL,
+    AbsentDays int NOT NULL DEFAULT 0,
+    AbsentAmount decimal(18,2) NOT NULL DEFAULT 0,
+    AbsDetails nvarchar(200) NULL,
+    AbsFromDate datetime NULL,
+    AbsToDate datetime NULL,
+    SickLeaveDays int NOT NULL DEFAULT 0,
+    SickLeaveAmount decimal(18,2) NOT NULL DEFAULT 0,
+    SickDetails nvarchar(200) NULL,
+    SickFromDate datetime NULL,
+    SickToDate datetime NULL,
+    CLAmount decimal(18,2) NOT NULL DEFAULT 0,
+    CLDetails nvarchar(200) NULL,
+    CL_Date datetime NULL,
+    advAmount decimal(18,2) NOT NULL DEFAULT 0,
+    advDetails nvarchar(200) NULL,
+    adv_Date datetime NULL,
+    BasicSalary decimal(18,2) NOT NULL DEFAULT 0,
+    IncreaseBeforeYear decimal(18,2) NOT NULL DEFAULT 0,
+    IncreaseThisYear decimal(18,2) NOT NULL DEFAULT 0,
+    Accom_Allowance decimal(18,2) NOT NULL DEFAULT 0,
+    Meals_Allowance decimal(18,2) NOT NULL DEFAULT 0,
+    Trans_Allowance decimal(18,2) NOT NULL DEFAULT 0,
+    InsuranceAmount decimal(18,2) NOT NULL DEFAULT 0,
+    TaxesAmount decimal(18,2) NOT NULL DEFAULT 0,
+    Period nvarchar(6) NULL
+);
+GO
+CREATE TABLE Mony_Saves_Tbl (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    Save_Name nvarchar(100) NULL
+);
+GO
+CREATE TABLE expenses (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    amount decimal(18,2) NOT NULL DEFAULT 0,
+    saveName nvarchar(100) NULL,
+    Exp_Details nvarchar(500) NULL,
+    Exp_Date datetime NULL,
+    AddUser nvarchar(50) NULL,
+    period nvarchar(6) NULL,
+    Exp_Item nvarchar(100) NULL,
+    Emp_ID int NULL,
+    Location nvarchar(100) NULL
+);
+GO
+INSERT INTO Mony_Saves_Tbl (Save_Name) VALUES (N'Main Save');
+GO

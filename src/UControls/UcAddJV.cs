@@ -752,6 +752,19 @@ namespace ValvoFen.UControls
                 MessageBox.Show("Unhandled DataBase");
             }
         }
+        private void exportBtn_Click(object sender, EventArgs e)
+        {
+            using (SaveFileDialog sd = new SaveFileDialog { Filter = "Excel Files|*.xlsx", FileName = "AccReport.xlsx" })
+            {
+                if (sd.ShowDialog() == DialogResult.OK)
+                {
+                    DataTable dt = accDataSet.Copy();
+                    while (dt.Columns.Count > 19) dt.Columns.RemoveAt(19);
+                    using (DevExpress.XtraGrid.GridControl grid = new DevExpress.XtraGrid.GridControl { DataSource = dt }) grid.ExportToXlsx(sd.FileName);
+                    MessageBox.Show("Done");
+                }
+            }
+        }
         private void locationsCombo_SelectedIndexChanged(object sender, EventArgs e)
         {
             locationIDTxt.Text = locationsCombo.SelectedValue.ToString();

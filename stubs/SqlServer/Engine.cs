@@ -34,7 +34,7 @@ static class Server
         SQLitePCL.raw.sqlite3_db_config(c.Handle, 1014, 0, out _);
         using (var cmd = c.CreateCommand())
         {
-            cmd.CommandText = "PRAGMA busy_timeout = 15000;" + (path != null ? " PRAGMA journal_mode = WAL;" : "");
+            cmd.CommandText = "PRAGMA busy_timeout = 15000; PRAGMA foreign_keys = ON;" + (path != null ? " PRAGMA journal_mode = WAL;" : "");
             cmd.ExecuteNonQuery();
         }
         return c;

@@ -422,7 +422,7 @@ sealed class Translator
                 if (isPk) pk = cols; else cons.Add("UNIQUE (" + string.Join(", ", cols.ConvertAll(Q)) + ")");
                 continue;
             }
-            if (Accept("FOREIGN")) { Expect("KEY"); SkipParens(); SkipReferences(); continue; }
+            if (Accept("FOREIGN")) { Expect("KEY"); cons.Add("FOREIGN KEY (" + string.Join(", ", NameList().ConvertAll(Q)) + ")" + References()); continue; }
             if (Accept("CHECK")) { SkipParens(); continue; }
             var c = new Col { Name = Name() };
             rel.Cols.Add(c);
@@ -448,7 +448,7 @@ sealed class Translator
                 else if (Accept("DEFAULT")) defs[c] = Coerce(Expr(new Scope()), c);
                 else if (Accept("CHECK")) SkipParens();
                 else if (Accept("COLLATE")) Name();
-                else if (Is("REFERENCES")) SkipReferences();
+                else if (Is("REFERENCES")) cons.Add("FOREIGN KEY (" + Q(c.Name) + ")" + References());
                 else if (Accept("ROWGUIDCOL") || Accept("SPARSE")) { }
                 else throw Syntax();
             }
@@ -500,15 +500,26 @@ sealed class Translator
         if (Is("WITH") && Peek().S == "(") { p++; SkipParens(); }
         if (Accept("ON")) Name();
     }
-    void SkipReferences()
+    List<string> NameList()
     {
-        Expect("REFERENCES"); ObjName(); if (IsOp("(")) SkipParens();
+        ExpectOp("("); var cols = new List<string>();
+        do cols.Add(Name()); while (AcceptOp(","));
+        ExpectOp(")"); return cols;
+    }
+    // REFERENCES t (cols) [ON DELETE/UPDATE action]: the same clause for SQLite, which enforces it (PRAGMA foreign_keys in Server.Open)
+    string References()
+    {
+        Expect("REFERENCES"); var sb = new StringBuilder(" REFERENCES " + Q(ObjName()));
+        if (IsOp("(")) sb.Append(" (" + string.Join(", ", NameList().ConvertAll(Q)) + ")");
         while (Is("ON") && (IsKw(Peek(), "DELETE") || IsKw(Peek(), "UPDATE")))
         {
-            p += 2;
-            if (Accept("NO")) Expect("ACTION"); else if (Accept("SET")) p++; else Expect("CASCADE");
+            sb.Append(" ON " + Peek().S.ToUpperInvariant()); p += 2;
+            if (Accept("NO")) { Expect("ACTION"); sb.Append(" NO ACTION"); }
+            else if (Accept("SET")) { sb.Append(" SET " + Cur.S.ToUpperInvariant()); p++; }
+            else { Expect("CASCADE"); sb.Append(" CASCADE"); }
         }
         if (Accept("NOT")) { Expect("FOR"); Expect("REPLICATION"); }
+        return sb.ToString();
     }
 
     Stmt CreateView()

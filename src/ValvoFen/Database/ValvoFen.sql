@@ -221,8 +221,8 @@ CREATE TABLE InsuranceComp (
 );
 GO
 CREATE TABLE JV (
-    ID int IDENTITY(1,1) PRIMARY KEY,
-    JV_Num int NOT NULL,
+    ID int IDENTITY(1,1) NOT NULL,
+    JV_Num int NOT NULL PRIMARY KEY,
     Comment nvarchar(500) NULL,
     remarks nvarchar(500) NULL,
     JournalType nvarchar(100) NULL,
@@ -232,12 +232,14 @@ CREATE TABLE JV (
     Period nvarchar(6) NULL,
     JV_Status nvarchar(20) NULL,
     PostedDate datetime NULL,
-    PostedUser nvarchar(50) NULL
+    PostedUser nvarchar(50) NULL,
+    ModifiedDate datetime NULL,
+    ModifiedUser nvarchar(50) NULL
 );
 GO
 CREATE TABLE JV_Details (
     ID int IDENTITY(1,1) PRIMARY KEY,
-    JV_Num int NOT NULL,
+    JV_Num int NOT NULL REFERENCES JV (JV_Num) ON DELETE CASCADE,
     Acc_Code nvarchar(50) NULL,
     Description nvarchar(500) NULL,
     remarks nvarchar(500) NULL,

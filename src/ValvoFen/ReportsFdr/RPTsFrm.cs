@@ -25,7 +25,7 @@ namespace ValvoFen.ReportsFdr
         private void RPTsFrm_Load(object sender, EventArgs e)
         {
             datesPanel.Visible = reportName == "";
-            showBtn.PerformClick();
+            showBtn_Click(sender, e);
         }
 
         private void showBtn_Click(object sender, EventArgs e)

@@ -1,14 +1,11 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
-using ValvoFen.ClassesFdr;
-using ValvoFen.Properties;
 using ValvoFen.UControlsHR;
 using Xunit;
 
@@ -20,20 +17,7 @@ namespace ValvoFen.Tests
         static readonly string Period = Today.ToString("yyyyMM");
         static DateTime Day(int d) => new DateTime(Today.Year, Today.Month, d);
 
-        // Behind the login, as LoginPage sets it.
-        static void Login()
-        {
-            Db.Start();
-            GeneralVarClass.userName = "admin";
-            GeneralVarClass.sysDate = Today;
-            GeneralVarClass.Period = Period;
-            Settings.Default.DefDepartment = "Administrator";
-        }
-
-        static object Scalar(string sql)
-        {
-            using (var c = new SqlConnection(Db.ConnString)) { c.Open(); return new SqlCommand(sql, c).ExecuteScalar(); }
-        }
+        static object Scalar(string sql) => Db.Scalar(sql);
 
         // An employee with a current position; returns the EmpID.
         static int Employee(string name, int holidays = 0, decimal basic = 3000m, string location = "Main")
@@ -85,7 +69,7 @@ namespace ValvoFen.Tests
         [Fact]
         public void EmployeesAddsAnEmployeeAndItsPayWritesThePeriodsSalary()
         {
-            Login();
+            Db.Login();
             Ui.Run(() =>
             {
                 var uc = new UcEmployees();
@@ -133,7 +117,7 @@ namespace ValvoFen.Tests
         [Fact]
         public void ActivitiesAddsVacationsAbsencesSickLeavesCLsAdvancesAndPenalties()
         {
-            Login();
+            Db.Login();
             int id = Employee("HR-Act Omar", holidays: 5, location: "Branch-A");
             Ui.Run(() =>
             {
@@ -184,7 +168,7 @@ namespace ValvoFen.Tests
         [Fact]
         public void VacationsStayWithinTheBalanceAndSkipDaysAlreadyRecorded()
         {
-            Login();
+            Db.Login();
             int id = Employee("HR-Vac Aya", holidays: 2);
             Scalar("Insert Into Attendance_Tbl (EmpID, DateAtt, Status, Period, RefNo) Values (" + id + ", '" + Day(2).ToString("yyyy-MM-dd") + "', 'Attend', '" + Period + "', 0)");
             Ui.Run(() =>
@@ -208,7 +192,7 @@ namespace ValvoFen.Tests
         [Fact]
         public void AbsencesNeedConfirmingTakeOverRecordedDaysAndGoWithTheirDays()
         {
-            Login();
+            Db.Login();
             int id = Employee("HR-Abs Karim", holidays: 5);
             Ui.Run(() =>
             {
@@ -238,7 +222,7 @@ namespace ValvoFen.Tests
         [Fact]
         public void CLsNeedAnAmountAndAreDeletedOnlyOnTheirDay()
         {
-            Login();
+            Db.Login();
             int id = Employee("HR-CL Rania");
             Scalar("Insert Into Emp_Deductions_Tbl (EmpID, CLAmount, CLDetails, CL_Date, Period) Values (" + id + ", 30, 'old', '" + Today.AddDays(-1).ToString("yyyy-MM-dd") + "', '" + Period + "')");
             Ui.Run(() =>
@@ -264,7 +248,7 @@ namespace ValvoFen.Tests
         [Fact]
         public void AttendanceRecordsListsAndDeletesAnEmployeesDays()
         {
-            Login();
+            Db.Login();
             int id = Employee("HR-Att Salma", holidays: 3);
             Ui.Run(() =>
             {
@@ -293,7 +277,7 @@ namespace ValvoFen.Tests
         [Fact]
         public void AttendanceRefusesARecordedDayAndKeepsTheDaysOfAnAbsence()
         {
-            Login();
+            Db.Login();
             int id = Employee("HR-Att Fady");
             Scalar("Insert Into Attendance_Tbl (EmpID, DateAtt, Status, Period, RefNo) Values (" + id + ", '" + Day(1).ToString("yyyy-MM-dd") + "', 'Absent', '" + Period + "', 99)");
             Ui.Run(() =>
@@ -316,7 +300,7 @@ namespace ValvoFen.Tests
         [Fact]
         public void CollectedAttendanceShowsEachMonthsVacationsAndWhatRemains()
         {
-            Login();
+            Db.Login();
             int id = Employee("HR-Col Hany", holidays: 21, location: "Branch-C");
             Scalar("Update Emp_Tbl Set extraHolydays = 2, transHolidays = 1 Where EmpID = " + id);
             Ui.Run(() =>
@@ -340,7 +324,7 @@ namespace ValvoFen.Tests
         [Fact]
         public void SalariesShowsThePeriodsPayLessDeductionsAndPrintsIt()
         {
-            Login();
+            Db.Login();
             int id = Employee("HR-Sal Mona");
             Scalar("Insert Into Emp_Deductions_Tbl (EmpID, BasicSalary, IncreaseBeforeYear, IncreaseThisYear, Accom_Allowance, Meals_Allowance, Trans_Allowance, InsuranceAmount, TaxesAmount, PenDetails, Period) Values (" + id + ", 3000, 100, 50, 10, 20, 30, 100, 50, 'Salary', '" + Period + "')");
             foreach (var col in new[] { "AbsentAmount = 100", "PenalityAmount = 40", "SickLeaveAmount = 25", "CLAmount = 60", "advAmount = 70" })
@@ -387,7 +371,7 @@ namespace ValvoFen.Tests
         [Fact]
         public void SalariesShowZerosWithoutPayAndLeaveOutResignedEmployees()
         {
-            Login();
+            Db.Login();
             Employee("HR-Sal2 Tamer");
             int gone = Employee("HR-Sal2 Hoda");
             Scalar("Update Emp_Tbl Set resigned = 1 Where EmpID = " + gone);

@@ -136,9 +136,9 @@ namespace ValvoFen.Tests
         {
             Login();
             Sql("Insert into Accounts_Items (Account_ID, Account_Name, Dep_Code, Acc_Type, Active) Values ('OPS-1', 'OPS Bank', 1, 'MonySave', 'True')");
-            Sql("Insert into JV (JV_Num, Comment, AddDate, AddUser, Period, JV_Status) Values (880001, 'a', '2025-03-02', 'admin', '202503', 'Opened')");
-            Sql("Insert into JV (JV_Num, Comment, AddDate, AddUser, Period, JV_Status) Values (880002, 'b', '2025-03-31 18:30:00', 'admin', '202503', 'Opened')");
-            Sql("Insert into JV (JV_Num, Comment, AddDate, AddUser, Period, JV_Status) Values (880003, 'c', '2025-04-01', 'admin', '202504', 'Opened')");
+            Sql("Insert into JV (JV_Num, Comment, PostedDate, AddUser, Period, JV_Status) Values (880001, 'a', '2025-03-02', 'admin', '202503', 'Opened')");
+            Sql("Insert into JV (JV_Num, Comment, PostedDate, AddUser, Period, JV_Status) Values (880002, 'b', '2025-03-31 18:30:00', 'admin', '202503', 'Opened')");
+            Sql("Insert into JV (JV_Num, Comment, PostedDate, AddUser, Period, JV_Status) Values (880003, 'c', '2025-04-01', 'admin', '202504', 'Opened')");
             Sql("Insert into JV_Details (JV_Num, Acc_Code, DepitAmount, CreditAmount, Curr, CurrValue, Description) Values (880001, 'OPS-1', 100, 0, 'LE', 1, 'deposit')");
             Sql("Insert into JV_Details (JV_Num, Acc_Code, DepitAmount, CreditAmount, Curr, CurrValue, Description) Values (880001, 'OPS-2', 0, 100, 'LE', 1, 'other account')");
             Sql("Insert into JV_Details (JV_Num, Acc_Code, DepitAmount, CreditAmount, Curr, CurrValue, Description) Values (880002, 'OPS-1', 0, 30, 'USD', 2, 'fees')");
@@ -156,7 +156,7 @@ namespace ValvoFen.Tests
                 Assert.Equal(2, op.RowCount);
                 Assert.Equal(new object[] { 880001, "deposit", 100m, 0m, 100m }, new[] { "JV_Num", "Description", "DepitAmount", "CreditAmount", "Balance" }.Select(f => op.GetRowCellValue(0, f)));
                 Assert.Equal(new object[] { 880002, "fees", 0m, 30m, 40m }, new[] { "JV_Num", "Description", "DepitAmount", "CreditAmount", "Balance" }.Select(f => op.GetRowCellValue(1, f)));
-                Assert.Equal(new DateTime(2025, 3, 2), op.GetRowCellValue(0, "AddDate"));
+                Assert.Equal(new DateTime(2025, 3, 2), op.GetRowCellValue(0, "PostedDate"));
             });
         }
 

@@ -30,7 +30,6 @@ namespace ValvoFen.Tests
             {
                 Ui.Run(() =>
                 {
-                    Ui.Pump(); // takes a quit that an earlier Application.Exit left (see MainWindowTests.Open)
                     using (var boxes = new Boxes(DialogResult.No))
                     using (var login = new LoginPage())
                     {

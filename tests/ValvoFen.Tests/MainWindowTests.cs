@@ -62,7 +62,6 @@ namespace ValvoFen.Tests
             GeneralVarClass.Period = period;
             try
             {
-                Ui.Pump(); // takes a quit that an earlier Application.Exit left, which would close the next message box unseen
                 using (var boxes = new Boxes(answer))
                 using (var main = new MainPageFrm())
                 {

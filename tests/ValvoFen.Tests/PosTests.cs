@@ -101,7 +101,7 @@ namespace ValvoFen.Tests
     
 
         [Fact]
-        public void FastPOSChecksSellingPermissionAndItemsAndPaysTheLinesInTheCurrency()
+        public void FastPOSChecksItsPermissionsAndItemsAndPaysTheLinesInTheCurrency()
         {
             Db.Login("False");
             Ui.Run(() =>
@@ -112,6 +112,7 @@ namespace ValvoFen.Tests
                 UsersPermClass.SellingPerm = "True";
                 var uc = new UcPOS();
                 Ui.Host(uc);
+                Assert.True(F<TextBox>(uc, "disTxt").ReadOnly && F<TextBox>(uc, "priceTxt").ReadOnly); // no discount or price change permission
                 using (var boxes = new Boxes())
                 {
                     Ui.Click(F<Control>(uc, "saveBtn"));

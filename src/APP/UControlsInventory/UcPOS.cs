@@ -36,6 +36,8 @@ namespace ValvoFen.UControlsInventory
             Fill(monySaveCombo, "Select Account_ID, Account_Name From Accounts_Items Where Acc_Type = 'MonySave' Order By Account_ID", "Account_Name", "Account_ID");
             Fill(currCombo, "Select Curr, Value From CurrenciesTbl Order By ID", "Curr", "Value");
             Fill(stockPlaceCombo, "Select places From Stock_Places Order By ID", "places", "places");
+            disTxt.ReadOnly = UsersPermClass.addDisPerm != "True";
+            priceTxt.ReadOnly = UsersPermClass.changeSellPricePerm != "True";
             foreach (string c in new[] { "Pack_ID", "Item", "Package", "QTY", "Price", "Dis", "Total", "StockPlace" })
             {
                 invDT.Columns.Add(c, c == "QTY" || c == "Price" || c == "Dis" || c == "Total" ? typeof(decimal) : typeof(string));

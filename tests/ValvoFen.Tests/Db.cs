@@ -30,17 +30,22 @@ namespace ValvoFen.Tests
         {
             lock (gate)
             {
-                if (server != null) return;
-                Directory.CreateDirectory(Folder);
-                var script = Path.Combine(Root, "src", "ValvoFen", "Database", "ValvoFen.sql");
-                server = Launch("SqlServer", "ValvoFen.SqlServer.dll", $"--data \"{Folder}\" --password {Password} --create \"ValvoFen={script}\"", out Port, () => Directory.Delete(Folder, true));
-                Settings.Default.DBPath = "127.0.0.1," + Port;
-                Settings.Default.DBName = "ValvoFen";
-                Settings.Default.MainDBName = "ValvoFen";
-                Settings.Default.DBUser = "sa";
-                Settings.Default.DBPass = Password;
-                Settings.Default.KeyWord = "ValvoFen";
+                if (server == null)
+                {
+                    Directory.CreateDirectory(Folder);
+                    var script = Path.Combine(Root, "src", "ValvoFen", "Database", "ValvoFen.sql");
+                    server = Launch("SqlServer", "ValvoFen.SqlServer.dll", $"--data \"{Folder}\" --password {Password} --create \"ValvoFen={script}\"", out Port, () => Directory.Delete(Folder, true));
+                }
             }
+            // Each test starts from the run's database and today's date, whatever the test before it left.
+            Settings.Default.DBPath = "127.0.0.1," + Port;
+            Settings.Default.DBName = "ValvoFen";
+            Settings.Default.MainDBName = "ValvoFen";
+            Settings.Default.DBUser = "sa";
+            Settings.Default.DBPass = Password;
+            Settings.Default.KeyWord = "ValvoFen";
+            GeneralVarClass.sysDate = DateTime.Now;
+            GeneralVarClass.Period = DateTime.Now.ToString("yyyyMM");
         }
 
         public static object Scalar(string sql)
@@ -57,8 +62,6 @@ namespace ValvoFen.Tests
         {
             Start();
             GeneralVarClass.userName = "admin";
-            GeneralVarClass.sysDate = DateTime.Now;
-            GeneralVarClass.Period = DateTime.Now.ToString("yyyyMM");
             Settings.Default.DefDepartment = "Administrator";
             Settings.Default.DBName = "ValvoFen";
             foreach (var p in typeof(UsersPermClass).GetProperties().Where(p => p.Name != "userDep"))

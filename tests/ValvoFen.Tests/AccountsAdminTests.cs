@@ -20,8 +20,7 @@ namespace ValvoFen.Tests
 
         static void Sql(string q) => new DBClass().saveway(q, "", 0);
 
-        static int Row(GridView view, string field, object value) =>
-            Enumerable.Range(0, view.RowCount).First(i => Equals(view.GetRowCellValue(i, field), value));
+        static int Row(GridView view, string field, object value) => Ui.Row(view, field, value);
 
         static void Click(Control owner, string button) => Ui.Click(Ui.Field<Control>(owner, button));
 

@@ -31,7 +31,7 @@ namespace ValvoFen.Tests
         static T F<T>(object owner, string name) => Ui.Field<T>(owner, name);
 
         static void Focus(GridView view, string field, object value) =>
-            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(h => Equals(view.GetRowCellValue(h, field), value));
+            view.FocusedRowHandle = Ui.Row(view, field, value);
 
         // Selects a row of a list (CellEnter) and presses Delete on it (KeyDown).
         static void PressDelete(DataGridView list, int row)

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -21,24 +20,14 @@ namespace ValvoFen.Tests
     // The JV page (UcAddJV), Edit Old JVs (UcEditOldJVs) and their reports (RPTsFrm), with PL - Balance.
     public class JVTests
     {
-        static object Scalar(string sql)
-        {
-            using (var c = new SqlConnection(Db.ConnString))
-            {
-                c.Open();
-                return new SqlCommand(sql, c).ExecuteScalar();
-            }
-        }
+        static object Scalar(string sql) => Db.Scalar(sql);
 
         // As the login and the main window set them: the admin, the open day and period, every permission given.
         static void LogIn()
         {
-            GeneralVarClass.userName = "admin";
+            Db.Login();
             GeneralVarClass.Period = Scalar("Select Period From Periods_Tbl Where ID = (Select MAX(ID) From Periods_Tbl)").ToString();
             GeneralVarClass.sysDate = Convert.ToDateTime(Scalar("Select ss_Date From closingDaysTbl Where ID = (Select MAX(ID) From closingDaysTbl)")).AddDays(1);
-            Settings.Default.DefDepartment = "Administrator";
-            foreach (var p in typeof(UsersPermClass).GetProperties(BindingFlags.Static | BindingFlags.Public).Where(p => p.Name.EndsWith("Perm")))
-                p.SetValue(null, "True");
         }
 
         // An active account in an active group of that side ('Depit' / 'Credit').

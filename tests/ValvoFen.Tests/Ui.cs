@@ -46,6 +46,10 @@ namespace ValvoFen.Tests
             return form;
         }
 
+        // The handle of the row whose field holds value.
+        public static int Row(DevExpress.XtraGrid.Views.Grid.GridView view, string field, object value) =>
+            System.Linq.Enumerable.First(System.Linq.Enumerable.Range(0, view.RowCount), i => Equals(view.GetRowCellValue(i, field), value));
+
         public static void Click(Control button) => button.GetType().GetMethod("PerformClick").Invoke(button, null);
 
         public static T Field<T>(object owner, string name) =>

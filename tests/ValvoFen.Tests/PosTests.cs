@@ -271,27 +271,49 @@ namespace ValvoFen.Tests
         }
 
         [Fact]
-        public void AddExpensesStoresTheExpenseAndListsThePeriods()
+        public void AddExpensesPostsTheExpenseForTheDailyAndSheftReportsAndListsThePeriods()
         {
             Db.Login();
             GeneralVarClass.currentLocation = "Main";
             Ui.Run(() =>
             {
+                Shop("EX1");
+                Sell("EX1", "2");
                 Sql("Insert into expenses (amount, Exp_Item, period) Values (5, 'Old EX1', '199901')");
                 Sql("Insert into expenses (amount, Exp_Item, period, Emp_ID) Values (7, 'CL', '" + GeneralVarClass.Period + "', 1)");
                 var uc = new UcExpenses();
                 Ui.Host(uc);
                 Set(uc, "itemTxt", "Taxi EX1");
                 Set(uc, "detailsTxt", "Airport EX1");
+                Pick(uc, "monySaveCombo", "Save EX1");
+                using (var boxes = new Boxes())
+                {
+                    Set(uc, "amountTxt", "");
+                    Ui.Click(F<Control>(uc, "addBtn"));
+                    Set(uc, "amountTxt", "0");
+                    Ui.Click(F<Control>(uc, "addBtn"));
+                    Assert.Equal("Expense Amount is Zero | Expense Amount is Zero", boxes.All);
+                }
+                Assert.Equal(0, Convert.ToInt32(Sql("Select COUNT(*) From JV_Customers Where Customer_Name = 'Taxi EX1'")));
                 Set(uc, "amountTxt", "25.5");
-                Pick(uc, "monySaveCombo", "Main Save");
                 Ui.Click(F<Control>(uc, "addBtn"));
-                Assert.Equal("25.50|Main Save|Airport EX1|" + DateTime.Today + "|admin|" + GeneralVarClass.Period + "|Main",
+                Assert.Equal("25.50|Save EX1|Airport EX1|" + DateTime.Today + "|admin|" + GeneralVarClass.Period + "|Main",
                     Values("Select amount, saveName, Exp_Details, CAST(Exp_Date AS date), AddUser, period, Location From expenses Where Exp_Item = 'Taxi EX1'"));
+                Assert.Equal("admin|0|Airport EX1|05|S-EX1|Airport EX1|25.50|LE|-25.500000", Values("Select AddUser, Sheft, Comment, JournalType, Acc_Code, Description, CreditAmount, Curr, AmountEGP " +
+                    "From JV_Customers inner join JV_CST_Details ON JV_Customers.JV_Num = JV_CST_Details.JV_Num Where Customer_Name = 'Taxi EX1'"));
                 var view = F<GridView>(uc, "gridViewExp");
                 Assert.True(Row(view, "Exp_Item", "Taxi EX1") >= 0);
                 Assert.True(Row(view, "Exp_Item", "CL") >= 0);
                 Assert.Equal(-1, Row(view, "Exp_Item", "Old EX1"));
+                var pays = F<GridView>(Shown(new UcDailyReport()), "gridView1");
+                Assert.Equal("Airport EX1|-25.50|-25.50|Save EX1|Expenses|3", Cells(pays, Row(pays, "Contact", "Taxi EX1"), "Item", "Price", "Total", "MonySave", "DepName", "DepNo"));
+                using (var frm = new ClosingSheftFrm(null, "Show"))
+                {
+                    frm.Show();
+                    Ui.Pump();
+                    var sheft = F<GridView>(frm, "gridViewSheft");
+                    Assert.Equal(174.5m, Convert.ToDecimal(sheft.GetRowCellValue(Row(sheft, "MonySave", "Save EX1"), "Amount")));
+                }
             });
         }
 

@@ -26,6 +26,8 @@ namespace ValvoFen.UControlsInventory
             this.detailsTxt = new System.Windows.Forms.TextBox();
             this.label3 = new System.Windows.Forms.Label();
             this.amountTxt = new System.Windows.Forms.TextBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.currCombo = new System.Windows.Forms.ComboBox();
             ((System.ComponentModel.ISupportInitialize)(this.gridControlExp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewExp)).BeginInit();
             this.SuspendLayout();
@@ -59,12 +61,20 @@ namespace ValvoFen.UControlsInventory
             this.monySaveCombo.Location = new System.Drawing.Point(642, 32);
             this.monySaveCombo.Name = "monySaveCombo";
             this.monySaveCombo.Size = new System.Drawing.Size(200, 21);
+            this.label5.Location = new System.Drawing.Point(852, 12);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(100, 18);
+            this.label5.Text = "Currency";
+            this.currCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.currCombo.Location = new System.Drawing.Point(852, 32);
+            this.currCombo.Name = "currCombo";
+            this.currCombo.Size = new System.Drawing.Size(100, 21);
             // 
             // addBtn
             // 
-            this.addBtn.Location = new System.Drawing.Point(860, 12);
+            this.addBtn.Location = new System.Drawing.Point(962, 12);
             this.addBtn.Name = "addBtn";
-            this.addBtn.Size = new System.Drawing.Size(140, 41);
+            this.addBtn.Size = new System.Drawing.Size(80, 41);
             this.addBtn.Text = "Add";
             this.addBtn.Click += new System.EventHandler(this.addBtn_Click);
             // 
@@ -76,7 +86,7 @@ namespace ValvoFen.UControlsInventory
             this.gridControlExp.Location = new System.Drawing.Point(12, 64);
             this.gridControlExp.MainView = this.gridViewExp;
             this.gridControlExp.Name = "gridControlExp";
-            this.gridControlExp.Size = new System.Drawing.Size(988, 550);
+            this.gridControlExp.Size = new System.Drawing.Size(1030, 550);
             this.gridControlExp.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridViewExp});
             this.gridViewExp.GridControl = this.gridControlExp;
@@ -93,10 +103,12 @@ namespace ValvoFen.UControlsInventory
             this.Controls.Add(this.amountTxt);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.monySaveCombo);
+            this.Controls.Add(this.label5);
+            this.Controls.Add(this.currCombo);
             this.Controls.Add(this.addBtn);
             this.Controls.Add(this.gridControlExp);
             this.Name = "UcExpenses";
-            this.Size = new System.Drawing.Size(1012, 626);
+            this.Size = new System.Drawing.Size(1054, 626);
             this.Load += new System.EventHandler(this.UcExpenses_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gridControlExp)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewExp)).EndInit();
@@ -115,5 +127,7 @@ namespace ValvoFen.UControlsInventory
         private System.Windows.Forms.TextBox detailsTxt;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.TextBox amountTxt;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.ComboBox currCombo;
     }
 }

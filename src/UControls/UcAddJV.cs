@@ -149,6 +149,7 @@ namespace ValvoFen.UControls
             journalTypeCombo.DataSource = DBObject.dataget("Select Jornal_Type, Transaction_Ref From JornalTypes_Tbl", "get");
             journalTypeCombo.ValueMember = "Transaction_Ref";
             journalTypeCombo.DisplayMember = "Jornal_Type";
+            if (journalTypeCombo.SelectedIndex >= 0) journalTypeCombo_SelectedIndexChanged(journalTypeCombo, EventArgs.Empty);
 
             currCombo.DataSource = DBObject.dataget("Select Curr, Value From CurrenciesTbl", "get");
             currCombo.ValueMember = "Value";
@@ -159,6 +160,7 @@ namespace ValvoFen.UControls
             locationsCombo.DataSource = LocationsDT;
             locationsCombo.ValueMember = "LocationID";
             locationsCombo.DisplayMember = "LocationName";
+            if (locationsCombo.SelectedIndex >= 0) locationsCombo_SelectedIndexChanged(locationsCombo, EventArgs.Empty);
 
             HotelsDT = DBObject.dataget("Select Hotel_name From Hotels Order By Hotel_ID", "get");
             hotelNameCombo.DataSource = HotelsDT;

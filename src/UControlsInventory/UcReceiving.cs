@@ -485,6 +485,7 @@ namespace ValvoFen.UControlsInventory
             stockPlaceCombo.DataSource = DBObject.dataget("Select * From Stock_Places Order By ID", "get");
             stockPlaceCombo.ValueMember = "places";
             stockPlaceCombo.DisplayMember = "places";
+            stockPlaceCombo_SelectedIndexChanged(stockPlaceCombo, EventArgs.Empty);
             currCombo.DataSource = DBObject.dataget("Select * From CurrenciesTbl Order By ID", "get");
             currCombo.ValueMember = "Value";
             currCombo.DisplayMember = "Curr";
@@ -557,6 +558,7 @@ namespace ValvoFen.UControlsInventory
                     packCombo.DataSource = DBObject.dataget("Select * From Product_Packages Where Item_Code = '" + SqlText(itemCodeTxt.Text) + "' Order By Package_Serial", "get");
                     packCombo.ValueMember = "NumOfDefault";
                     packCombo.DisplayMember = "Package_Name";
+                    packCombo_SelectedIndexChanged(packCombo, EventArgs.Empty);
                     packCombo.Text = gridViewItems.GetFocusedRowCellValue("Package_Name").ToString();
                     showOnHand_Serial();
                 }
@@ -579,6 +581,7 @@ namespace ValvoFen.UControlsInventory
                     packCombo.DataSource = DBObject.dataget("Select * From Product_Packages Where Item_Code = '" + SqlText(itemCodeTxt.Text) + "' Order By Package_Serial", "get");
                     packCombo.ValueMember = "NumOfDefault";
                     packCombo.DisplayMember = "Package_Name";
+                    packCombo_SelectedIndexChanged(packCombo, EventArgs.Empty);
                     packCombo.Text = gridViewItems.GetFocusedRowCellValue("Package_Name").ToString();
                     showOnHand_Serial();
                     itemSerialTxt.Focus();
@@ -602,6 +605,7 @@ namespace ValvoFen.UControlsInventory
                     packCombo.DataSource = DBObject.dataget("Select * From Items_Packages Where Item_Code = '" + SqlText(itemCodeTxt.Text) + "' Order By Package_Serial", "get");
                     packCombo.ValueMember = "NumOfDefault";
                     packCombo.DisplayMember = "Package_Name";
+                    packCombo_SelectedIndexChanged(packCombo, EventArgs.Empty);
                     packCombo.Text = gridViewItems.GetRowCellValue(0, "Package_Name").ToString();
                     showOnHand_Serial();
                 }

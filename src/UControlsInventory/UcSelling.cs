@@ -402,6 +402,7 @@ namespace ValvoFen.UControlsInventory
             stockPlaceCombo.DataSource = DBObject.dataget("Select * From Stock_Places Order By ID", "get");
             stockPlaceCombo.ValueMember = "places";
             stockPlaceCombo.DisplayMember = "places";
+            stockPlaceCombo_SelectedIndexChanged(stockPlaceCombo, EventArgs.Empty);
             currCombo.DataSource = DBObject.dataget("Select * From CurrenciesTbl Order By ID", "get");
             currCombo.ValueMember = "Value";
             currCombo.DisplayMember = "Curr";
@@ -506,6 +507,7 @@ namespace ValvoFen.UControlsInventory
                     packCombo.DataSource = DBObject.dataget("Select * From Items_Packages Where Item_Code = '" + SqlText(itemCodeTxt.Text) + "' Order By Package_Serial", "get");
                     packCombo.ValueMember = "NumOfDefault";
                     packCombo.DisplayMember = "Package_Name";
+                    packCombo_SelectedIndexChanged(packCombo, EventArgs.Empty);
                     packCombo.Text = gridViewItems.GetFocusedRowCellValue("Package_Name").ToString();
 
                     itemSizeCombo.DataSource = DBObject.dataget("Select pieceSize From in_movements Where item_no = '" + SqlText(itemCodeTxt.Text) + "' Group By pieceSize", "get");
@@ -545,6 +547,7 @@ namespace ValvoFen.UControlsInventory
                     packCombo.DataSource = DBObject.dataget("Select * From Items_Packages Where Item_Code = '" + SqlText(itemCodeTxt.Text) + "' Order By Package_Serial", "get");
                     packCombo.ValueMember = "NumOfDefault";
                     packCombo.DisplayMember = "Package_Name";
+                    packCombo_SelectedIndexChanged(packCombo, EventArgs.Empty);
                     packCombo.Text = gridViewItems.GetFocusedRowCellValue("Package_Name").ToString();
 
                     itemSizeCombo.DataSource = DBObject.dataget("Select pieceSize From in_movements Where item_no = '" + SqlText(itemCodeTxt.Text) + "' Group By pieceSize", "get");
@@ -590,6 +593,7 @@ namespace ValvoFen.UControlsInventory
                     packCombo.DataSource = DBObject.dataget("Select * From Items_Packages Where Item_Code = '" + SqlText(itemCodeTxt.Text) + "' Order By Package_Serial", "get");
                     packCombo.ValueMember = "NumOfDefault";
                     packCombo.DisplayMember = "Package_Name";
+                    packCombo_SelectedIndexChanged(packCombo, EventArgs.Empty);
                     packCombo.Text = gridViewItems.GetRowCellValue(0, "Package_Name").ToString();
 
                     itemSizeCombo.DataSource = DBObject.dataget("Select pieceSize From in_movements Where item_no = '" + SqlText(itemCodeTxt.Text) + "' Group By pieceSize", "get");

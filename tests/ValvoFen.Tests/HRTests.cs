@@ -334,8 +334,9 @@ namespace ValvoFen.Tests
                 var uc = new UcSalaries();
                 using (Ui.Host(uc))
                 {
-                    F<TextBox>(uc, "empNameTxt").Text = "HR-Sal Mona";
                     var grid = F<GridView>(uc, "gridView1");
+                    Assert.Equal(2765m, grid.GetRowCellValue(Ui.Row(grid, "EmpName", "HR-Sal Mona"), "Total_Salary")); // on opening, with the login's period
+                    F<TextBox>(uc, "empNameTxt").Text = "HR-Sal Mona";
                     Assert.Equal(1, grid.RowCount);
                     Assert.Equal(new object[] { 3150m, 10m, 20m, 30m, 295m, 100m, 50m, 2765m },
                         new[] { "Salary", "Accom_Allowance", "Meals_Allowance", "Trans_Allowance", "Deductions", "Insurance", "Taxes", "Total_Salary" }.Select(f => grid.GetRowCellValue(0, f)));

@@ -167,6 +167,46 @@ namespace ValvoFen.Tests
             });
         }
 
+        [Fact]
+        public void PurchaseAddsTheItemShownOnOpeningAndAfterASearchInItsPackage()
+        {
+            Login();
+            Ui.Run(() =>
+            {
+                Item("OPEN-R1", 0);
+                Item("OPEN-R2", 0);
+                var uc = new UcReceiving("New", "", "");
+                Ui.Host(uc);
+                Click(uc, "addToInvBtn");
+                Find(uc, "gridViewItems", "OPEN-R2");
+                Click(uc, "addToInvBtn");
+                var lines = F<System.Data.DataSet>(uc, "dsOfInv").Tables["DataTableOfInv2"].Rows;
+                foreach (System.Data.DataRow line in lines)
+                    Assert.Equal(Convert.ToString(Scalar("Select Pack_ID From Product_Packages Where Item_Code = '" + line["Item_Code"] + "' And Package_Name = '" + line["IN_Package"] + "'")), line["Pack_ID"]);
+                Assert.Equal("OPEN-R2", lines[1]["Item_Code"]);
+                CloseForms();
+            });
+        }
+
+        [Fact]
+        public void SellingOffersTheItemShownOnOpeningAtItsPriceAndStock()
+        {
+            Login();
+            Ui.Run(() =>
+            {
+                Item("0OPEN-S1", 20); // listed first
+                var uc = new UcSelling("New", "", "", null);
+                Ui.Host(uc);
+                Assert.Equal("0OPEN-S1|15.00|20.00", T(uc, "itemCodeTxt") + "|" + T(uc, "outPriceTxt") + "|" + T(uc, "onHandLbl"));
+                using (var boxes = new Boxes())
+                {
+                    Click(uc, "addToInvBtn");
+                    Assert.Equal("", boxes.All);
+                }
+                CloseForms();
+            });
+        }
+
         // An invoice saved before: its header, one line and its number.
         static int OldInvoice(string table, string party, string name, string lines, string item, decimal price)
         {

@@ -95,6 +95,7 @@ namespace ValvoFen.Tests
                 Scalar("Update ShownFetures Set BackUp_Path1 = N'" + backup + "' Where ID = 1");
                 var attach = Path.Combine(Db.Folder, "invoice.txt");
                 File.WriteAllText(attach, "invoice");
+                Scalar("Insert into JornalTypes_Tbl (Jornal_Type, Transaction_Ref) Values ('Opening', 'OPN')");
 
                 var uc = new UcAddJV();
                 using (var form = Ui.Host(uc))
@@ -114,6 +115,7 @@ namespace ValvoFen.Tests
                         Ui.Click(F<Control>(uc, "postBtn"));
 
                     Assert.Equal("Rent's JV", Scalar("Select Comment From JV Where JV_Num = " + jv));
+                    Assert.Equal(Scalar("Select Transaction_Ref From JornalTypes_Tbl Where ID = (Select MIN(ID) From JornalTypes_Tbl)"), Scalar("Select Transaction_Ref From JV Where JV_Num = " + jv)); // the type shown on opening
                     Assert.Equal(200m, Scalar("Select SUM(DepitAmount * CurrValue) From JV_Details Where JV_Num = " + jv));
                     Assert.Equal(0m, Scalar("Select SUM(AmountEGP) From JV_Details Where JV_Num = " + jv));
                     Assert.Equal(jv + "\\File.txt", Scalar("Select AttachFile From JV_Details Where JV_Num = " + jv + " And Acc_Code = 'JVN-D'"));

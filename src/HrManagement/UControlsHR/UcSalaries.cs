@@ -39,6 +39,7 @@ namespace ValvoFen.UControlsHR
             periodCombo.DataSource = sqlDBObj.dataget("Select Period From Periods_Tbl Order By Period DESC", "get");
             periodCombo.DisplayMember = "Period";
             periodCombo.ValueMember = "Period";
+            periodCombo_SelectedIndexChanged(periodCombo, EventArgs.Empty);
             periodCombo.Text = GeneralVarClass.Period;
         }
 

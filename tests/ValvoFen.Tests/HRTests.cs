@@ -293,6 +293,10 @@ namespace ValvoFen.Tests
                     Ui.Click(F<Control>(uc, "deleteBtn"));
                     Assert.Equal(1, F<GridView>(uc, "gridViewAtt").RowCount);
                     Assert.Equal("Absent", Scalar("Select Status From Attendance_Tbl Where EmpID = " + id));
+                    Record(id, Day(2).AddHours(9), "Attend"); // a login's time of day, then a later login the same day
+                    F<DateTimePicker>(uc, "attDate").Value = Day(2).AddHours(14);
+                    Ui.Click(F<Control>(uc, "addBtn"));
+                    Assert.Equal(2, boxes.Texts.Count(t => t.EndsWith("is already recorded")));
                 }
             });
         }

@@ -207,13 +207,14 @@ namespace ValvoFen.Tests
         public void ReOpenDayReopensTheLastClosedDayAndItsMonth()
         {
             OwnDb.Make("MwReopenDay", OwnDb.Closed(new[] { First.AddDays(-2), First.AddDays(-1) }, OwnDb.P(First.AddDays(-1)) + " Closed", OwnDb.P(First) + " Opened"));
-            Ui.Run(() => Open("MwReopenDay", "admin", "Administrator", First, OwnDb.P(First), DialogResult.Yes, (main, boxes) =>
+            var login = First.AddHours(4).AddMinutes(38); // "Open System ...?" answered Yes: the login's time of day
+            Ui.Run(() => Open("MwReopenDay", "admin", "Administrator", login, OwnDb.P(First), DialogResult.Yes, (main, boxes) =>
             {
                 Click(main, "reOpenDayBtn");
                 Assert.Equal(OwnDb.D(First.AddDays(-2)), LastDay("MwReopenDay"));
                 Assert.Equal("Opened", Status("MwReopenDay", First.AddDays(-1)));
                 Assert.Null(Status("MwReopenDay", First));
-                Assert.Equal((First.AddDays(-1), OwnDb.P(First.AddDays(-1))), (GeneralVarClass.sysDate, GeneralVarClass.Period));
+                Assert.Equal((login.AddDays(-1), OwnDb.P(First.AddDays(-1))), (GeneralVarClass.sysDate, GeneralVarClass.Period));
             }));
         }
 

@@ -76,7 +76,7 @@ GO
 -- Closed days: the system date is the day after the last one (LoginPage, MainPageFrm.closingDays).
 CREATE TABLE closingDaysTbl (
     ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    ss_Date datetime NOT NULL,
+    ss_Date date NOT NULL,
     ss_Old decimal(18,2) NOT NULL DEFAULT ((0)),
     ss_In decimal(18,2) NOT NULL DEFAULT ((0)),
     saveName nvarchar(50) NULL
@@ -896,7 +896,7 @@ GO
 CREATE TABLE Attendance_Tbl (
     ID int IDENTITY(1,1) PRIMARY KEY,
     EmpID int NOT NULL,
-    DateAtt datetime NULL,
+    DateAtt date NULL,
     Status nvarchar(20) NULL,
     Period nvarchar(6) NULL,
     RefNo int NOT NULL DEFAULT 0

@@ -382,7 +382,7 @@ namespace ValvoFen.UControlsInventory
                     CIPTax = 0m;
                 }
                 VATValue = VatTax;
-                totalTaxtxt.Text = Math.Round(totalDis * (1m + VATValue - CIPTax / 100m) - Convert.ToDecimal(disAmountTxt.Text), 2).ToString();
+                totalTaxtxt.Text = Math.Round(totalDis * (1m + VATValue - CIPTax / 100m), 2).ToString();
             }
             else
             {
@@ -669,7 +669,7 @@ namespace ValvoFen.UControlsInventory
                 cstDisTxt.Text = gridViewSup.GetFocusedRowCellValue("Discount").ToString();
                 cstGroupTxt.Text = gridViewSup.GetFocusedRowCellValue("Sup_Group").ToString();
                 paymentCombo.Text = gridViewSup.GetFocusedRowCellValue("Cash").ToString();
-                oldBalanceQry = "SELECT Invoices_suppliers.supplier, CONVERT([decimal](14,2), COALESCE(Sum(((([Pack_QTY] *[IN_Price]) * (1 + ([vat]) *[taxOn]) - [TaxCIP] / 100))), 0) - COALESCE(Sum(Invoices_suppliers.paid_amount), 0)) AS OldBalance FROM Invoices_suppliers left JOIN in_movements ON Invoices_suppliers.sysInvNo = in_movements.invoice_id Where(((Invoices_suppliers.supplier) = '" + SqlText(supNameTxt.Text) + "')) GROUP BY Invoices_suppliers.supplier";
+                oldBalanceQry = "SELECT Invoices_suppliers.supplier, CONVERT([decimal](14,2), COALESCE(Sum(((([Pack_QTY] *[IN_Price]) * (1 + ([vat]) *[taxOn] - [TaxCIP] / 100)))), 0) - COALESCE(Sum(Invoices_suppliers.paid_amount), 0)) AS OldBalance FROM Invoices_suppliers left JOIN in_movements ON Invoices_suppliers.sysInvNo = in_movements.invoice_id Where(((Invoices_suppliers.supplier) = '" + SqlText(supNameTxt.Text) + "')) GROUP BY Invoices_suppliers.supplier";
                 try
                 {
                     oldBalanceAmount = Convert.ToDecimal(DBObject.dataget(oldBalanceQry, 1));
@@ -693,7 +693,7 @@ namespace ValvoFen.UControlsInventory
                 cstDisTxt.Text = gridViewSup.GetFocusedRowCellValue("Discount").ToString();
                 cstGroupTxt.Text = gridViewSup.GetFocusedRowCellValue("Sup_Group").ToString();
                 paymentCombo.Text = gridViewSup.GetFocusedRowCellValue("Cash").ToString();
-                oldBalanceQry = "SELECT Invoices_suppliers.supplier, CONVERT([decimal](14,2), COALESCE(Sum(((([Pack_QTY] *[IN_Price]) * (1 + ([vat]) *[taxOn]) - [TaxCIP] / 100))), 0) - COALESCE(Sum(Invoices_suppliers.paid_amount), 0)) AS OldBalance FROM Invoices_suppliers left JOIN in_movements ON Invoices_suppliers.sysInvNo = in_movements.invoice_id Where(((Invoices_suppliers.supplier) = '" + SqlText(supNameTxt.Text) + "')) GROUP BY Invoices_suppliers.supplier";
+                oldBalanceQry = "SELECT Invoices_suppliers.supplier, CONVERT([decimal](14,2), COALESCE(Sum(((([Pack_QTY] *[IN_Price]) * (1 + ([vat]) *[taxOn] - [TaxCIP] / 100)))), 0) - COALESCE(Sum(Invoices_suppliers.paid_amount), 0)) AS OldBalance FROM Invoices_suppliers left JOIN in_movements ON Invoices_suppliers.sysInvNo = in_movements.invoice_id Where(((Invoices_suppliers.supplier) = '" + SqlText(supNameTxt.Text) + "')) GROUP BY Invoices_suppliers.supplier";
                 try
                 {
                     oldBalanceAmount = Convert.ToDecimal(DBObject.dataget(oldBalanceQry, 1));
@@ -844,7 +844,7 @@ namespace ValvoFen.UControlsInventory
                     DBObject.saveway(cs, "", 0);
                 }
                 packageID = DBObject.dataget("Select ID From Items_Packages Where Item_Code = '99999'", 0);
-                fillInvQry = "insert into in_movements (invoice_id, item_no, IN_Package, Pack_Factor, Pack_QTY, Pack_Price, THE_DATE, Stock_Place, PieceSerial, comments, taxOn, vat, dis, TaxCIP, AddUser, PackID) values(" + invID + ",'99999', 'Default' , 1 , 1," + (Convert.ToDecimal(disAmountTxt.Text) * -1m) + ",'" + Convert.ToDateTime(r5) + "' , '" + SqlText(r7) + "' , 'NoSerial' , 'Discount' , 0, 0 , 0 , 0 , '" + SqlText(GeneralVarClass.userName) + "' , " + packageID + ")";
+                fillInvQry = "insert into in_movements (invoice_id, item_no, IN_Package, Pack_Factor, Pack_QTY, Pack_Price, THE_DATE, Stock_Place, PieceSerial, comments, taxOn, vat, dis, TaxCIP, AddUser, PackID) values(" + invID + ",'99999', 'Default' , 1 , 1," + (Convert.ToDecimal(disAmountTxt.Text) * -1m) + ",'" + Convert.ToDateTime(r5) + "' , '" + SqlText(r7) + "' , 'NoSerial' , 'Discount' , " + taxOn + ", " + VATValue + " , 0 ,  " + CIPTax + " , '" + SqlText(GeneralVarClass.userName) + "' , " + packageID + ")";
                 DBObject.saveway(fillInvQry, "", 0);
             }
             invID = Convert.ToInt32(DBObject.dataget("select MAX(sysInvNo) from Invoices_suppliers", 0)) + 1;

@@ -164,7 +164,7 @@ namespace ValvoFen.UControlsInventory
                         CIPTax = 0;
                     }
                     VATValue = VatTax;
-                    totalTaxtxt.Text = Math.Round(totalDis * (1 + (VATValue) - (CIPTax / 100)) - Convert.ToDecimal(disAmountTxt.Text), 2).ToString();
+                    totalTaxtxt.Text = Math.Round(totalDis * (1 + (VATValue) - (CIPTax / 100)), 2).ToString();
 
                 }
 
@@ -689,7 +689,7 @@ namespace ValvoFen.UControlsInventory
                 paymentCombo.Text = gridViewCst.GetRowCellValue(0, "Cash").ToString();
                 cstPayTypeTxt.Text = gridViewCst.GetRowCellValue(0, "Cash").ToString();
 
-                oldBalanceQry = "SELECT Invoices_customers.customer, CONVERT([decimal](14,2), COALESCE(Sum(((([Pack_QTY] *[OUT_Price]) * (1 + ([vat]) *[taxOn]) - [TaxCIP] / 100))), 0) - COALESCE(Sum(Invoices_customers.get_amount), 0)) AS OldBalance FROM Invoices_customers left JOIN out_movements ON Invoices_customers.sysInvNo = out_movements.invoice_id Where(((Invoices_customers.customer) = '" + SqlText(cstNameTxt.Text) + "')) GROUP BY Invoices_customers.customer";
+                oldBalanceQry = "SELECT Invoices_customers.customer, CONVERT([decimal](14,2), COALESCE(Sum(((([Pack_QTY] *[OUT_Price]) * (1 + ([vat]) *[taxOn] - [TaxCIP] / 100)))), 0) - COALESCE(Sum(Invoices_customers.get_amount), 0)) AS OldBalance FROM Invoices_customers left JOIN out_movements ON Invoices_customers.sysInvNo = out_movements.invoice_id Where(((Invoices_customers.customer) = '" + SqlText(cstNameTxt.Text) + "')) GROUP BY Invoices_customers.customer";
                 try
                 {
                     oldBalanceAmount = Convert.ToDecimal(DBObject.dataget(oldBalanceQry,1));
@@ -720,7 +720,7 @@ namespace ValvoFen.UControlsInventory
                 paymentCombo.Text = gridViewCst.GetFocusedRowCellValue("Cash").ToString();
                 cstPayTypeTxt.Text = gridViewCst.GetFocusedRowCellValue("Cash").ToString();
 
-                oldBalanceQry = "SELECT Invoices_customers.customer, CONVERT([decimal](14,2), COALESCE(Sum(((([Pack_QTY] *[OUT_Price]) * (1 + ([vat]) *[taxOn]) - [TaxCIP] / 100))), 0) - COALESCE(Sum(Invoices_customers.get_amount), 0)) AS OldBalance FROM Invoices_customers left JOIN out_movements ON Invoices_customers.sysInvNo = out_movements.invoice_id Where(((Invoices_customers.customer) = '" + SqlText(cstNameTxt.Text) + "')) GROUP BY Invoices_customers.customer";
+                oldBalanceQry = "SELECT Invoices_customers.customer, CONVERT([decimal](14,2), COALESCE(Sum(((([Pack_QTY] *[OUT_Price]) * (1 + ([vat]) *[taxOn] - [TaxCIP] / 100)))), 0) - COALESCE(Sum(Invoices_customers.get_amount), 0)) AS OldBalance FROM Invoices_customers left JOIN out_movements ON Invoices_customers.sysInvNo = out_movements.invoice_id Where(((Invoices_customers.customer) = '" + SqlText(cstNameTxt.Text) + "')) GROUP BY Invoices_customers.customer";
                 try
                 {
                     oldBalanceAmount = Convert.ToDecimal(DBObject.dataget(oldBalanceQry, 1));
@@ -899,7 +899,7 @@ namespace ValvoFen.UControlsInventory
                         }
                         packageID = DBObject.dataget("Select ID From Items_Packages Where Item_Code = '99999'", 0);
 
-                        fillInvQry = "insert into out_movements (invoice_id, item_no, OUT_Package, Pack_Factor, Pack_QTY, Pack_Price, THE_DATE, Basic, Stock_Place, PieceSerial, PieceSize, PieceColor, fUpDate, comments, taxOn, vat, dis, TaxCIP, AddUser, PackID) values(" + invID.ToString() + ",'99999', 'Default' , 1 , 1," + (Convert.ToDecimal(disAmountTxt.Text) * (-1)).ToString() + ",'" + Convert.ToDateTime(r5).ToString() + "' , " + Convert.ToDecimal(r6).ToString() + " , '" + SqlText(r7) + "' , '" + SqlText(r8) + "' , 'NoSize' , 'NoColor' , '" + Convert.ToDateTime(r9).ToString() + "' , 'Discount' , 0 , 0 , 0 , 0 , '" + GeneralVarClass.userName + "' , " + packageID + ")";
+                        fillInvQry = "insert into out_movements (invoice_id, item_no, OUT_Package, Pack_Factor, Pack_QTY, Pack_Price, THE_DATE, Basic, Stock_Place, PieceSerial, PieceSize, PieceColor, fUpDate, comments, taxOn, vat, dis, TaxCIP, AddUser, PackID) values(" + invID.ToString() + ",'99999', 'Default' , 1 , 1," + (Convert.ToDecimal(disAmountTxt.Text) * (-1)).ToString() + ",'" + Convert.ToDateTime(r5).ToString() + "' , " + Convert.ToDecimal(r6).ToString() + " , '" + SqlText(r7) + "' , '" + SqlText(r8) + "' , 'NoSize' , 'NoColor' , '" + Convert.ToDateTime(r9).ToString() + "' , 'Discount' , " + taxOn.ToString() + ", " + VATValue.ToString() + " , " + Convert.ToDecimal(discontPrgTxt.Text).ToString() + " ,  " + CIPTax.ToString() + " , '" + GeneralVarClass.userName + "' , " + packageID + ")";
                         DBObject.saveway(fillInvQry, "", 0);
                     }
 

@@ -197,7 +197,7 @@ namespace ValvoFen.Tests
                 Item("0OPEN-S1", 20); // listed first
                 var uc = new UcSelling("New", "", "", null);
                 Ui.Host(uc);
-                Assert.Equal("0OPEN-S1|15.00|20.00", T(uc, "itemCodeTxt") + "|" + T(uc, "outPriceTxt") + "|" + T(uc, "onHandLbl"));
+                Assert.Equal("0OPEN-S1|15.00|20.00", T(uc, "itemCodeTxt") + "|" + T(uc, "clintPriceLbl") + "|" + T(uc, "onHandLbl"));
                 using (var boxes = new Boxes())
                 {
                     Click(uc, "addToInvBtn");
@@ -264,14 +264,14 @@ namespace ValvoFen.Tests
                 Customer("List-CST-1");
                 Item("LIST-1", 10);
                 int inv = OldInvoice("Invoices_customers", "customer", "List-CST-1", "out_movements", "LIST-1", 15);
-                Scalar("Insert into out_movements (invoice_id, item_no, Pack_Factor, Pack_QTY, Pack_Price, dis) Values (" + inv + ", 'LIST-1', 1, 2, 20, 10)");
+                Scalar("Insert into out_movements (invoice_id, item_no, Pack_Factor, Pack_QTY, Pack_Price, dis, taxOn, vat, TaxCIP) Values (" + inv + ", 'LIST-1', 1, 2, 20, 10, 1, 0.14, 1)");
                 Scalar("Insert into Invoices_customers (sysInvNo, customer, amount, invoice_comment) Values (" + (inv + 1) + ", 'List-CST-1', 40, 'Payment from Invoice : " + inv + "')");
                 var uc = new UcCSTsInv();
                 Ui.Host(uc);
                 Find(uc, "gridViewCst", "List-CST-1");
                 var invoices = F<GridView>(uc, "gridViewInv");
                 Assert.Equal(2, invoices.RowCount);
-                Assert.Equal(51m, Convert.ToDecimal(invoices.GetRowCellValue(0, "Total")));
+                Assert.Equal(55.68m, Convert.ToDecimal(invoices.GetRowCellValue(0, "Total"))); // 15 + 2 * 18 * (1 + 0.14 - 1 / 100)
                 Assert.Equal(40m, Convert.ToDecimal(invoices.GetRowCellValue(1, "Paid")));
                 Click(uc, "showInvBtn");
                 var details = Application.OpenForms.OfType<cstInvDetailsFrm>().Last();
@@ -431,6 +431,7 @@ namespace ValvoFen.Tests
                 Assert.Equal(0.14m, Dec("Select vat From out_movements Where invoice_id = " + inv));
                 Assert.Equal(423.75m, Dec("Select amount From Invoices_customers Where saveName = 'Main Save' And invoice_comment = 'Cash of Invoice : " + inv + "'"));
                 Assert.Equal(0m, Dec("Select remain From Customers Where customer_name = 'Tax-CST-1'"));
+                Assert.Equal(0m, N(Selling("Tax-CST-1", "TAX-1", "1"), "balanceLbl"));
                 Assert.Equal("Invoice Receipt", Application.OpenForms.OfType<PrintPreviewFormEx>().Last().Report.DisplayName);
                 CloseForms();
             });
@@ -462,6 +463,51 @@ namespace ValvoFen.Tests
                 Assert.Equal(-5m, Dec("Select Pack_Price From in_movements Where invoice_id = " + inv + " And item_no = '99999'"));
                 Assert.Equal(85m, Dec("Select amount From Invoices_suppliers Where invoice_comment = 'Cash of Invoice : " + inv + "'"));
                 Assert.Equal(0m, Dec("Select remain From Suppliers Where supplier_name = 'Dis-SUP-1'"));
+                CloseForms();
+            });
+        }
+
+        [Fact]
+        public void PurchaseWithTaxTakesTheInvoiceDiscountOnceAndAFreshPageShowsTheRemain()
+        {
+            Login();
+            Ui.Run(() =>
+            {
+                Supplier("TaxP-SUP-1", "Credit");
+                Item("TAXP-1", 0);
+                var uc = Receiving("TaxP-SUP-1", "TAXP-1", "2", "840");
+                F<ComboBox>(uc, "packCombo").Text = "Box";
+                Set(uc, "outPriceTxt", "840");
+                F<CheckBox>(uc, "taxChBox").Checked = true;
+                Set(uc, "disAmountTxt", "80");
+                Click(uc, "addToInvBtn");
+                Assert.Equal(1808m, N(uc, "totalTaxtxt")); // (1680 - 80) * (1 + 0.14 - 1 / 100)
+                Set(uc, "payAmountTxt", "500");
+                Save(uc);
+                Assert.Equal(1308m, Dec("Select remain From Suppliers Where supplier_name = 'TaxP-SUP-1'"));
+                Assert.Equal(1308m, N(Receiving("TaxP-SUP-1", "TAXP-1", "1", "1"), "balanceLbl"));
+                CloseForms();
+            });
+        }
+
+        [Fact]
+        public void DealerSellingOnCreditKeepsItsRemainOnAFreshPageWithoutOfferingTheDiscountItem()
+        {
+            Login();
+            Ui.Run(() =>
+            {
+                Customer("Dlr-CST-1", "Credit", discount: 7.5m);
+                Item("DLR-1", 100);
+                var uc = Selling("Dlr-CST-1", "DLR-1", "100");
+                Set(uc, "disAmountTxt", "38");
+                Click(uc, "addToInvBtn");
+                Assert.Equal(1074.85m, N(uc, "totalTaxtxt")); // (100 * 12 - 38) * (1 - 7.5 / 100)
+                Set(uc, "paymentCombo", "NotCash");
+                Set(uc, "payAmountTxt", "500");
+                Save(uc);
+                Assert.Equal(574.85m, Dec("Select remain From Customers Where customer_name = 'Dlr-CST-1'"));
+                Assert.Equal(574.85m, N(Selling("Dlr-CST-1", "DLR-1", "1"), "balanceLbl"));
+                Assert.Equal(0L, Convert.ToInt64(Scalar("Select COUNT(*) From SellingStock Where item_code = '99999'"))); // the list the selling page offers
                 CloseForms();
             });
         }

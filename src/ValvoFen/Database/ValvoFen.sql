@@ -777,6 +777,7 @@ SELECT Items.item_name, Items.item_code, m.PieceSerial, m.PieceSize, m.PieceColo
 FROM (Items INNER JOIN (SELECT item_no, PieceSerial, PieceSize, PieceColor, Stock_Place, Pack_QTY * Pack_Factor AS QTY FROM in_movements
     UNION ALL SELECT item_no, PieceSerial, PieceSize, PieceColor, Stock_Place, -(Pack_QTY * Pack_Factor) FROM out_movements) m ON Items.item_code = m.item_no)
     LEFT JOIN Items_Packages ON Items_Packages.Item_Code = Items.item_code AND Items_Packages.Package_Serial = 1
+WHERE Items.item_code <> '99999'
 GROUP BY Items.item_name, Items.item_code, m.PieceSerial, m.PieceSize, m.PieceColor, m.Stock_Place, Items_Packages.Package_Name, Items.Basic_Calc, Items.fUpPeriod;
 GO
 -- The sales and purchase journals: item lines (Prod_Pack_ID, dep_ind/cred_ind 1 on the debit/credit side) and money lines (Acc_Code).

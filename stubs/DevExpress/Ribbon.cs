@@ -166,7 +166,7 @@ namespace DevExpress.XtraBars.Ribbon
             foreach (var old in tabs.Controls.Cast<Control>().ToList()) old.Dispose();
             foreach (var page in Pages.Where(p => p.Visible))
             {
-                var tab = new RadioButton { Appearance = Appearance.Button, AutoCheck = false, Text = page.Text, AutoSize = true, Name = page.Name, Tag = page, Margin = new Padding(2, 2, 0, 0) };
+                var tab = new RadioButton { Appearance = Appearance.Button, AutoCheck = false, Text = page.Text, AutoSize = true, MinimumSize = new Size(0, 24), Name = page.Name, Tag = page, Margin = new Padding(2, 2, 0, 0) };
                 tab.Click += (s, e) => { opened = !(minimized && opened && selectedPage == page); selectedPage = page; ShowPage(); };
                 tabs.Controls.Add(tab);
             }

@@ -156,6 +156,9 @@ namespace ValvoFen.Tests
                 Assert.Equal(new object[] { 880001, "deposit", 100m, 0m, 100m }, new[] { "JV_Num", "Description", "DepitAmount", "CreditAmount", "Balance" }.Select(f => op.GetRowCellValue(0, f)));
                 Assert.Equal(new object[] { 880002, "fees", 0m, 30m, 40m }, new[] { "JV_Num", "Description", "DepitAmount", "CreditAmount", "Balance" }.Select(f => op.GetRowCellValue(1, f)));
                 Assert.Equal(new DateTime(2025, 3, 2), op.GetRowCellValue(0, "PostedDate"));
+                Ui.Field<DateTimePicker>(uc, "fromDate").Value = new DateTime(2025, 3, 3); // after the deposit: its 100 opens the balance
+                Click(uc, "showBtn");
+                Assert.Equal(new object[] { 880002, 40m }, new[] { "JV_Num", "Balance" }.Select(f => op.GetRowCellValue(0, f)));
             });
         }
 

@@ -156,6 +156,16 @@ namespace ValvoFen.Tests
 
                 var jv = new DBClass().dataget("Select Comment, AddUser, Period, JV_Status, PostedUser From JV Where JV_Num = " + jvNum, "get").Rows[0].ItemArray;
                 Assert.Equal(new object[] { "Reservation Customer R1 / Guest R1 / Hotel R1", "admin", GeneralVarClass.Period, "Opened", "admin" }, jv);
+
+                // an Add without a contract / SPO fails and leaves the reservation before it as it was
+                var failed = Reservation("Hotel R1", 2);
+                F<TextBox>(failed, "roomRateTxt").Text = "90";
+                using (var boxes = new Boxes())
+                {
+                    Ui.Click(F<Control>(failed, "addResBtn"));
+                    Assert.Equal("SaveWay Error", boxes.Captions.Single());
+                }
+                Assert.Equal("150.00|1180.00|500.00", Get("Select CONVERT(nvarchar, room_Rate) + '|' + CONVERT(nvarchar, total_Amount) + '|' + CONVERT(nvarchar, paid) From TourReservationTbl Where guest_Name = 'Guest R1'"));
             });
         }
 

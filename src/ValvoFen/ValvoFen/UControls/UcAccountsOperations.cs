@@ -22,10 +22,13 @@ namespace ValvoFen.UControls
 
         private void showBtn_Click(object sender, EventArgs e)
         {
+            string account = Convert.ToString(accCombo.SelectedValue).Replace("'", "''");
             DataTable opDT = DBObject.dataget("Select JV.PostedDate, JV.JV_Num, JV_Details.Description, JV_Details.DepitAmount, JV_Details.CreditAmount, JV_Details.Curr, JV_Details.CurrValue, JV_Details.AmountEGP From JV inner join JV_Details On JV.JV_Num = JV_Details.JV_Num " +
-                                              "Where JV_Details.Acc_Code = '" + Convert.ToString(accCombo.SelectedValue).Replace("'", "''") + "' AND JV.PostedDate >= '" + fromDate.Value.ToShortDateString() + "' AND JV.PostedDate < '" + toDate.Value.AddDays(1).ToShortDateString() + "' Order By JV.PostedDate, JV.JV_Num", "get");
+                                              "Where JV_Details.Acc_Code = '" + account + "' AND JV.PostedDate >= '" + fromDate.Value.ToShortDateString() + "' AND JV.PostedDate < '" + toDate.Value.AddDays(1).ToShortDateString() + "' Order By JV.PostedDate, JV.JV_Num", "get");
             opDT.Columns.Add("Balance", typeof(decimal));
-            decimal balance = 0;
+            // the running balance starts from the account's posted balance before the From date
+            decimal balance = Convert.ToDecimal(DBObject.dataget("Select ISNULL(SUM(JV_Details.AmountEGP), 0) From JV inner join JV_Details On JV.JV_Num = JV_Details.JV_Num " +
+                                              "Where JV_Details.Acc_Code = '" + account + "' AND JV.PostedDate < '" + fromDate.Value.ToShortDateString() + "'", 0));
             foreach (DataRow row in opDT.Rows)
             {
                 balance += Convert.ToDecimal(row["AmountEGP"]);

@@ -33,6 +33,8 @@ namespace ValvoFen.UControlsHospital
         public HosInvoiceFrm(string user0, string caseNum0,string agency0,string insComp0)
         {
             InitializeComponent();
+            // Mono's grid deletes the selected row on the Delete key without raising UserDeletedRow: run the program's handler once the row is gone, as .NET's grid does.
+            dataGridView2.KeyDown += (s, e) => { if (e.KeyCode == Keys.Delete && dataGridView2.SelectedRows.Count > 0) { var row = dataGridView2.SelectedRows[0]; BeginInvoke(new Action(() => dataGridView2_UserDeletedRow(dataGridView2, new DataGridViewRowEventArgs(row)))); } };
             user = user0;
             caseNum = caseNum0;
             userNameLbl.Text = "Login User is : " + user;

@@ -33,12 +33,6 @@ namespace ValvoFen.Tests
         static void Focus(GridView view, string field, object value) =>
             view.FocusedRowHandle = Ui.Row(view, field, value);
 
-        // Selects a row of a list (CellEnter) and presses Delete on it (KeyDown).
-        static void PressDelete(DataGridView list, int row)
-        {
-            list.CurrentCell = list[2, row];
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { new KeyEventArgs(Keys.Delete) });
-        }
 
         static void Dates(UcEmpActivities uc, int from, int to)
         {
@@ -154,9 +148,9 @@ namespace ValvoFen.Tests
                     Assert.Equal(3, Scalar("Select COUNT(*) From Attendance_Tbl Where EmpID = " + id + " AND Status <> 'Vacation'"));
                     Assert.Equal("CL : HR-Act Omar|Main Save|Branch-A|120", Scalar("Select MAX(Exp_Details) + '|' + MAX(saveName) + '|' + MAX(Location) + '|' + CONVERT(nvarchar(20), CONVERT(int, SUM(amount))) From expenses Where Emp_ID = " + id));
 
-                    PressDelete(F<DataGridView>(uc, "penDataGridView"), 0);
+                    Ui.PressDelete(F<DataGridView>(uc, "penDataGridView"), 0);
                     Dates(uc, 1, 1);
-                    PressDelete(F<DataGridView>(uc, "vacDataGridView"), 0);
+                    Ui.PressDelete(F<DataGridView>(uc, "vacDataGridView"), 0);
                     Assert.Equal(0, F<DataGridView>(uc, "penDataGridView").Rows.Count);
                     Assert.Equal("4", F<TextBox>(uc, "holyDaysBalanceTxt").Text);
                     Assert.Equal(0m, Scalar("Select SUM(PenalityAmount) From Emp_Deductions_Tbl Where EmpID = " + id));
@@ -211,7 +205,7 @@ namespace ValvoFen.Tests
                     Ui.Click(F<Control>(uc, "absAddBtn"));
                     Assert.Contains("Was Vacation But changed to be Absent", boxes.All);
                     Assert.Equal(0, Scalar("Select COUNT(*) From Attendance_Tbl Where EmpID = " + id + " AND Status = 'Vacation'"));
-                    PressDelete(F<DataGridView>(uc, "absDataGridView"), 0);
+                    Ui.PressDelete(F<DataGridView>(uc, "absDataGridView"), 0);
                     Assert.Equal(0, Scalar("Select COUNT(*) From Emp_Deductions_Tbl Where EmpID = " + id));
                     Assert.Equal(0, Scalar("Select COUNT(*) From Attendance_Tbl Where EmpID = " + id + " AND RefNo <> 0"));
                 }
@@ -235,9 +229,9 @@ namespace ValvoFen.Tests
                     F<TextBox>(uc, "clAmTxt").Text = "20";
                     Ui.Click(F<Control>(uc, "clAddBtn"));
                     var list = F<DataGridView>(uc, "clDataGridView");
-                    PressDelete(list, 0);
+                    Ui.PressDelete(list, 0);
                     Assert.Equal("Not the same date", boxes.Captions[1]);
-                    PressDelete(list, 1);
+                    Ui.PressDelete(list, 1);
                     Assert.Equal(30m, Scalar("Select SUM(CLAmount) From Emp_Deductions_Tbl Where EmpID = " + id));
                     Assert.Equal(1, list.Rows.Count);
                     uc.ParentForm.Dispose();

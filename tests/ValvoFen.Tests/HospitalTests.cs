@@ -22,7 +22,7 @@ namespace ValvoFen.Tests
         static T F<T>(object owner, string name) => Ui.Field<T>(owner, name);
         static void Set(object owner, string name, string text) => F<Control>(owner, name).Text = text;
         static void Click(object owner, string name) => Ui.Click(F<Control>(owner, name));
-        // What a person's click, double-click or Delete key raises on a grid (Mono's DataGridView raises no UserDeletingRow/UserDeletedRow on Delete).
+        // What a person's click, double-click or key raises on a grid.
         static void Raise(Control grid, string method, object args) =>
             grid.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new[] { args });
         static DataGridView Inner(object owner, string gridControl) => F<Control>(owner, gridControl).Controls.OfType<DataGridView>().First();
@@ -231,8 +231,9 @@ namespace ValvoFen.Tests
                     Assert.Equal(1, Scalar("Select COUNT(*) From Treatments Where CaseNo = 'HR-140' And Details = 'Syrup HR-140' And Qty = 3 And Cost = 12.5 And type = 'Med' And Doctor = 'Dr HR-140' And Done = 'False'"));
                     Assert.Equal(1, Scalar("Select COUNT(*) From Treatments Where CaseNo = 'HR-140' And Details = 'CBC HR-140' And Qty = 1 And Cost = 40 And type = 'Lab'"));
 
-                    Raise(treats, "OnUserDeletingRow", new DataGridViewRowCancelEventArgs(treats.Rows[1]));
+                    Ui.PressDelete(treats, 1);
                     Assert.Equal("Deleted", boxes.All);
+                    Assert.Equal(1, treats.Rows.Count);
                     Assert.Equal("Syrup HR-140", Scalar("Select Details From Treatments Where CaseNo = 'HR-140'"));
                 }
             });
@@ -312,8 +313,9 @@ namespace ValvoFen.Tests
                     var lines = F<DataGridView>(inv, "dataGridView2");
                     int b = lines.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["ItemName"].Value == "B").Index;
                     Raise(lines, "OnCellClick", new DataGridViewCellEventArgs(1, b));
-                    Raise(lines, "OnUserDeletedRow", new DataGridViewRowEventArgs(lines.Rows[b]));
+                    Ui.PressDelete(lines, b);
                     Assert.Equal("Are are sure about Deleting this Row?", boxes.All);
+                    Assert.Equal(2, lines.Rows.Count);
                     Assert.Equal(0, Scalar("Select COUNT(*) From CaseInvoice Where CaseNo = 'HI-220' And ItemName = 'B'"));
                     Assert.Equal(40m, decimal.Parse(F<Control>(inv, "totalLbl").Text));
 
@@ -392,8 +394,10 @@ namespace ValvoFen.Tests
                     F<ComboBox>(inv, "currCombo").SelectedItem = "$";
                     Click(inv, "clearInvBtn");
                     Click(inv, "closeCaseBtn");
-                    Assert.Equal("Fill Item & Cost Fields | No permission | No permission | No permission | No permission | You have no permission to clear invoices | You have no permission to close invoices", boxes.All);
+                    Ui.PressDelete(F<DataGridView>(inv, "dataGridView2"), 0);
+                    Assert.Equal("Fill Item & Cost Fields | No permission | No permission | No permission | No permission | You have no permission to clear invoices | You have no permission to close invoices | No permission", boxes.All);
                     Assert.Equal(1, Scalar("Select COUNT(*) From CaseInvoice Where CaseNo = 'HI-240' And curr = 'LE'"));
+                    Assert.Equal(1, F<DataGridView>(inv, "dataGridView2").Rows.Count);
                 }
             });
         }

@@ -50,6 +50,14 @@ namespace ValvoFen.Tests
         public static int Row(DevExpress.XtraGrid.Views.Grid.GridView view, string field, object value) =>
             System.Linq.Enumerable.First(System.Linq.Enumerable.Range(0, view.RowCount), i => Equals(view.GetRowCellValue(i, field), value));
 
+        // Selects a row of a grid (CellEnter) and presses Delete on it (KeyDown, then what the key sets going).
+        public static void PressDelete(DataGridView grid, int row)
+        {
+            grid.CurrentCell = grid[System.Linq.Enumerable.First(System.Linq.Enumerable.Cast<DataGridViewColumn>(grid.Columns), c => c.Visible).Index, row];
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) });
+            Pump();
+        }
+
         public static void Click(Control button) => button.GetType().GetMethod("PerformClick").Invoke(button, null);
 
         public static T Field<T>(object owner, string name) =>

@@ -44,6 +44,8 @@ namespace ValvoFen.UControlsHospital
         public UcHosReception()
         {
             InitializeComponent();
+            // Mono's grid deletes the selected rows on the Delete key without raising UserDeletingRow: run the program's handler first, as .NET's grid does.
+            dataGridView3.KeyDown += (s, e) => { if (e.KeyCode == Keys.Delete) foreach (DataGridViewRow row in dataGridView3.SelectedRows) dataGridView3_UserDeletingRow(dataGridView3, new DataGridViewRowCancelEventArgs(row)); };
         }
         private void UcHosReception_Load(object sender, EventArgs e)
         {

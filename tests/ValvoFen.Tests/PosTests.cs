@@ -80,6 +80,15 @@ namespace ValvoFen.Tests
             return uc;
         }
 
+        // The Sheft Report as the main window opens it.
+        static ClosingSheftFrm Sheft()
+        {
+            var frm = new ClosingSheftFrm(null, "Show");
+            frm.Show();
+            Ui.Pump();
+            return frm;
+        }
+
         static string Jv(string tag) => Convert.ToString(Sql("Select MAX(JV_Num) From JV_Customers Where Customer_Name = 'Room " + tag + "'"));
 
         [Fact]
@@ -231,10 +240,8 @@ namespace ValvoFen.Tests
             {
                 Shop("SH1");
                 Sell("SH1", "2");
-                using (var frm = new ClosingSheftFrm(null, "Show"))
+                using (var frm = Sheft())
                 {
-                    frm.Show();
-                    Ui.Pump();
                     var view = F<GridView>(frm, "gridViewSheft");
                     Assert.Equal("Save SH1|0|200.000000", Cells(view, Row(view, "MonySave", "Save SH1"), "MonySave", "Sheft", "Amount"));
                     Assert.Equal(Enumerable.Range(0, view.RowCount).Sum(i => Convert.ToDecimal(view.GetRowCellValue(i, "Amount"))), Convert.ToDecimal(F<TextBox>(frm, "totalTxt").Text));
@@ -259,10 +266,8 @@ namespace ValvoFen.Tests
                     Sql("Insert into JV_Customers (JV_Num, Customer_Name, Sheft, PostedDate) Values (-" + (200 + i) + ", 'SH2', " + v[0] + ", " + v[1] + ")");
                     Sql("Insert into JV_CST_Details (JV_Num, Acc_Code, DepitAmount, CreditAmount) Values (-" + (200 + i) + ", " + v[2] + ", " + v[3] + ", " + v[4] + ")");
                 }
-                using (var frm = new ClosingSheftFrm(null, "Show"))
+                using (var frm = Sheft())
                 {
-                    frm.Show();
-                    Ui.Pump();
                     var view = F<GridView>(frm, "gridViewSheft");
                     Assert.Equal("Save SH2|1|50.000000 Save SH2|2|20.000000", string.Join(" ", Enumerable.Range(0, view.RowCount).Select(i => Cells(view, i, "MonySave", "Sheft", "Amount"))));
                     Assert.Equal(70m, Convert.ToDecimal(F<TextBox>(frm, "totalTxt").Text));
@@ -307,10 +312,8 @@ namespace ValvoFen.Tests
                 Assert.Equal(-1, Row(view, "Exp_Item", "Old EX1"));
                 var pays = F<GridView>(Shown(new UcDailyReport()), "gridView1");
                 Assert.Equal("Airport EX1|-25.50|-25.50|Save EX1|Expenses|3", Cells(pays, Row(pays, "Contact", "Taxi EX1"), "Item", "Price", "Total", "MonySave", "DepName", "DepNo"));
-                using (var frm = new ClosingSheftFrm(null, "Show"))
+                using (var frm = Sheft())
                 {
-                    frm.Show();
-                    Ui.Pump();
                     var sheft = F<GridView>(frm, "gridViewSheft");
                     Assert.Equal(174.5m, Convert.ToDecimal(sheft.GetRowCellValue(Row(sheft, "MonySave", "Save EX1"), "Amount")));
                 }

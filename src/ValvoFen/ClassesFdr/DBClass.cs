@@ -39,11 +39,12 @@ namespace ValvoFen.ClassesFdr
             }
         }
 
-        public string dataget(string qry, int x = 0)
+        public string dataget(string qry, int x = 0, params SqlParameter[] prms)
         {
             try
             {
                 SqlDataAdapter da = new SqlDataAdapter(qry, this.sqlConn);
+                da.SelectCommand.Parameters.AddRange(prms);
                 DataTable dt = new DataTable();
                 da.Fill(dt);
                 var x1 = dt.Rows[0][x].ToString();
@@ -56,9 +57,10 @@ namespace ValvoFen.ClassesFdr
             }
 
         }
-        public DataTable dataget(string qry1, string state)
+        public DataTable dataget(string qry1, string state, params SqlParameter[] prms)
         {
             SqlDataAdapter da = new SqlDataAdapter(qry1, this.sqlConn);
+            da.SelectCommand.Parameters.AddRange(prms);
             if (state == "get")
             {
                 DataTable dt = new DataTable();
@@ -92,11 +94,12 @@ namespace ValvoFen.ClassesFdr
             }
 
         }
-        public void saveway(string qry1, string qry2, int y = 0)
+        public void saveway(string qry1, string qry2, int y = 0, params SqlParameter[] prms)
         {
             SqlCommand sqlCom = new SqlCommand();
             sqlCom.Connection = sqlConn;
             sqlCom.CommandText = qry1;
+            sqlCom.Parameters.AddRange(prms);
             try
             {
 

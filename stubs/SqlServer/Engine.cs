@@ -66,7 +66,7 @@ sealed class Session : IDisposable
 {
     public string DbName; string dbPath; SqliteConnection conn; Catalog cat;
     readonly string initialDb;
-    bool fmtOnly, browse, nocount;
+    bool fmtOnly, browse, nocount, xactAbort;
     public string LastStatement;
     public Func<bool> Cancelled = () => false;
 
@@ -91,10 +91,13 @@ sealed class Session : IDisposable
     /// <summary>Connection reset by the client's pool: options back to their defaults.</summary>
     public void Reset()
     {
-        fmtOnly = browse = nocount = false;
+        fmtOnly = browse = nocount = xactAbort = false;
         if (!conn.AutoCommit()) Exec("ROLLBACK");
         if (!string.Equals(DbName, initialDb, StringComparison.OrdinalIgnoreCase)) UseDb(initialDb);
     }
+
+    /// <summary>A statement failed: under SET XACT_ABORT ON the open transaction is rolled back.</summary>
+    public void Failed() { if (xactAbort && !conn.AutoCommit()) Exec("ROLLBACK"); }
 
     void Exec(string sql) { using var c = conn.CreateCommand(); c.CommandText = sql; c.ExecuteNonQuery(); }
 
@@ -189,6 +192,7 @@ sealed class Session : IDisposable
                 if (s.Opt == "FMTONLY") fmtOnly = s.On;
                 else if (s.Opt == "NO_BROWSETABLE") browse = s.On;
                 else if (s.Opt == "NOCOUNT") nocount = s.On;
+                else if (s.Opt == "XACT_ABORT") xactAbort = s.On;
                 return;
             case SK.If:
             {

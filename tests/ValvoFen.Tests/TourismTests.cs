@@ -1,6 +1,8 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -157,7 +159,7 @@ namespace ValvoFen.Tests
                 var jv = new DBClass().dataget("Select Comment, AddUser, Period, JV_Status, PostedUser From JV Where JV_Num = " + jvNum, "get").Rows[0].ItemArray;
                 Assert.Equal(new object[] { "Reservation Customer R1 / Guest R1 / Hotel R1", "admin", GeneralVarClass.Period, "Opened", "admin" }, jv);
 
-                // an Add without a contract / SPO fails and leaves the reservation before it as it was
+                // an Add without a contract / SPO fails, writes no JV header and leaves the reservation before it as it was
                 var failed = Reservation("Hotel R1", 2);
                 F<TextBox>(failed, "roomRateTxt").Text = "90";
                 using (var boxes = new Boxes())
@@ -165,7 +167,29 @@ namespace ValvoFen.Tests
                     Ui.Click(F<Control>(failed, "addResBtn"));
                     Assert.Equal("SaveWay Error", boxes.Captions.Single());
                 }
+                Assert.Equal(jvNum.ToString(), Get("Select MAX(JV_Num) From JV"));
                 Assert.Equal("150.00|1180.00|500.00", Get("Select CONVERT(nvarchar, room_Rate) + '|' + CONVERT(nvarchar, total_Amount) + '|' + CONVERT(nvarchar, paid) From TourReservationTbl Where guest_Name = 'Guest R1'"));
+
+                // on a machine with German settings (day.month.year, decimal comma) the contract is found and the dates and amounts stored as typed
+                var culture = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                try
+                {
+                    using (var boxes = new Boxes())
+                    {
+                        var de = Reservation("Hotel R1", 2);
+                        DoubleClickRow(de, "Cont", "SPO_ID", int.Parse(spo));
+                        Pick(de, "roomTypeCombo", "DBL");
+                        F<TextBox>(de, "guestNameTxt").Text = "Guest R1 de";
+                        F<DateTimePicker>(de, "DODTxt").Value = DateTime.Today.AddDays(5);
+                        F<TextBox>(de, "discountPRTGTxt").Text = "2,5";
+                        Ui.Click(F<Control>(de, "addResBtn"));
+                        Assert.Equal("", boxes.All);
+                    }
+                }
+                finally { Thread.CurrentThread.CurrentCulture = culture; }
+                row = new DBClass().dataget("Select * From TourReservationTbl Where guest_Name = 'Guest R1 de'", "get").Rows.Cast<System.Data.DataRow>().Single();
+                Assert.Equal(new object[] { DateTime.Today.AddDays(2), DateTime.Today.AddDays(5), 150m, 2.5m, 570m }, new[] { "arrival_Date", "departure_Date", "room_Rate", "discount_PRTG", "total_Amount" }.Select(c => row[c]));
             });
         }
 

@@ -853,12 +853,12 @@ namespace ValvoFen.UControlsInventory
                 cashInsertQry = "insert into Invoices_suppliers (sysInvNo, taxInvNo, supplier, amount, invoice_date, invoice_comment, paid, old_palance, Tax, CIPTax, discount, due_Date, AddUser, saveName, period, currency, currencyRate) values (" + invID + " , 0 , '" + SqlText(supNameTxt.Text) + "', " + Convert.ToDecimal(totalTaxtxt.Text) + " , '" + invDateTxt.Value.ToString() + "' , 'Cash of Invoice : " + SqlText(sysInvNoTxt.Text) + "' , 'True' , " + oldBalanceAmount.ToString() + " , 'NoTax' , 0 , 0 , '" + dueDate.ToString() + "' , '" + SqlText(GeneralVarClass.userName) + "' , '" + SqlText(monyStoreCombo.Text) + "' , '" + SqlText(GeneralVarClass.Period) + "' , '" + SqlText(currCombo.Text) + "' , " + currCombo.SelectedValue?.ToString() + ")";
                 DBObject.saveway(cashInsertQry, "", 0);
             }
-            else if (Convert.ToDecimal(payAmountTxt.Text) > 0m)
+            else if (checkNumeric(payAmountTxt.Text) > 0m)
             {
                 cashInsertQry = "insert into Invoices_suppliers (sysInvNo, taxInvNo, supplier, amount, invoice_date, invoice_comment, paid, old_palance, Tax, CIPTax, discount, due_Date, AddUser, saveName, period, currency, currencyRate) values (" + invID + " , 0 , '" + SqlText(supNameTxt.Text) + "', " + Convert.ToDecimal(payAmountTxt.Text) + " , '" + invDateTxt.Value.ToString() + "' , 'Payment from Invoice : " + SqlText(sysInvNoTxt.Text) + "' , 'True' , " + oldBalanceAmount.ToString() + " , '' , 0 , 0 , '" + dueDate.ToString() + "' , '" + SqlText(GeneralVarClass.userName) + "' , '" + SqlText(monyStoreCombo.Text) + "' , '" + SqlText(GeneralVarClass.Period) + "' , '" + SqlText(currCombo.Text) + "' , " + currCombo.SelectedValue?.ToString() + ")";
                 DBObject.saveway(cashInsertQry, "", 0);
             }
-            DBObject.saveway("Update Suppliers Set remain = " + (Convert.ToDecimal(totalTaxtxt.Text) + oldBalanceAmount - Convert.ToDecimal(payAmountTxt.Text)).ToString() + " Where supplier_name = '" + SqlText(supNameTxt.Text) + "'", "", 0);
+            DBObject.saveway("Update Suppliers Set remain = " + (Convert.ToDecimal(totalTaxtxt.Text) + oldBalanceAmount - checkNumeric(payAmountTxt.Text)).ToString() + " Where supplier_name = '" + SqlText(supNameTxt.Text) + "'", "", 0);
             dsOfInv.Tables["DataTableOfInv2"].Rows.Clear();
             dsOfInv.Tables["DataTableOfInv2"].AcceptChanges();
             gridControlInvoice.DataSource = dsOfInv.Tables["DataTableOfInv2"];

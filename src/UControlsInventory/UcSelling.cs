@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using ValvoFen.DataSetsFdr;
 using ValvoFen.ClassesFdr;
@@ -238,7 +239,7 @@ namespace ValvoFen.UControlsInventory
         {
             if (taxChBox.Checked)
             {
-                if ((DBObject.dataget("select * from Invoices_customers Where taxInvNo = " + taxInvNoTxt.Text, 0)) != null)
+                if ((DBObject.dataget("select * from Invoices_customers Where taxInvNo = @TaxInvNo", 0, new SqlParameter("@TaxInvNo", checkNumeric(taxInvNoTxt.Text)))) != null)
                 {
                     MessageBox.Show("رقم الفاتورة استخدم من قبل");
                     taxInvNoTxt.Text = taxInvID.ToString();
@@ -287,7 +288,7 @@ namespace ValvoFen.UControlsInventory
                 if (gridViewInvoice.GetRowCellValue(i, "Item_Code").ToString() == itemCodeTxt.Text && gridViewInvoice.GetRowCellValue(i, "Store_").ToString() == stockPlaceCombo.Text
                     && gridViewInvoice.GetRowCellValue(i, "Serial_").ToString() == itemSerialTxt.Text)
                 {
-                    outQtyBill = outQtyBill + Convert.ToDecimal(gridViewInvoice.GetRowCellValue(i, "Pack_QTY"));
+                    outQtyBill = outQtyBill + Convert.ToDecimal(gridViewInvoice.GetRowCellValue(i, "Pack_QTY")) * Convert.ToDecimal(gridViewInvoice.GetRowCellValue(i, "Pack_Factor"));
                 }
             }
             return Math.Round(outQtyBill,2);
@@ -335,9 +336,9 @@ namespace ValvoFen.UControlsInventory
                     remainQty = remainQty - Convert.ToDecimal(basicDt.Rows[ind - 1][2]);
                 }
                 while (remainQty > 0);
-                availableQty = Convert.ToInt32(basicDt.Rows[ind-1][2]) + remainQty;
+                availableQty = Convert.ToDecimal(basicDt.Rows[ind-1][2]) + remainQty;
 
-                if (availableQty >= outQtyObj)
+                if (availableQty >= outQtyObj * packageFactor)
                 {
                     basic = Convert.ToDecimal(basicDt.Rows[ind - 1][3]) * packageFactor;
                 }
@@ -361,7 +362,7 @@ namespace ValvoFen.UControlsInventory
                         sellAmount = sellAmount + basic * outqty1;
                     }
                     while (sellQty > 0);
-                    basic = sellAmount / outQtyObj * packageFactor;
+                    basic = sellAmount / outQtyObj;
                 }
                 basic = Math.Round(basic, 2) * Convert.ToInt16(basicCalcRatio);
             }
@@ -637,8 +638,7 @@ namespace ValvoFen.UControlsInventory
                 clintPriceLbl.Text = PackageInfo.Rows[0][2].ToString();
                 packageID = PackageInfo.Rows[0][3].ToString();
                 packageFactor = Convert.ToInt16(packCombo.SelectedValue);
-                onHandLbl.Text = Math.Round(Convert.ToDecimal(sumOnHand / packageFactor), 2).ToString();
-                avPriceLbl.Text = Math.Round(Convert.ToDecimal(basic*packageFactor), 2).ToString();
+                showOnHand_Serial(packageFactor);
                 GetDefaultOutPrice();
             }
             catch
@@ -750,7 +750,7 @@ namespace ValvoFen.UControlsInventory
         {
             if (( itemCodeTxt.Text != "" ) && ( itemNameTxt.Text != "" ) && ( Convert.ToDecimal( outQtyTxt.Text )!=0 ))
             {
-                if (Convert.ToDecimal(outQtyTxt.Text) <= Convert.ToDecimal(onHandLbl.Text))
+                if (Convert.ToDecimal(outQtyTxt.Text) <= checkNumeric(onHandLbl.Text))
                 {
                     dsOfInv.Tables["DataTableOfInv"].Rows.Add(
                      new object[] { itemCodeTxt.Text, itemNameTxt.Text, packCombo.Text, outQtyTxt.Text, outPriceTxt.Text, stockPlaceCombo.Text
@@ -763,7 +763,7 @@ namespace ValvoFen.UControlsInventory
                     outQtyTxt.Text = "1";
                     outPriceTxt.Text = basicPriceLbl.Text = dealerPriceLbl.Text = clintPriceLbl.Text = onHandLbl.Text = avPriceLbl.Text = "0.00";
                 }
-                else if (Convert.ToDecimal(onHandLbl.Text) <= 0)
+                else if (checkNumeric(onHandLbl.Text) <= 0)
                 {
                     MessageBox.Show("Not valid selling");
                 }
@@ -857,8 +857,8 @@ namespace ValvoFen.UControlsInventory
                     }
                     if (fillSameInvoice == 0)
                     {
-                        newInvQry = "insert into Invoices_customers (sysInvNo, taxInvNo, customer, amount, invoice_date, invoice_comment, paid, old_palance, Tax, CIPTax, discount, due_Date, AddUser, period) values (" + invID.ToString() + " , " + taxInvNoTxt.Text + " , '" + SqlText(cstNameTxt.Text) + "', 0 , '" + invDateTxt.Value.ToString() + "' , '" + SqlText(invCommentTxt.Text) + "' , '" + cashIndecation + "' , " + oldBalanceAmount.ToString() + " , '" + taxIndecation + "' , " + CIPTax.ToString() + " , " + Convert.ToDecimal(discontPrgTxt.Text).ToString() + " , '" + dueDate.ToString() + "' , '" + GeneralVarClass.userName + "' , '" + GeneralVarClass.Period + "')";
-                        DBObject.saveway(newInvQry, "", 0);
+                        newInvQry = "insert into Invoices_customers (sysInvNo, taxInvNo, customer, amount, invoice_date, invoice_comment, paid, old_palance, Tax, CIPTax, discount, due_Date, AddUser, period) values (" + invID.ToString() + " , @TaxInvNo , '" + SqlText(cstNameTxt.Text) + "', 0 , '" + invDateTxt.Value.ToString() + "' , '" + SqlText(invCommentTxt.Text) + "' , '" + cashIndecation + "' , " + oldBalanceAmount.ToString() + " , '" + taxIndecation + "' , " + CIPTax.ToString() + " , " + Convert.ToDecimal(discontPrgTxt.Text).ToString() + " , '" + dueDate.ToString() + "' , '" + GeneralVarClass.userName + "' , '" + GeneralVarClass.Period + "')";
+                        DBObject.saveway(newInvQry, "", 0, new SqlParameter("@TaxInvNo", checkNumeric(taxInvNoTxt.Text)));
                     }
                     for (int x = 0; x <= dsOfInv.Tables["DataTableOfInv"].Rows.Count - 1; x++)
                     {
@@ -915,7 +915,7 @@ namespace ValvoFen.UControlsInventory
                     }
                     else
                     {
-                        if (Convert.ToDecimal(payAmountTxt.Text) > 0)
+                        if (checkNumeric(payAmountTxt.Text) > 0)
                         {
                             cashInsertQry = "insert into Invoices_customers (sysInvNo, taxInvNo, customer, amount, invoice_date, invoice_comment, paid, old_palance, Tax, CIPTax, discount, due_Date, AddUser, saveName, period, currency, currencyRate) values (" + invID.ToString() + " , 0 , '" + SqlText(cstNameTxt.Text) + "', " + Convert.ToDecimal(payAmountTxt.Text).ToString() + " , '" + invDateTxt.Value.ToString() + "' , 'Payment from Invoice : " + sysInvNoTxt.Text + "' , 'True' , " + oldBalanceAmount.ToString() + " , '' , 0 , 0 , '" + dueDate.ToString() + "' , '" + GeneralVarClass.userName + "' , '" + SqlText(monyStoreCombo.Text) + "' , '" + GeneralVarClass.Period + "' , '" + SqlText(currCombo.Text) + "' , " + currCombo.SelectedValue + ")";
                             DBObject.saveway(cashInsertQry, "", 0);
@@ -923,7 +923,7 @@ namespace ValvoFen.UControlsInventory
                     }
 
                     //Update Customer Reamin Balance with new values 
-                    DBObject.saveway("Update Customers Set remain = " + (Convert.ToDecimal(totalTaxtxt.Text) + oldBalanceAmount - Convert.ToDecimal(payAmountTxt.Text)).ToString() + " Where customer_name = '" + SqlText(cstNameTxt.Text) + "'", "", 0);
+                    DBObject.saveway("Update Customers Set remain = " + (Convert.ToDecimal(totalTaxtxt.Text) + oldBalanceAmount - checkNumeric(payAmountTxt.Text)).ToString() + " Where customer_name = '" + SqlText(cstNameTxt.Text) + "'", "", 0);
                     PrintInvoice();
 
                     dsOfInv.Tables["DataTableOfInv"].Rows.Clear();

@@ -390,6 +390,12 @@ namespace ValvoFen.Tests
             {
                 Customer("Rule-CST-1");
                 Item("RULE-S1", 20);
+                Item("RULE-S2", 20);
+                Scalar("Update Items_Packages Set Package_Serial = 3 - Package_Serial Where Item_Code = 'RULE-S2'"); // the box of 10 is its default
+                Item("RULE-S3", 5);
+                Scalar("Update Items_Packages Set NumOfDefault = 0 Where Item_Code = 'RULE-S3'"); // no stock can be shown
+                Item("RULE-S4", 20);
+                Scalar("Insert into in_movements (invoice_id, item_no, IN_Package, Pack_Factor, Pack_QTY, Pack_Price, Stock_Place) Values (-1, 'RULE-S4', 'Piece', 1, 10, 20, 'Main Store')");
                 var uc = Selling("Rule-CST-1", "RULE-S1", "25");
                 using (var boxes = new Boxes()) { Click(uc, "saveInvBtn"); Click(uc, "addToInvBtn"); Assert.Equal("Empty Invoice | It's only 20.00 pieces valid for sale", boxes.All); }
                 Assert.Equal(20m, N(uc, "outQtyTxt"));
@@ -404,6 +410,20 @@ namespace ValvoFen.Tests
                 using (var boxes = new Boxes()) { lines.SetFocusedRowCellValue("Pack_QTY", "5"); Assert.Equal("More Than Stock", boxes.All); }
                 Assert.Equal(2m, Convert.ToDecimal(lines.GetRowCellValue(0, "Pack_QTY")));
                 Assert.Equal(220m, N(uc, "itemsAmTxt"));
+                Find(uc, "gridViewItems", "RULE-S1");
+                Assert.Equal(0m, N(uc, "onHandLbl")); // the 2 boxes on the invoice are its 20 pieces
+
+                Find(uc, "gridViewItems", "RULE-S2");
+                Assert.Equal(new[] { 2m, 100m }, new[] { N(uc, "onHandLbl"), N(uc, "avPriceLbl") });
+                F<ComboBox>(uc, "packCombo").Text = "Piece";
+                Assert.Equal(new[] { 20m, 10m }, new[] { N(uc, "onHandLbl"), N(uc, "avPriceLbl") });
+                Find(uc, "gridViewItems", "RULE-S4");
+                Assert.Equal(new[] { 30m, 13.33m }, new[] { N(uc, "onHandLbl"), N(uc, "avPriceLbl") }); // 20 pieces at 10 and 10 at 20
+                F<ComboBox>(uc, "packCombo").Text = "Box";
+                Assert.Equal(new[] { 3m, 133.33m }, new[] { N(uc, "onHandLbl"), N(uc, "avPriceLbl") });
+                Find(uc, "gridViewItems", "RULE-S3");
+                Set(uc, "outQtyTxt", "1");
+                using (var boxes = new Boxes()) { Click(uc, "addToInvBtn"); Assert.Equal("Not valid selling", boxes.All); }
                 CloseForms();
             });
         }
@@ -419,6 +439,12 @@ namespace ValvoFen.Tests
                 var uc = Selling("Tax-CST-1", "TAX-1", "25");
                 Assert.Equal(15m, N(uc, "outPriceTxt"));
                 F<CheckBox>(uc, "taxChBox").Checked = true;
+                var taxNo = F<TextBox>(uc, "taxInvNoTxt");
+                string next = taxNo.Text;
+                taxNo.Focus();
+                taxNo.Text = ""; // cleared and left: number 0 is used, the next number comes back
+                using (var boxes = new Boxes()) { F<Control>(uc, "outQtyTxt").Focus(); Ui.Pump(); Assert.Equal("رقم الفاتورة استخدم من قبل", boxes.All); }
+                Assert.Equal(next, taxNo.Text);
                 Click(uc, "addToInvBtn");
                 Assert.Equal(423.75m, N(uc, "totalTaxtxt"));
                 Assert.Equal(423.75m, N(uc, "payAmountTxt"));
@@ -485,7 +511,13 @@ namespace ValvoFen.Tests
                 Set(uc, "payAmountTxt", "500");
                 Save(uc);
                 Assert.Equal(1308m, Dec("Select remain From Suppliers Where supplier_name = 'TaxP-SUP-1'"));
-                Assert.Equal(1308m, N(Receiving("TaxP-SUP-1", "TAXP-1", "1", "1"), "balanceLbl"));
+                var more = Receiving("TaxP-SUP-1", "TAXP-1", "1", "1");
+                Assert.Equal(1308m, N(more, "balanceLbl"));
+                Click(more, "addToInvBtn");
+                decimal total = N(more, "totalTaxtxt");
+                Set(more, "payAmountTxt", ""); // nothing paid
+                Save(more);
+                Assert.Equal(1308m + total, Dec("Select remain From Suppliers Where supplier_name = 'TaxP-SUP-1'"));
                 CloseForms();
             });
         }
@@ -506,7 +538,13 @@ namespace ValvoFen.Tests
                 Set(uc, "payAmountTxt", "500");
                 Save(uc);
                 Assert.Equal(574.85m, Dec("Select remain From Customers Where customer_name = 'Dlr-CST-1'"));
-                Assert.Equal(574.85m, N(Selling("Dlr-CST-1", "DLR-1", "1"), "balanceLbl"));
+                var more = Selling("Dlr-CST-1", "DLR-1", "1");
+                Assert.Equal(574.85m, N(more, "balanceLbl"));
+                Click(more, "addToInvBtn");
+                decimal total = N(more, "totalTaxtxt");
+                Set(more, "payAmountTxt", ""); // nothing paid
+                Save(more);
+                Assert.Equal(574.85m + total, Dec("Select remain From Customers Where customer_name = 'Dlr-CST-1'"));
                 Assert.Equal(0L, Convert.ToInt64(Scalar("Select COUNT(*) From SellingStock Where item_code = '99999'"))); // the list the selling page offers
                 CloseForms();
             });

@@ -1,6 +1,7 @@
 using ValvoFen.ClassesFdr;
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace ValvoFen.UControlsInventory
@@ -97,7 +98,7 @@ namespace ValvoFen.UControlsInventory
             }
             else { packageSerialOut = "Product_Packages.Package_Name"; packageSerialIn = "Product_Packages.Package_Name"; }
             Qry = "SELECT JV_Customers.JV_Num AS [InvNo], Customers.customer_name As [Contact], " +
-                "Products.item_name AS [Item], Product_Packages.Package_Name AS [Package], JV_CST_Details.Pack_QTY As [QTY], " +
+                "Products.item_name AS [Item], " + packageSerialOut + " AS [Package], JV_CST_Details.Pack_QTY As [QTY], " +
                 "(CONVERT([decimal](14,2),([Pack_Price]*[Pack_QTY])*(((100)-[dis])/(100)))*(([dep_ind]-[cred_ind]) * -1)) AS [Price], ((AmountEGP + Tax_Value - CIP_Value + Service_Amount) * -1) AS " +
                 "[Total], JV_Customers.PostedDate AS " +
                 "[date], JV_CST_Details.Stock_Place AS [StockPlace], JV_Customers.AddUser, JV_Customers.Sheft, " +
@@ -105,9 +106,9 @@ namespace ValvoFen.UControlsInventory
                 "Products inner join Product_Packages ON Products.item_code = Product_Packages.Item_Code) INNER JOIN " +
                 "((Customers INNER JOIN JV_Customers ON Customers.customer_name = JV_Customers.Customer_Name) INNER JOIN " +
                 "JV_CST_Details ON JV_Customers.JV_Num = JV_CST_Details.JV_Num) ON Product_Packages.Pack_ID = " +
-                "JV_CST_Details.Prod_Pack_ID WHERE (Products.item_name != 'None' AND (JV_Customers.PostedDate)>= '" + Convert.ToDateTime(fromTxt.Text) + "' " +
-                " And (JV_Customers.PostedDate)<= '" + Convert.ToDateTime(toTxt.Text) + "' AND (JV_CST_Details.Pack_QTY != 0) " + ifAllDepQry + ifAllShopsQryOut + extraQry1 + ")";
-            dt_Items = DBObject.dataget(Qry, "get");
+                "JV_CST_Details.Prod_Pack_ID WHERE (Products.item_name != 'None' AND (JV_Customers.PostedDate)>= @From " +
+                " And (JV_Customers.PostedDate)<= @To AND (JV_CST_Details.Pack_QTY != 0) " + ifAllDepQry + ifAllShopsQryOut + extraQry1 + ")";
+            dt_Items = DBObject.dataget(Qry, "get", new SqlParameter("@From", Convert.ToDateTime(fromTxt.Text)), new SqlParameter("@To", Convert.ToDateTime(toTxt.Text)));
 
             int rowIndex = -1;
             for (int i = 0; i <= dt_Items.Rows.Count - 1; i++)
@@ -132,16 +133,16 @@ namespace ValvoFen.UControlsInventory
             progressBar1.PerformStep();
 
             Qry = "SELECT JV_Suppliers.JV_Num AS [InvNo], Suppliers.supplier_name As [Contact], " +
-                  "Products.item_name AS [Item], Product_Packages.Package_Name AS [Package], JV_Sup_Details.Pack_QTY As [QTY], " +
+                  "Products.item_name AS [Item], " + packageSerialIn + " AS [Package], JV_Sup_Details.Pack_QTY As [QTY], " +
                   "(CONVERT([decimal](14,2),([Pack_Price]*[Pack_QTY])*(((100)-[dis])/(100)))*(([dep_ind]-[cred_ind])))AS " +
                   "[Price], ((AmountEGP + Tax_Value - CIP_Value)) AS [Total], JV_Suppliers.PostedDate AS[date], JV_Sup_Details.Stock_Place AS" +
                   "[StockPlace], JV_Suppliers.AddUser, JV_Suppliers.JV_Num, JV_Sup_Details.Curr, JV_Sup_Details.CurrValue FROM (" +
                   "Products inner join Product_Packages ON Products.item_code = Product_Packages.Item_Code) INNER JOIN " +
                   "((Suppliers INNER JOIN JV_Suppliers ON Suppliers.supplier_name = JV_Suppliers.Supplier_Name) INNER JOIN" +
                   " JV_Sup_Details ON JV_Suppliers.JV_Num = JV_Sup_Details.JV_Num) ON Product_Packages.Pack_ID = JV_Sup_Details.Prod_Pack_ID WHERE (" +
-                  "Products.item_name != 'None' AND (JV_Suppliers.PostedDate)>= '" + Convert.ToDateTime(fromTxt.Text) + "' " +
-                  " And (JV_Suppliers.PostedDate)<= '" + Convert.ToDateTime(toTxt.Text) + "' AND (JV_Sup_Details.Pack_QTY != 0) " + ifAllDepQry + ifAllShopsQryIn + extraQry2 + ")";
-            dt_Items = DBObject.dataget(Qry, "get");
+                  "Products.item_name != 'None' AND (JV_Suppliers.PostedDate)>= @From " +
+                  " And (JV_Suppliers.PostedDate)<= @To AND (JV_Sup_Details.Pack_QTY != 0) " + ifAllDepQry + ifAllShopsQryIn + extraQry2 + ")";
+            dt_Items = DBObject.dataget(Qry, "get", new SqlParameter("@From", Convert.ToDateTime(fromTxt.Text)), new SqlParameter("@To", Convert.ToDateTime(toTxt.Text)));
 
             for (int i = 0; i <= dt_Items.Rows.Count - 1; i++)
             {
@@ -184,10 +185,10 @@ namespace ValvoFen.UControlsInventory
                 "JV_CST_Details.Curr, JV_CST_Details.CurrValue, JV_Customers.Sales_Name, JV_Customers.Masseur_Name, JV_Customers.Sheft " +
                 "FROM (JV_Customers inner join JV_CST_Details ON JV_Customers.JV_Num = JV_CST_Details.JV_Num) inner join Accounts_Items" +
                 " ON JV_CST_Details.Acc_Code = Accounts_Items.Account_ID where Accounts_Items.Acc_Type = 'MonySave' " +
-                "AND JV_Customers.JournalType != '05' AND ((Not(JV_CST_Details.AmountEGP)=0) AND (((JV_Customers.PostedDate)>= '" + Convert.ToDateTime(fromTxt.Text) + "' " +
-                " And (JV_Customers.PostedDate)<= '" + Convert.ToDateTime(toTxt.Text) + "'))) ORDER BY JV_Customers.PostedDate";
+                "AND JV_Customers.JournalType != '05' AND ((Not(JV_CST_Details.AmountEGP)=0) AND (((JV_Customers.PostedDate)>= @From " +
+                " And (JV_Customers.PostedDate)<= @To))) ORDER BY JV_Customers.PostedDate";
 
-            dt_Payments = DBObject.dataget(Qry, "get");
+            dt_Payments = DBObject.dataget(Qry, "get", new SqlParameter("@From", Convert.ToDateTime(fromTxt.Text)), new SqlParameter("@To", Convert.ToDateTime(toTxt.Text)));
 
             int rowIndex = -1;
             for (int i = 0; i <= dt_Payments.Rows.Count - 1; i++)
@@ -229,10 +230,10 @@ namespace ValvoFen.UControlsInventory
                 "[Total], JV_Suppliers.PostedDate AS[Date], Accounts_Items.Account_Name AS[MonySave], JV_Suppliers.AddUser, " +
                 "JV_Sup_Details.Curr, JV_Sup_Details.CurrValue FROM(JV_Suppliers inner join JV_Sup_Details ON JV_Suppliers.JV_Num = JV_Sup_Details.JV_Num) inner join Accounts_Items" +
                 " ON JV_Sup_Details.Acc_Code = Accounts_Items.Account_ID where Accounts_Items.Acc_Type = 'MonySave' " +
-                "AND JV_Suppliers.JournalType != '05' AND ((Not(JV_Sup_Details.AmountEGP)=0) AND (((JV_Suppliers.PostedDate)>= '" + Convert.ToDateTime(fromTxt.Text) + "' " +
-                " And (JV_Suppliers.PostedDate)<= '" + Convert.ToDateTime(toTxt.Text) + "'))) ORDER BY JV_Suppliers.PostedDate";
+                "AND JV_Suppliers.JournalType != '05' AND ((Not(JV_Sup_Details.AmountEGP)=0) AND (((JV_Suppliers.PostedDate)>= @From " +
+                " And (JV_Suppliers.PostedDate)<= @To))) ORDER BY JV_Suppliers.PostedDate";
 
-            dt_Payments = DBObject.dataget(Qry, "get");
+            dt_Payments = DBObject.dataget(Qry, "get", new SqlParameter("@From", Convert.ToDateTime(fromTxt.Text)), new SqlParameter("@To", Convert.ToDateTime(toTxt.Text)));
 
             for (int i = 0; i <= dt_Payments.Rows.Count - 1; i++)
             {
@@ -273,10 +274,10 @@ namespace ValvoFen.UControlsInventory
                 "[Total], JV_Customers.PostedDate AS[Date], Accounts_Items.Account_Name AS[MonySave], JV_Customers.AddUser , JV_CST_Details.Curr, JV_CST_Details.CurrValue, JV_Customers.Sales_Name, JV_Customers.Masseur_Name FROM" +
                 "(JV_Customers inner join JV_CST_Details ON JV_Customers.JV_Num = JV_CST_Details.JV_Num) inner join Accounts_Items" +
                 " ON JV_CST_Details.Acc_Code = Accounts_Items.Account_ID where Accounts_Items.Acc_Type = 'MonySave' " +
-                "AND JV_Customers.JournalType = '05' AND ((Not(JV_CST_Details.AmountEGP)=0) AND(((JV_Customers.PostedDate)>= '" + Convert.ToDateTime(fromTxt.Text) + "' " +
-                " And (JV_Customers.PostedDate)<= '" + Convert.ToDateTime(toTxt.Text) + "'))) ORDER BY JV_Customers.PostedDate";
+                "AND JV_Customers.JournalType = '05' AND ((Not(JV_CST_Details.AmountEGP)=0) AND(((JV_Customers.PostedDate)>= @From " +
+                " And (JV_Customers.PostedDate)<= @To))) ORDER BY JV_Customers.PostedDate";
 
-            dt_Payments = DBObject.dataget(Qry, "get");
+            dt_Payments = DBObject.dataget(Qry, "get", new SqlParameter("@From", Convert.ToDateTime(fromTxt.Text)), new SqlParameter("@To", Convert.ToDateTime(toTxt.Text)));
 
             for (int i = 0; i <= dt_Payments.Rows.Count - 1; i++)
             {

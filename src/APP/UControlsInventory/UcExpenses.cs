@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using ValvoFen.ClassesFdr;
 
@@ -39,14 +40,16 @@ namespace ValvoFen.UControlsInventory
                 MessageBox.Show("Expense Amount is Zero", "Zero Payment");
                 return;
             }
-            DBObject.saveway("Insert Into expenses (amount, saveName, Exp_Details, Exp_Date, AddUser, period, Exp_Item, Location) Values (" + amount.ToString() +
-                " , N'" + monySaveCombo.Text.Replace("'", "''") + "' , N'" + detailsTxt.Text.Replace("'", "''") + "' , '" + GeneralVarClass.sysDate.ToString() + "' , '" + GeneralVarClass.userName.Replace("'", "''") +
-                "' , '" + GeneralVarClass.Period + "' , N'" + itemTxt.Text.Replace("'", "''") + "' , N'" + GeneralVarClass.currentLocation.Replace("'", "''") + "')", "", 0);
-            string jvNum = DBObject.dataget("Select ISNULL(MAX(JV_Num), 0) + 1 From JV_Customers", 0);
-            DBObject.saveway("Insert Into JV_Customers (JV_Num, Customer_Name, PostedDate, AddUser, Sheft, Comment, JournalType) Values (" + jvNum + " , N'" + itemTxt.Text.Replace("'", "''") +
-                "' , '" + GeneralVarClass.sysDate.ToShortDateString() + "' , '" + GeneralVarClass.userName.Replace("'", "''") + "' , " + GeneralVarClass.sheftNo + " , N'" + detailsTxt.Text.Replace("'", "''") + "' , '05')", "", 0);
-            DBObject.saveway("Insert Into JV_CST_Details (JV_Num, Acc_Code, Description, cred_ind, CreditAmount, Curr, CurrValue) Values (" + jvNum + " , '" + Convert.ToString(monySaveCombo.SelectedValue).Replace("'", "''") +
-                "' , N'" + detailsTxt.Text.Replace("'", "''") + "' , 1 , " + amount.ToString() + " , N'" + currCombo.Text.Replace("'", "''") + "' , " + currCombo.SelectedValue + ")", "", 0);
+            // One transaction: the journal takes the next number under a table lock held until Commit, and its line reads that number back.
+            string jvNum = "(Select MAX(JV_Num) From JV_Customers)";
+            DBObject.saveway("Set XACT_ABORT On; Begin Tran; Insert Into expenses (amount, saveName, Exp_Details, Exp_Date, AddUser, period, Exp_Item, Location) Values (@Amount" +
+                " , N'" + monySaveCombo.Text.Replace("'", "''") + "' , N'" + detailsTxt.Text.Replace("'", "''") + "' , @Date , '" + GeneralVarClass.userName.Replace("'", "''") +
+                "' , '" + GeneralVarClass.Period + "' , N'" + itemTxt.Text.Replace("'", "''") + "' , N'" + GeneralVarClass.currentLocation.Replace("'", "''") + "'); " +
+                "Insert Into JV_Customers (JV_Num, Customer_Name, PostedDate, AddUser, Sheft, Comment, JournalType) Select ISNULL(MAX(JV_Num), 0) + 1 , N'" + itemTxt.Text.Replace("'", "''") +
+                "' , @PostedDate , '" + GeneralVarClass.userName.Replace("'", "''") + "' , " + GeneralVarClass.sheftNo + " , N'" + detailsTxt.Text.Replace("'", "''") + "' , '05' From JV_Customers With (TABLOCKX); " +
+                "Insert Into JV_CST_Details (JV_Num, Acc_Code, Description, cred_ind, CreditAmount, Curr, CurrValue) Values (" + jvNum + " , '" + Convert.ToString(monySaveCombo.SelectedValue).Replace("'", "''") +
+                "' , N'" + detailsTxt.Text.Replace("'", "''") + "' , 1 , @Amount , N'" + currCombo.Text.Replace("'", "''") + "' , @CurrValue); Commit", "", 0,
+                new SqlParameter("@Amount", amount), new SqlParameter("@Date", GeneralVarClass.sysDate), new SqlParameter("@PostedDate", GeneralVarClass.sysDate.Date), new SqlParameter("@CurrValue", currCombo.SelectedValue));
             ShowExpenses();
         }
     }

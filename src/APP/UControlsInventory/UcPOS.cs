@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using ValvoFen.ClassesFdr;
 
@@ -60,7 +62,12 @@ namespace ValvoFen.UControlsInventory
             {
                 return;
             }
-            decimal qty = Convert.ToDecimal(qtyTxt.Text), price = Convert.ToDecimal(priceTxt.Text), dis = Convert.ToDecimal(disTxt.Text);
+            decimal qty, price, dis;
+            if (!decimal.TryParse(qtyTxt.Text, out qty) || !decimal.TryParse(priceTxt.Text, out price) || !decimal.TryParse(disTxt.Text, out dis))
+            {
+                MessageBox.Show("Null Value", "Add");
+                return;
+            }
             invDT.Rows.Add(gridViewItems.GetFocusedRowCellValue("Pack_ID"), gridViewItems.GetFocusedRowCellValue("item_name"), gridViewItems.GetFocusedRowCellValue("Package_Name"),
                 qty, price, dis, Math.Round(qty * price * (100 - dis) / 100, 2), stockPlaceCombo.Text);
             totalTxt.Text = invDT.Compute("Sum(Total)", "").ToString();
@@ -78,20 +85,24 @@ namespace ValvoFen.UControlsInventory
                 MessageBox.Show("No Items", "Save");
                 return;
             }
-            string jvNum = DBObject.dataget("Select ISNULL(MAX(JV_Num), 0) + 1 From JV_Customers", 0);
-            string curr = "N'" + SqlText(currCombo.Text) + "' , " + currCombo.SelectedValue;
+            // One transaction: the header takes the next journal number under a table lock held until Commit, and its lines read that number back.
+            string jvNum = "(Select MAX(JV_Num) From JV_Customers)";
+            string curr = "N'" + SqlText(currCombo.Text) + "' , @CurrValue";
+            var prms = new List<SqlParameter> { new SqlParameter("@PostedDate", GeneralVarClass.sysDate.Date), new SqlParameter("@CurrValue", currCombo.SelectedValue), new SqlParameter("@Sum", invDT.Compute("Sum(Total)", "")) };
 
-            DBObject.saveway("Insert Into JV_Customers (JV_Num, Customer_Name, PostedDate, AddUser, Sheft, Sales_Name, Masseur_Name, Comment, JournalType) Values (" + jvNum +
-                " , N'" + SqlText(cstCombo.Text) + "' , '" + GeneralVarClass.sysDate.ToShortDateString() + "' , '" + SqlText(GeneralVarClass.userName) + "' , " + GeneralVarClass.sheftNo +
-                " , N'" + SqlText(salesCombo.Text) + "' , N'" + SqlText(masseurCombo.Text) + "' , N'" + SqlText(commentTxt.Text) + "' , '01')", "", 0);
+            string qry = "Set XACT_ABORT On; Begin Tran; Insert Into JV_Customers (JV_Num, Customer_Name, PostedDate, AddUser, Sheft, Sales_Name, Masseur_Name, Comment, JournalType) Select ISNULL(MAX(JV_Num), 0) + 1" +
+                " , N'" + SqlText(cstCombo.Text) + "' , @PostedDate , '" + SqlText(GeneralVarClass.userName) + "' , " + GeneralVarClass.sheftNo +
+                " , N'" + SqlText(salesCombo.Text) + "' , N'" + SqlText(masseurCombo.Text) + "' , N'" + SqlText(commentTxt.Text) + "' , '01' From JV_Customers With (TABLOCKX); ";
             foreach (DataRow r in invDT.Rows)
             {
-                DBObject.saveway("Insert Into JV_CST_Details (JV_Num, Acc_Code, Description, Prod_Pack_ID, Pack_QTY, Pack_Price, dis, cred_ind, CreditAmount, Curr, CurrValue, Stock_Place) Values (" + jvNum +
-                    " , '" + SqlText(GeneralVarClass.revenuAccountCode) + "' , N'" + SqlText(r["Item"] + " " + r["Package"]) + "' , " + r["Pack_ID"] + " , " + r["QTY"] + " , " + r["Price"] +
-                    " , " + r["Dis"] + " , 1 , " + r["Total"] + " , " + curr + " , N'" + SqlText(r["StockPlace"]) + "')", "", 0);
+                string n = invDT.Rows.IndexOf(r).ToString();
+                qry += "Insert Into JV_CST_Details (JV_Num, Acc_Code, Description, Prod_Pack_ID, Pack_QTY, Pack_Price, dis, cred_ind, CreditAmount, Curr, CurrValue, Stock_Place) Values (" + jvNum +
+                    " , '" + SqlText(GeneralVarClass.revenuAccountCode) + "' , N'" + SqlText(r["Item"] + " " + r["Package"]) + "' , " + r["Pack_ID"] + " , @QTY" + n + " , @Price" + n +
+                    " , @Dis" + n + " , 1 , @Total" + n + " , " + curr + " , N'" + SqlText(r["StockPlace"]) + "'); ";
+                prms.AddRange(new[] { new SqlParameter("@QTY" + n, r["QTY"]), new SqlParameter("@Price" + n, r["Price"]), new SqlParameter("@Dis" + n, r["Dis"]), new SqlParameter("@Total" + n, r["Total"]) });
             }
-            DBObject.saveway("Insert Into JV_CST_Details (JV_Num, Acc_Code, Description, dep_ind, DepitAmount, Curr, CurrValue) Values (" + jvNum +
-                " , '" + SqlText(monySaveCombo.SelectedValue) + "' , N'" + SqlText(cstCombo.Text) + "' , 1 , " + invDT.Compute("Sum(Total)", "") + " , " + curr + ")", "", 0);
+            DBObject.saveway(qry + "Insert Into JV_CST_Details (JV_Num, Acc_Code, Description, dep_ind, DepitAmount, Curr, CurrValue) Values (" + jvNum +
+                " , '" + SqlText(monySaveCombo.SelectedValue) + "' , N'" + SqlText(cstCombo.Text) + "' , 1 , @Sum , " + curr + "); Commit", "", 0, prms.ToArray());
             MessageBox.Show("Done", "Save");
             invDT.Clear();
             totalTxt.Text = "0";

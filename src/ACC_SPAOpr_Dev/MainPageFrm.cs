@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using ValvoFen.ClassesFdr;
 using ValvoFen.ReportsFdr;
@@ -22,15 +23,17 @@ namespace ValvoFen {
             InitializeComponent();
         }
 
-        private void CheckSysDate() {
+        private bool CheckSysDate() {
             lastClosedDate = Convert.ToDateTime(DBObject.dataget("Select ss_Date From closingDaysTbl Where ID = (Select MAX(ID) From closingDaysTbl)"));
             if (DateTime.Now.ToShortDateString() != GeneralVarClass.sysDate.ToShortDateString()) {
                 if (lastClosedDate.AddDays(1).ToShortDateString() != GeneralVarClass.sysDate.ToShortDateString()) {
                     MessageBox.Show(lastClosedDate.ToShortDateString() + "  " + GeneralVarClass.sysDate.ToShortDateString());
                     MessageBox.Show("System date error", "Date Error");
                     Application.Exit();
+                    return false;
                 }
             }
+            return true;
         }
 
         private void MainPageFrm_Load(object sender, EventArgs e) {
@@ -59,7 +62,7 @@ namespace ValvoFen {
             if (lastClosedDate.AddDays(1) < Convert.ToDateTime(GeneralVarClass.sysDate.ToShortDateString())) {
                 do {
                     lastClosedDate = Convert.ToDateTime(DBObject.dataget("Select ss_Date From closingDaysTbl Where ID = (Select MAX(ID) From closingDaysTbl Where saveName = 'All')"));
-                    DBObject.saveway("Insert into closingDaysTbl (ss_Date, ss_Old , ss_In, saveName) Values ('" + Convert.ToDateTime(lastClosedDate.AddDays(1)) + "', 0 , 0 , 'All')", "First Time");
+                    DBObject.saveway("Insert into closingDaysTbl (ss_Date, ss_Old , ss_In, saveName) Values (@D, 0 , 0 , 'All')", "First Time", 0, new SqlParameter("@D", lastClosedDate.AddDays(1)));
  
                 } while (lastClosedDate.AddDays(1) < Convert.ToDateTime(GeneralVarClass.sysDate.ToShortDateString()).AddDays(-1));
             }
@@ -216,7 +219,7 @@ namespace ValvoFen {
         }
 
         private void closingDayBtn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
-            CheckSysDate();
+            if (!CheckSysDate()) return;
             if (UsersPermClass.ClosingDays == "True") {
                 if (GeneralVarClass.sysDate.AddDays(1).Year.ToString() + GeneralVarClass.sysDate.AddDays(1).Month.ToString("00") == GeneralVarClass.Period) {
                     if (System.DateTime.Now.ToShortDateString() != GeneralVarClass.sysDate.ToShortDateString()) {
@@ -250,11 +253,11 @@ namespace ValvoFen {
         }
 
         private void reOpenDayBtn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
-            CheckSysDate();
+            if (!CheckSysDate()) return;
             if (UsersPermClass.AdminPerm == "True") {
                 DialogResult resRe = MessageBox.Show("Do You Want To Reopen The Last Day?", "Reopen", MessageBoxButtons.YesNo);
                 if (resRe == DialogResult.Yes) {
-                    DBObject.saveway("Delete From closingDaysTbl Where ss_Date = '" + GeneralVarClass.sysDate.AddDays(-1) + "'", "First Time");
+                    DBObject.saveway("Delete From closingDaysTbl Where ss_Date = @D", "First Time", 0, new SqlParameter("@D", GeneralVarClass.sysDate.AddDays(-1).Date));
 
                     var updPrdMnth = GeneralVarClass.sysDate.AddDays(-1).Year.ToString() + GeneralVarClass.sysDate.AddDays(-1).Month.ToString("00");
 
@@ -289,7 +292,7 @@ namespace ValvoFen {
         }
 
         private void closingMonthBtn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
-            CheckSysDate();
+            if (!CheckSysDate()) return;
             if (UsersPermClass.ClosingMonthPerm == "True") {
                 if (Convert.ToInt32(System.DateTime.Now.Year.ToString() + System.DateTime.Now.Month.ToString("00")) > Convert.ToInt32(GeneralVarClass.Period)) {
                     string cc0012 = DBObject.dataget("Select InvNo From Inv_Hold Where InvNo != 0");
@@ -314,15 +317,15 @@ namespace ValvoFen {
         }
 
         private void reOpenMonthBtn0_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
-            CheckSysDate();
+            if (!CheckSysDate()) return;
             if (UsersPermClass.ReOpenMonthPerm == "True") {
                 DialogResult res = MessageBox.Show("Do You Want To Reopen The Last Month?", "Reopen Month", MessageBoxButtons.YesNo);
                 if (res == DialogResult.Yes) {
                     if (GeneralVarClass.sysDate.Month >= 1) {
                         var prevMonthDate = new DateTime(GeneralVarClass.sysDate.Year, GeneralVarClass.sysDate.Month, 1).AddMonths(-1);
                         var newPrdMonth = prevMonthDate.Year.ToString() + prevMonthDate.Month.ToString("00");
-                        var newDate = prevMonthDate;
-                        DBObject.saveway("Delete From closingDaysTbl Where ss_Date > '" + newDate + "'", "First Time");
+                        var newDate = prevMonthDate.AddMonths(1).AddDays(-2);
+                        DBObject.saveway("Delete From closingDaysTbl Where ss_Date > @D", "First Time", 0, new SqlParameter("@D", newDate));
                         DBObject.saveway("Delete From Periods_Tbl Where Period = '" + GeneralVarClass.Period + "'", "First Time");
 
                         DBObject.saveway("Update Periods_Tbl SET Status = 'Opened', stockAmount = 0 Where Period = '" + newPrdMonth + "'", "First Time");

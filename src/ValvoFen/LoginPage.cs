@@ -60,6 +60,7 @@ namespace ValvoFen
                 RegistryKey key;
                 key = Registry.CurrentUser.OpenSubKey(@"Control Panel\International", true);
                 key.SetValue("sShortDate", "dd/MMM/yyyy");
+                key.Close();
              
 
             }
@@ -176,8 +177,8 @@ namespace ValvoFen
                 }
 
             }
-            catch
-            { }
+            catch (Exception exp)
+            { MessageBox.Show(exp.Message, "Login Failed"); }
 
         }
 
@@ -235,6 +236,7 @@ namespace ValvoFen
             }
             catch (Exception esp)
             {
+                if (splashScreenManager2.IsSplashFormVisible) splashScreenManager2.CloseWaitForm();
                 MessageBox.Show(esp.Message);
             }
         }
@@ -425,6 +427,7 @@ namespace ValvoFen
             }
             catch (Exception exp)
             {
+                if (splashScreenManager2.IsSplashFormVisible) splashScreenManager2.CloseWaitForm();
                 MessageBox.Show(exp.Message, "Catch Error of load");
                 groupBox1.Visible = true;
                 groupBox1.Dock = DockStyle.Fill;

@@ -53,7 +53,7 @@ namespace ValvoFen
                     }
                 }
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
         private void changeServerInfoBtn_Click(object sender, EventArgs e)
@@ -74,6 +74,7 @@ namespace ValvoFen
             {
                 this.folderPathTxt.Text = folderBrowserDialog.SelectedPath;
             }
+            folderBrowserDialog.Dispose();
         }
 
         private void saveFolderPathBtn_Click(object sender, EventArgs e)

@@ -54,7 +54,11 @@ namespace ValvoFen.Tests
                 {
                     db.saveway("Insert into Hotels (NoSuchColumn) Values (1)", "", 0);
                     Assert.Equal("SaveWay Error", boxes.Captions[0]);
+                    GeneralVarClass.sysDate = System.DateTime.Now.AddDays(-9); // a system date the closed days don't lead to
+                    db.saveway("Insert into Hotels (Hotel_name) Values (N'DB-Late Hotel')", "", 0);
+                    Assert.Equal("Date Error", boxes.Captions[1]);
                 }
+                Assert.Equal(0, Scalar("Select COUNT(*) From Hotels Where Hotel_name = 'DB-Late Hotel'"));
             });
         }
 

@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
@@ -81,6 +83,13 @@ namespace ValvoFen.Tests
         static string[] Tabs(MainPageFrm main) => Ui.Field<RibbonControl>(main, "ribbon").Controls["ribbonTabs"].Controls.Cast<Control>().Select(t => t.Text).ToArray();
         static string LastDay(string db) => OwnDb.D((DateTime)OwnDb.Q(db, "Select MAX(ss_Date) From closingDaysTbl"));
         static string Status(string db, DateTime month) => (string)OwnDb.Q(db, "Select Status From Periods_Tbl Where Period = '" + OwnDb.P(month) + "'");
+        // Runs the job with day/month/year dates (the UI thread's culture), as on a machine set to en-GB.
+        static void DayFirst(Action job)
+        {
+            var old = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
+            try { job(); } finally { Thread.CurrentThread.CurrentCulture = old; }
+        }
 
         [Fact]
         public void ShowsTheFooterThePagesAndThePermissionsAndWelcomesTheUser()
@@ -132,6 +141,9 @@ namespace ValvoFen.Tests
                 Assert.Equal(4L, Convert.ToInt64(OwnDb.Q("MwMissed", "Select COUNT(*) From closingDaysTbl Where saveName = 'All'")));
                 Assert.Equal(OwnDb.D(Today.AddDays(-1)), LastDay("MwMissed"));
             }));
+            OwnDb.Make("MwMissedGB", OwnDb.Closed(new[] { new DateTime(2025, 1, 2) }, "202501 Opened"));
+            Ui.Run(() => DayFirst(() => Open("MwMissedGB", "admin", "Administrator", new DateTime(2025, 1, 5), "202501", DialogResult.OK, (main, boxes) =>
+                Assert.Equal("2025-01-04", LastDay("MwMissedGB")))));
         }
 
         // The screen each item's handler in MainPageFrm creates (items that click another item included).
@@ -210,7 +222,7 @@ namespace ValvoFen.Tests
             var login = First.AddHours(4).AddMinutes(38); // "Open System ...?" answered Yes: the login's time of day
             Ui.Run(() => Open("MwReopenDay", "admin", "Administrator", login, OwnDb.P(First), DialogResult.Yes, (main, boxes) =>
             {
-                Click(main, "reOpenDayBtn");
+                DayFirst(() => Click(main, "reOpenDayBtn"));
                 Assert.Equal(OwnDb.D(First.AddDays(-2)), LastDay("MwReopenDay"));
                 Assert.Equal("Opened", Status("MwReopenDay", First.AddDays(-1)));
                 Assert.Null(Status("MwReopenDay", First));
@@ -250,14 +262,14 @@ namespace ValvoFen.Tests
         public void ReOpenMonthOpensThePreviousMonthAgain()
         {
             var prev = First.AddMonths(-1);
-            OwnDb.Make("MwReopenMonth", OwnDb.Closed(new[] { prev.AddDays(-1), prev, prev.AddDays(14), First.AddDays(-1) }, OwnDb.P(prev) + " Closed", OwnDb.P(First) + " Opened"));
+            OwnDb.Make("MwReopenMonth", OwnDb.Closed(new[] { prev.AddDays(-1), prev, First.AddDays(-2), First.AddDays(-1) }, OwnDb.P(prev) + " Closed", OwnDb.P(First) + " Opened"));
             Ui.Run(() => Open("MwReopenMonth", "admin", "Administrator", First, OwnDb.P(First), DialogResult.Yes, (main, boxes) =>
             {
-                Click(main, "reOpenMonthBtn0");
-                Assert.Equal(OwnDb.D(prev), LastDay("MwReopenMonth"));
+                DayFirst(() => Click(main, "reOpenMonthBtn0"));
+                Assert.Equal(OwnDb.D(First.AddDays(-2)), LastDay("MwReopenMonth"));
                 Assert.Equal("Opened", Status("MwReopenMonth", prev));
                 Assert.Null(Status("MwReopenMonth", First));
-                Assert.Equal((prev.AddDays(1), OwnDb.P(prev)), (GeneralVarClass.sysDate, GeneralVarClass.Period));
+                Assert.Equal((First.AddDays(-1), OwnDb.P(prev)), (GeneralVarClass.sysDate, GeneralVarClass.Period));
             }));
         }
 

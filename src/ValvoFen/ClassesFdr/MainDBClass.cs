@@ -25,7 +25,7 @@ namespace ValvoFen.ClassesFdr
             }
 
         }
-        private void CheckSysDate()
+        private bool CheckSysDate()
         {
             DateTime LastDate = Convert.ToDateTime((dataget("Select ss_Date, ([ss_Old]+[ss_In]) From closingDaysTbl Where ID = (Select MAX(ID) From closingDaysTbl)", 0)));
 
@@ -35,8 +35,10 @@ namespace ValvoFen.ClassesFdr
                 {
                     MessageBox.Show("System date error", "Date Error");
                     Application.Exit();
+                    return false;
                 }
             }
+            return true;
         }
 
         public string dataget(string qry, int x)
@@ -77,7 +79,7 @@ namespace ValvoFen.ClassesFdr
             }
             else
             {
-                CheckSysDate();
+                if (!CheckSysDate()) return (null);
                 try
                 {
                     SqlCommandBuilder sqlCom = new SqlCommandBuilder(da);
@@ -102,7 +104,7 @@ namespace ValvoFen.ClassesFdr
 
                 if (qry2 != "First Time")
                 {
-                    CheckSysDate();
+                    if (!CheckSysDate()) return;
                 }
                 sqlConn.Open();
                 sqlCom.ExecuteNonQuery();

@@ -1,7 +1,9 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -207,7 +209,24 @@ namespace ValvoFen.Tests
                     Assert.Equal(0, Scalar("Select COUNT(*) From Attendance_Tbl Where EmpID = " + id + " AND Status = 'Vacation'"));
                     Ui.PressDelete(F<DataGridView>(uc, "absDataGridView"), 0);
                     Assert.Equal(0, Scalar("Select COUNT(*) From Emp_Deductions_Tbl Where EmpID = " + id));
-                    Assert.Equal(0, Scalar("Select COUNT(*) From Attendance_Tbl Where EmpID = " + id + " AND RefNo <> 0"));
+                    Assert.Equal(0, Scalar("Select COUNT(*) From Attendance_Tbl Where EmpID = " + id));
+                    Dates(uc, 1, 1);
+                    Ui.Click(F<Control>(uc, "vacAddBtn"));
+                    Ui.Click(F<Control>(uc, "sickAddBtn"));
+                    Ui.PressDelete(F<DataGridView>(uc, "sickDataGridView"), 0);
+                    Assert.Equal(0, Scalar("Select COUNT(*) From Attendance_Tbl Where EmpID = " + id));
+
+                    var culture = Thread.CurrentThread.CurrentCulture;
+                    Thread.CurrentThread.CurrentCulture = new CultureInfo("sv-SE"); // comma decimals
+                    try
+                    {
+                        Dates(uc, 3, 4);
+                        Ui.Click(F<Control>(uc, "absAddBtn"));
+                        Dates(uc, 5, 5);
+                        Ui.Click(F<Control>(uc, "sickAddBtn"));
+                    }
+                    finally { Thread.CurrentThread.CurrentCulture = culture; }
+                    Assert.Equal(225m, Scalar("Select SUM(AbsentAmount + SickLeaveAmount) From Emp_Deductions_Tbl Where EmpID = " + id));
                 }
                 uc.ParentForm.Dispose();
             });
@@ -234,6 +253,11 @@ namespace ValvoFen.Tests
                     Ui.PressDelete(list, 1);
                     Assert.Equal(30m, Scalar("Select SUM(CLAmount) From Emp_Deductions_Tbl Where EmpID = " + id));
                     Assert.Equal(1, list.Rows.Count);
+                    F<CheckBox>(uc, "clChBox").Checked = false;
+                    F<TextBox>(uc, "clAmTxt").Text = "70";
+                    Ui.Click(F<Control>(uc, "advAddBtn"));
+                    Ui.PressDelete(list, 0);
+                    Assert.Equal(0, Scalar("Select COUNT(*) From expenses Where Emp_ID = " + id));
                     uc.ParentForm.Dispose();
                 }
             });
@@ -327,6 +351,7 @@ namespace ValvoFen.Tests
             Scalar("Insert Into Emp_Deductions_Tbl (EmpID, BasicSalary, IncreaseBeforeYear, IncreaseThisYear, Accom_Allowance, Meals_Allowance, Trans_Allowance, InsuranceAmount, TaxesAmount, PenDetails, Period) Values (" + id + ", 3000, 100, 50, 10, 20, 30, 100, 50, 'Salary', '" + Period + "')");
             foreach (var col in new[] { "AbsentAmount = 100", "PenalityAmount = 40", "SickLeaveAmount = 25", "CLAmount = 60", "advAmount = 70" })
                 Scalar("Insert Into Emp_Deductions_Tbl (EmpID, " + col.Split(' ')[0] + ", Period) Values (" + id + ", " + col.Split(' ')[2] + ", '" + Period + "')");
+            Scalar("Insert Into Emp_Deductions_Tbl (EmpID, BasicSalary, PenDetails, Period) Values (" + Employee("HR-Sal Omar") + ", 2000, 'Salary', '" + Period + "')");
             Ui.Run(() =>
             {
                 var uc = new UcSalaries();

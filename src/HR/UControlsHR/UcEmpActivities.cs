@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System;
+using System.Data.SqlClient;
 using ValvoFen.ClassesFdr;
 using System.Windows.Forms;
 
@@ -126,7 +127,7 @@ namespace ValvoFen.UControlsHR
             holyDaysCount = Convert.ToInt32(gridViewEmp.GetFocusedRowCellValue("holydaysPerYear")) + Convert.ToInt32(gridViewEmp.GetFocusedRowCellValue("extraHolydays")) +
                 Convert.ToInt32(gridViewEmp.GetFocusedRowCellValue("transHolidays"));
             holyDaysBalanceTxt.Text = (holyDaysCount - Convert.ToInt32(sqlDBObj.dataget("Select COUNT(ID) From Attendance_Tbl Where EmpID = " + empID + " AND Status = 'Vacation' " +
-                " AND Period Like '%" + GeneralVarClass.sysDate.Year.ToString() + "%'", 0))).ToString();
+                " AND Period Like '" + GeneralVarClass.sysDate.Year.ToString() + "%'", 0))).ToString();
         }
 
         private void vacAddBtn_Click(object sender, EventArgs e)
@@ -168,8 +169,8 @@ namespace ValvoFen.UControlsHR
             if (dr == DialogResult.No)
             { return; }
             if (Convert.ToDecimal(absAmTxt.Text) <= 0) { return; }
-            addDeductQry = "Insert Into Emp_Deductions_Tbl (EmpID, PenalityDays, PenalityAmount, PenDetails, AbsentDays, AbsentAmount, AbsDetails, AbsFromDate, AbsToDate, SickLeaveDays, SickLeaveAmount, SickDetails, CLAmount, CLDetails, Period) Values (" + empID + " , 0 , 0 , 'No', " + daysCountTxt.Text + " , " + absAmTxt.Text + " , '" + SqlText(absDetTxt.Text) + "' , '" + fromDate.Value.ToString() + "' , '" + toDate.Value.ToString() + "' , 0 , 0 , 'No' , 0 , 'No' , '" + GeneralVarClass.Period + "')";
-            sqlDBObj.saveway(addDeductQry, "", 0);
+            addDeductQry = "Insert Into Emp_Deductions_Tbl (EmpID, PenalityDays, PenalityAmount, PenDetails, AbsentDays, AbsentAmount, AbsDetails, AbsFromDate, AbsToDate, SickLeaveDays, SickLeaveAmount, SickDetails, CLAmount, CLDetails, Period) Values (" + empID + " , 0 , 0 , 'No', @Days , @Amount , '" + SqlText(absDetTxt.Text) + "' , '" + fromDate.Value.ToString() + "' , '" + toDate.Value.ToString() + "' , 0 , 0 , 'No' , 0 , 'No' , '" + GeneralVarClass.Period + "')";
+            sqlDBObj.saveway(addDeductQry, "", 0, new SqlParameter("@Days", Convert.ToInt32(daysCountTxt.Text)), new SqlParameter("@Amount", Convert.ToDecimal(absAmTxt.Text)));
             RefNo = Convert.ToInt32(sqlDBObj.dataget("Select MAX(ID) From Emp_Deductions_Tbl", 0));
             for (int i = 0; i < Convert.ToInt16(daysCountTxt.Text); i++)
             {
@@ -179,7 +180,7 @@ namespace ValvoFen.UControlsHR
                     addDeductQry = "Insert Into Attendance_Tbl (EmpID, DateAtt, Status, Period, RefNo) Values (" + empID + " , '" + fromDate.Value.AddDays(i).ToString() + "' , 'Absent' , '" + GeneralVarClass.Period + "' , " + RefNo.ToString() + ")";
                     sqlDBObj.saveway(addDeductQry, "", 0);
                 }
-                else { sqlDBObj.saveway("Update Attendance_Tbl Set Status = 'Absent' Where EmpID = " + empID + " AND DateAtt = '" + fromDate.Value.AddDays(i).ToString() + "'", "", 0);
+                else { sqlDBObj.saveway("Update Attendance_Tbl Set Status = 'Absent', RefNo = " + RefNo.ToString() + " Where EmpID = " + empID + " AND DateAtt = '" + fromDate.Value.AddDays(i).ToString() + "'", "", 0);
                     MessageBox.Show(fromDate.Value.AddDays(i).ToShortDateString() + " Was " + checkDateExisting + " But changed to be Absent"); }
             }
             ShowAbsents();
@@ -215,8 +216,8 @@ namespace ValvoFen.UControlsHR
             if (dr == DialogResult.No)
             { return; }
             if (Convert.ToDecimal(sickAmTxt.Text) <= 0) { return; }
-            addDeductQry = "Insert Into Emp_Deductions_Tbl (EmpID, PenalityDays, PenalityAmount, PenDetails, AbsentDays, AbsentAmount, AbsDetails, SickLeaveDays, SickLeaveAmount, SickDetails, SickFromDate, SickToDate, CLAmount, CLDetails, Period) Values (" + empID + " , 0 , 0 , 'No', 0 , 0 , 'No' , " + daysCountTxt.Text + " , " + sickAmTxt.Text + " , '" + SqlText(sickDetTxt.Text) + "' , '" + fromDate.Value.ToString() + "' , '" + toDate.Value.ToString() + "' , 0 , 'No' , '" + GeneralVarClass.Period + "')";
-            sqlDBObj.saveway(addDeductQry, "", 0);
+            addDeductQry = "Insert Into Emp_Deductions_Tbl (EmpID, PenalityDays, PenalityAmount, PenDetails, AbsentDays, AbsentAmount, AbsDetails, SickLeaveDays, SickLeaveAmount, SickDetails, SickFromDate, SickToDate, CLAmount, CLDetails, Period) Values (" + empID + " , 0 , 0 , 'No', 0 , 0 , 'No' , @Days , @Amount , '" + SqlText(sickDetTxt.Text) + "' , '" + fromDate.Value.ToString() + "' , '" + toDate.Value.ToString() + "' , 0 , 'No' , '" + GeneralVarClass.Period + "')";
+            sqlDBObj.saveway(addDeductQry, "", 0, new SqlParameter("@Days", Convert.ToInt32(daysCountTxt.Text)), new SqlParameter("@Amount", Convert.ToDecimal(sickAmTxt.Text)));
             RefNo = Convert.ToInt32(sqlDBObj.dataget("Select MAX(ID) From Emp_Deductions_Tbl", 0));
             for (int i = 0; i < Convert.ToInt16(daysCountTxt.Text); i++)
             {
@@ -228,7 +229,7 @@ namespace ValvoFen.UControlsHR
                 }
                 else
                 {
-                    sqlDBObj.saveway("Update Attendance_Tbl Set Status = 'Sick' Where EmpID = " + empID + " AND DateAtt = '" + fromDate.Value.AddDays(i).ToString() + "'", "", 0);
+                    sqlDBObj.saveway("Update Attendance_Tbl Set Status = 'Sick', RefNo = " + RefNo.ToString() + " Where EmpID = " + empID + " AND DateAtt = '" + fromDate.Value.AddDays(i).ToString() + "'", "", 0);
                     MessageBox.Show(fromDate.Value.AddDays(i).ToShortDateString() + " Was " + checkDateExisting + " But changed to be Sick");
                 }
             }
@@ -311,6 +312,8 @@ namespace ValvoFen.UControlsHR
             {
                 if (selectedClDate.ToShortDateString() == GeneralVarClass.sysDate.ToShortDateString())
                 {
+                    sqlDBObj.saveway("Delete From expenses Where ID = (Select MAX(expenses.ID) From expenses, Emp_Deductions_Tbl D Where D.ID = " + clID.ToString() + " AND expenses.Emp_ID = D.EmpID AND " +
+                        (clChBox.Checked ? "expenses.amount = D.CLAmount AND expenses.Exp_Date = D.CL_Date AND expenses.Exp_Item = 'CL')" : "expenses.amount = D.advAmount AND expenses.Exp_Date = D.adv_Date AND expenses.Exp_Item = 'Advanced Salary')"), "", 0);
                     sqlDBObj.saveway("Delete From Emp_Deductions_Tbl Where ID = " + clID.ToString(), "", 0);
                     ShowCLs();
                 }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
@@ -177,21 +178,25 @@ namespace ValvoFen.UControls
             insCompanyCombo.ValueMember = "insComp_Name";
             insCompanyCombo.DisplayMember = "insComp_Name";
 
+            locationComboTbl.Items.Clear();
             for (int i = 0; i < LocationsDT.Rows.Count; i++)
             {
                 locationComboTbl.Items.Add(LocationsDT.Rows[i][0].ToString());
             }
 
+            HotelNameComboTbl.Items.Clear();
             for (int i = 0; i < HotelsDT.Rows.Count; i++)
             {
                 HotelNameComboTbl.Items.Add(HotelsDT.Rows[i][0].ToString());
             }
 
+            TravelAgencyComboTbl.Items.Clear();
             for (int i = 0; i < TravelAgencyDT.Rows.Count; i++)
             {
                 TravelAgencyComboTbl.Items.Add(TravelAgencyDT.Rows[i][0].ToString());
             }
 
+            InsCompanyComboTbl.Items.Clear();
             for (int i = 0; i < InsCompanyDT.Rows.Count; i++)
             {
                 InsCompanyComboTbl.Items.Add(InsCompanyDT.Rows[i][0].ToString());
@@ -320,16 +325,16 @@ namespace ValvoFen.UControls
                 {
                     if (holdedJVsRadio.Checked == true)
                     {
-                        DBObject.saveway("Delete From JV_Hold Where JV_Num = " + holdedJVIDTxt.Text, "", 0);
+                        DBObject.saveway("Delete From JV_Hold Where JV_Num = @JV", "", 0, new SqlParameter("@JV", holdedJVIDTxt.Text));
                     }
                     else if (postedJVsRadio.Checked == true)
                     {
                         if (UsersPermClass.DeleteJVPerm == "True")
                         {
-                            copyDeletedJVQry = "Insert into JV_Deleted (JV_Num, Description, Comment, remarks, JournalType, Transaction_Ref ,Period, Acc_Code, DepitAmount, CreditAmount, Curr, CurrValue, Acc_Name, AddUser, AddDate, Location_Name, Location_ID, AttachPath, JV_Status, Allocation_Marker, Allocation_Ref, Allocation_Period, Allocated_By, Allocation_Date, Split_Original_Line, Split_Date, Split_Reference, Split_By, HotelName, TravelAgency, InsuranceComp, referance, DeletedUser) Select JV.JV_Num, JV_Details.Description, JV.Comment, JV.remarks, JV.JournalType, JV.Transaction_Ref, JV.Period, JV_Details.Acc_Code, JV_Details.DepitAmount, JV_Details.CreditAmount, JV_Details.Curr, JV_Details.CurrValue, Accounts_Items.Account_Name, JV.AddUser, JV.AddDate, JV_Details.Location_Name, JV_Details.Location_ID, JV_Details.AttachFile, JV.JV_Status, JV_Details.Allocation_Marker, JV_Details.Allocation_Ref, JV_Details.Allocation_Period, JV_Details.Allocated_By, JV_Details.Allocation_Date, JV_Details.Split_Original_Line, JV_Details.Split_Date, JV_Details.Split_Reference, JV_Details.Split_By, JV_Details.HotelName, JV_Details.TravelAgency, JV_Details.InsuranceComp, JV_Details.referance, '" + GeneralVarClass.userName + "' From JV inner join(JV_Details inner join Accounts_Items On JV_Details.Acc_Code = Accounts_Items.Account_ID) On JV.JV_Num = JV_Details.JV_Num Where JV.JV_Num = " + holdedJVIDTxt.Text;
+                            copyDeletedJVQry = "Insert into JV_Deleted (JV_Num, Description, Comment, remarks, JournalType, Transaction_Ref ,Period, Acc_Code, DepitAmount, CreditAmount, Curr, CurrValue, Acc_Name, AddUser, AddDate, Location_Name, Location_ID, AttachPath, JV_Status, Allocation_Marker, Allocation_Ref, Allocation_Period, Allocated_By, Allocation_Date, Split_Original_Line, Split_Date, Split_Reference, Split_By, HotelName, TravelAgency, InsuranceComp, referance, DeletedUser) Select JV.JV_Num, JV_Details.Description, JV.Comment, JV.remarks, JV.JournalType, JV.Transaction_Ref, JV.Period, JV_Details.Acc_Code, JV_Details.DepitAmount, JV_Details.CreditAmount, JV_Details.Curr, JV_Details.CurrValue, Accounts_Items.Account_Name, JV.AddUser, JV.AddDate, JV_Details.Location_Name, JV_Details.Location_ID, JV_Details.AttachFile, JV.JV_Status, JV_Details.Allocation_Marker, JV_Details.Allocation_Ref, JV_Details.Allocation_Period, JV_Details.Allocated_By, JV_Details.Allocation_Date, JV_Details.Split_Original_Line, JV_Details.Split_Date, JV_Details.Split_Reference, JV_Details.Split_By, JV_Details.HotelName, JV_Details.TravelAgency, JV_Details.InsuranceComp, JV_Details.referance, '" + EscapeSql(GeneralVarClass.userName) + "' From JV inner join(JV_Details inner join Accounts_Items On JV_Details.Acc_Code = Accounts_Items.Account_ID) On JV.JV_Num = JV_Details.JV_Num Where JV.JV_Num = @JV";
 
-                            DBObject.saveway(copyDeletedJVQry, "", 0);
-                            DBObject.saveway("Delete From JV Where JV_Num = " + holdedJVIDTxt.Text, "", 0);
+                            DBObject.saveway(copyDeletedJVQry, "", 0, new SqlParameter("@JV", holdedJVIDTxt.Text));
+                            DBObject.saveway("Delete From JV Where JV_Num = @JV", "", 0, new SqlParameter("@JV", holdedJVIDTxt.Text));
                         }
                         else
                         {
@@ -371,13 +376,13 @@ namespace ValvoFen.UControls
                         attachFile0 = EscapeSql(accDataSet.Rows[i][20].ToString());
                         ref0 = EscapeSql(accDataSet.Rows[i][22].ToString());
                         remarks = EscapeSql(accDataSet.Rows[i][3].ToString());
-                        newHoldQry = "insert into JV_Hold (JV_Num, Description, Comment, remarks, JournalType, Transaction_Ref, AddDate, AddUser,Period, JV_Status, Acc_Code, DepitAmount, CreditAmount, Curr, CurrValue, Acc_Name, Location_Name, HotelName, TravelAgency, InsuranceComp, AttachPath, referance) Values (" + HoldedJVNumber + " , N'" + decrip + "' , N'" + comm + "' , N'" + remarks + "' , '" + journalType + "' , N'" + transaction_Ref + "' , '" + GeneralVarClass.sysDate.ToString() + "' , '" + GeneralVarClass.userName + "' , '" + GeneralVarClass.Period + "' , 'Holded' , '" + accCode + "' , " + depAmount + " , " + credAmount.ToString() + " , '" + curr + "' , " + currValue.ToString() + " , '" + EscapeSql(accDataSet.Rows[i][13].ToString()) + "', '" + locationName0 + "' , '" + hotelName0 + "' , '" + travelAg0 + "' , '" + insComp0 + "' , N'" + attachFile0 + "' , N'" + ref0 + "')";
-                        DBObject.saveway(newHoldQry, "", 0);
+                        newHoldQry = "insert into JV_Hold (JV_Num, Description, Comment, remarks, JournalType, Transaction_Ref, AddDate, AddUser,Period, JV_Status, Acc_Code, DepitAmount, CreditAmount, Curr, CurrValue, Acc_Name, Location_Name, HotelName, TravelAgency, InsuranceComp, AttachPath, referance) Values (" + HoldedJVNumber + " , N'" + decrip + "' , N'" + comm + "' , N'" + remarks + "' , '" + journalType + "' , N'" + transaction_Ref + "' , @AddDate , '" + EscapeSql(GeneralVarClass.userName) + "' , '" + GeneralVarClass.Period + "' , 'Holded' , '" + accCode + "' , @Dep , @Cred , '" + curr + "' , @CurrValue , '" + EscapeSql(accDataSet.Rows[i][13].ToString()) + "', '" + locationName0 + "' , '" + hotelName0 + "' , '" + travelAg0 + "' , '" + insComp0 + "' , N'" + attachFile0 + "' , N'" + ref0 + "')";
+                        DBObject.saveway(newHoldQry, "", 0, new SqlParameter("@AddDate", GeneralVarClass.sysDate), new SqlParameter("@Dep", depAmount), new SqlParameter("@Cred", credAmount), new SqlParameter("@CurrValue", currValue));
                     }
 
                     if (holdedJVsRadio.Checked == true)
                     {
-                        DBObject.saveway("Delete From JV_Hold Where JV_Num = " + holdedJVIDTxt.Text, "", 0);
+                        DBObject.saveway("Delete From JV_Hold Where JV_Num = @JV", "", 0, new SqlParameter("@JV", JVNumberTxt.Text));
                     }
 
                     ShowHoldedTabel();
@@ -404,8 +409,8 @@ namespace ValvoFen.UControls
                 comm = EscapeSql(commentTxt.Text);
                 journalType = EscapeSql(journalTypeCombo.Text);
                 transaction_Ref = EscapeSql(transRefTxt.Text);
-                newJVQry = "insert into JV (JV_Num, Comment, JournalType, Transaction_Ref, AddDate, AddUser, Period, JV_Status, PostedDate, PostedUser) Values (" + JVNumber + " , N'" + comm + "'  , '" + journalType + "' , N'" + transaction_Ref + "' , '" + Convert.ToDateTime(accDataSet.Rows[0][15]).ToString() + "' , '" + accDataSet.Rows[0][14].ToString() + "' , '" + changedDatePeriod + "' , 'Opened' , '" + JVDateTxt.Value.ToString() + "' , '" + GeneralVarClass.userName + "')";
-                DBObject.saveway(newJVQry, "", 0);
+                newJVQry = "insert into JV (JV_Num, Comment, JournalType, Transaction_Ref, AddDate, AddUser, Period, JV_Status, PostedDate, PostedUser) Values (" + JVNumber + " , N'" + comm + "'  , '" + journalType + "' , N'" + transaction_Ref + "' , @AddDate , '" + EscapeSql(accDataSet.Rows[0][14].ToString()) + "' , '" + changedDatePeriod + "' , 'Opened' , @PostedDate , '" + EscapeSql(GeneralVarClass.userName) + "')";
+                DBObject.saveway(newJVQry, "", 0, new SqlParameter("@AddDate", Convert.ToDateTime(accDataSet.Rows[0][15])), new SqlParameter("@PostedDate", JVDateTxt.Value));
                 CheckAttachFolder(JVNumber);
 
                 for (int i = 0; i <= accDataSet.Rows.Count - 1; i++)
@@ -424,8 +429,8 @@ namespace ValvoFen.UControls
                     attachFile0 = EscapeSql(CopyAttachFile(JVNumber, attachFile0, Path.GetExtension(attachFile0)));
                     ref0 = EscapeSql(accDataSet.Rows[i][22].ToString());
                     remarks = EscapeSql(accDataSet.Rows[i][3].ToString());
-                    newJVQry = "insert into JV_Details (JV_Num, Acc_Code, DepitAmount, CreditAmount, Curr, CurrValue, Description, Location_Name, HotelName, TravelAgency, InsuranceComp, AttachFile, referance, remarks) values (" + JVNumber + " , '" + accCode + "' , " + depAmount.ToString() + " , " + credAmount.ToString() + " , '" + curr + "' , " + currValue.ToString() + " , N'" + decrip + "', '" + locationName0 + "' , '" + hotelName0 + "' , '" + travelAg0 + "' , '" + insComp0 + "' , N'" + attachFile0 + "' , N'" + ref0 + "', N'" + remarks + "')";
-                    DBObject.saveway(newJVQry, "", 0);
+                    newJVQry = "insert into JV_Details (JV_Num, Acc_Code, DepitAmount, CreditAmount, Curr, CurrValue, Description, Location_Name, HotelName, TravelAgency, InsuranceComp, AttachFile, referance, remarks) values (" + JVNumber + " , '" + accCode + "' , @Dep , @Cred , '" + curr + "' , @CurrValue , N'" + decrip + "', '" + locationName0 + "' , '" + hotelName0 + "' , '" + travelAg0 + "' , '" + insComp0 + "' , N'" + attachFile0 + "' , N'" + ref0 + "', N'" + remarks + "')";
+                    DBObject.saveway(newJVQry, "", 0, new SqlParameter("@Dep", depAmount), new SqlParameter("@Cred", credAmount), new SqlParameter("@CurrValue", currValue));
                 }
 
                 RPTsFrm RPT = new RPTsFrm("JV_Posted", JVNumber, DateTime.Now, DateTime.Now); RPT.Show();
@@ -435,7 +440,7 @@ namespace ValvoFen.UControls
 
                 if (holdedJVsRadio.Checked == true)
                 {
-                    DBObject.saveway("Delete From JV_Hold Where JV_Num = " + holdedJVIDTxt.Text, "", 0);
+                    DBObject.saveway("Delete From JV_Hold Where JV_Num = @JV", "", 0, new SqlParameter("@JV", JVNumberTxt.Text));
                     ShowHoldedTabel();
                 }
                 ClearInputData();
@@ -448,11 +453,11 @@ namespace ValvoFen.UControls
 
             if (result == DialogResult.Yes)
             {
-                copyUpdatedJVQry = "Insert into JV_Modified (JV_Num, Description, Comment, remarks, JournalType, Transaction_Ref ,Period, Acc_Code, DepitAmount, CreditAmount, Curr, CurrValue, Acc_Name, AddUser, AddDate, Location_Name, Location_ID, AttachPath, JV_Status, Allocation_Marker, Allocation_Ref, Allocation_Period, Allocated_By, Allocation_Date, Split_Original_Line, Split_Date, Split_Reference, Split_By, HotelName, TravelAgency, InsuranceComp, referance, ModifiedUser) Select JV.JV_Num, JV_Details.Description, JV.Comment, JV.remarks, JV.JournalType, JV.Transaction_Ref, JV.Period, JV_Details.Acc_Code, JV_Details.DepitAmount, JV_Details.CreditAmount, JV_Details.Curr, JV_Details.CurrValue, Accounts_Items.Account_Name, JV.AddUser, JV.AddDate, JV_Details.Location_Name, JV_Details.Location_ID, JV_Details.AttachFile, JV.JV_Status, JV_Details.Allocation_Marker, JV_Details.Allocation_Ref, JV_Details.Allocation_Period, JV_Details.Allocated_By, JV_Details.Allocation_Date, JV_Details.Split_Original_Line, JV_Details.Split_Date, JV_Details.Split_Reference, JV_Details.Split_By, JV_Details.HotelName, JV_Details.TravelAgency, JV_Details.InsuranceComp, JV_Details.referance, '" + GeneralVarClass.userName + "' From JV inner join(JV_Details inner join Accounts_Items On JV_Details.Acc_Code = Accounts_Items.Account_ID) On JV.JV_Num = JV_Details.JV_Num Where JV.JV_Num = " + JVNumberTxt.Text;
-                DBObject.saveway(copyUpdatedJVQry, "", 0);
+                copyUpdatedJVQry = "Insert into JV_Modified (JV_Num, Description, Comment, remarks, JournalType, Transaction_Ref ,Period, Acc_Code, DepitAmount, CreditAmount, Curr, CurrValue, Acc_Name, AddUser, AddDate, Location_Name, Location_ID, AttachPath, JV_Status, Allocation_Marker, Allocation_Ref, Allocation_Period, Allocated_By, Allocation_Date, Split_Original_Line, Split_Date, Split_Reference, Split_By, HotelName, TravelAgency, InsuranceComp, referance, ModifiedUser) Select JV.JV_Num, JV_Details.Description, JV.Comment, JV.remarks, JV.JournalType, JV.Transaction_Ref, JV.Period, JV_Details.Acc_Code, JV_Details.DepitAmount, JV_Details.CreditAmount, JV_Details.Curr, JV_Details.CurrValue, Accounts_Items.Account_Name, JV.AddUser, JV.AddDate, JV_Details.Location_Name, JV_Details.Location_ID, JV_Details.AttachFile, JV.JV_Status, JV_Details.Allocation_Marker, JV_Details.Allocation_Ref, JV_Details.Allocation_Period, JV_Details.Allocated_By, JV_Details.Allocation_Date, JV_Details.Split_Original_Line, JV_Details.Split_Date, JV_Details.Split_Reference, JV_Details.Split_By, JV_Details.HotelName, JV_Details.TravelAgency, JV_Details.InsuranceComp, JV_Details.referance, '" + EscapeSql(GeneralVarClass.userName) + "' From JV inner join(JV_Details inner join Accounts_Items On JV_Details.Acc_Code = Accounts_Items.Account_ID) On JV.JV_Num = JV_Details.JV_Num Where JV.JV_Num = @JV";
+                DBObject.saveway(copyUpdatedJVQry, "", 0, new SqlParameter("@JV", JVNumberTxt.Text));
 
-                saveJVQry = "Update JV SET Comment = N'" + EscapeSql(commentTxt.Text) + "', JournalType = '" + EscapeSql(journalTypeCombo.Text) + "', Transaction_Ref = '" + EscapeSql(transRefTxt.Text) + "', ModifiedDate = '" + GeneralVarClass.sysDate.ToString() + "', ModifiedUser = '" + GeneralVarClass.userName + "' Where JV_Num = " + JVNumberTxt.Text;
-                DBObject.saveway(saveJVQry, "", 0);
+                saveJVQry = "Update JV SET Comment = N'" + EscapeSql(commentTxt.Text) + "', JournalType = '" + EscapeSql(journalTypeCombo.Text) + "', Transaction_Ref = '" + EscapeSql(transRefTxt.Text) + "', ModifiedDate = @ModifiedDate, ModifiedUser = '" + EscapeSql(GeneralVarClass.userName) + "' Where JV_Num = @JV";
+                DBObject.saveway(saveJVQry, "", 0, new SqlParameter("@ModifiedDate", GeneralVarClass.sysDate), new SqlParameter("@JV", JVNumberTxt.Text));
 
 
                 for (int i = 0; i <= accDataSet.Rows.Count - 1; i++)
@@ -473,8 +478,8 @@ namespace ValvoFen.UControls
                     remarks = EscapeSql(accDataSet.Rows[i][3].ToString());
                     if (accDataSet.Rows[i][21].ToString() == "New")
                     {
-                        newJVQry = "insert into JV_Details (JV_Num, Acc_Code, DepitAmount, CreditAmount, Curr, CurrValue, Description, Location_Name, HotelName, TravelAgency, InsuranceComp, AttachFile, referance, remarks) values (" + JVNumberTxt.Text + " , '" + accCode + "' , " + depAmount.ToString() + " , " + credAmount.ToString() + " , '" + curr + "' , " + currValue.ToString() + " , N'" + decrip + "', '" + locationName0 + "' , N'" + hotelName0 + "' , N'" + travelAg0 + "' , N'" + insComp0 + "' , N'" + attachFile0 + "' , N'" + ref0 + "' , N'" + remarks + "')";
-                        DBObject.saveway(newJVQry, "", 0);
+                        newJVQry = "insert into JV_Details (JV_Num, Acc_Code, DepitAmount, CreditAmount, Curr, CurrValue, Description, Location_Name, HotelName, TravelAgency, InsuranceComp, AttachFile, referance, remarks) values (@JV , '" + accCode + "' , @Dep , @Cred , '" + curr + "' , @CurrValue , N'" + decrip + "', '" + locationName0 + "' , N'" + hotelName0 + "' , N'" + travelAg0 + "' , N'" + insComp0 + "' , N'" + attachFile0 + "' , N'" + ref0 + "' , N'" + remarks + "')";
+                        DBObject.saveway(newJVQry, "", 0, new SqlParameter("@JV", JVNumberTxt.Text), new SqlParameter("@Dep", depAmount), new SqlParameter("@Cred", credAmount), new SqlParameter("@CurrValue", currValue));
                     }
                     else
                     {
@@ -574,12 +579,12 @@ namespace ValvoFen.UControls
             if (holdedJVsRadio.Checked == true)
             {
                 attachFileHeader = "";
-                HoldedJV = DBObject.dataget("Select JV_Num, Description, Comment, remarks, JournalType, Transaction_Ref, Period, Acc_Code, DepitAmount, CreditAmount, Curr, CurrValue, AmountEGP, Acc_Name, AddUser, AddDate, Location_Name, HotelName, TravelAgency, InsuranceComp, AttachPath, ID, referance From JV_Hold Where JV_Num = " + holdedJVIDTxt.Text, "get");
+                HoldedJV = DBObject.dataget("Select JV_Num, Description, Comment, remarks, JournalType, Transaction_Ref, Period, Acc_Code, DepitAmount, CreditAmount, Curr, CurrValue, AmountEGP, Acc_Name, AddUser, AddDate, Location_Name, HotelName, TravelAgency, InsuranceComp, AttachPath, ID, referance From JV_Hold Where JV_Num = @JV", "get", new SqlParameter("@JV", holdedJVIDTxt.Text));
             }
             else if (postedJVsRadio.Checked == true)
             {
                 attachFileHeader = attachFolderPath;
-                HoldedJV = DBObject.dataget("Select JV.JV_Num, JV_Details.Description, JV.Comment, JV_Details.remarks, JV.JournalType, JV.Transaction_Ref, JV.Period, JV_Details.Acc_Code, JV_Details.DepitAmount, JV_Details.CreditAmount, JV_Details.Curr, JV_Details.CurrValue, JV_Details.AmountEGP, Accounts_Items.Account_Name, JV.AddUser, JV.AddDate, JV_Details.Location_Name, JV_Details.HotelName, JV_Details.TravelAgency, JV_Details.InsuranceComp, JV_Details.AttachFile, JV_Details.ID, JV_Details.referance From JV inner join(JV_Details inner join Accounts_Items On JV_Details.Acc_Code = Accounts_Items.Account_ID) On JV.JV_Num = JV_Details.JV_Num Where JV.JV_Num = " + holdedJVIDTxt.Text, "get");
+                HoldedJV = DBObject.dataget("Select JV.JV_Num, JV_Details.Description, JV.Comment, JV_Details.remarks, JV.JournalType, JV.Transaction_Ref, JV.Period, JV_Details.Acc_Code, JV_Details.DepitAmount, JV_Details.CreditAmount, JV_Details.Curr, JV_Details.CurrValue, JV_Details.AmountEGP, Accounts_Items.Account_Name, JV.AddUser, JV.AddDate, JV_Details.Location_Name, JV_Details.HotelName, JV_Details.TravelAgency, JV_Details.InsuranceComp, JV_Details.AttachFile, JV_Details.ID, JV_Details.referance From JV inner join(JV_Details inner join Accounts_Items On JV_Details.Acc_Code = Accounts_Items.Account_ID) On JV.JV_Num = JV_Details.JV_Num Where JV.JV_Num = @JV", "get", new SqlParameter("@JV", holdedJVIDTxt.Text));
             }
             if (HoldedJV.Rows.Count < 1)
             {
@@ -721,11 +726,12 @@ namespace ValvoFen.UControls
         }
         private void impotBtn_Click(object sender, EventArgs e)
         {
+            System.Data.OleDb.OleDbConnection conn = null;
             try
             {
                 string connectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=E:\\AccReport.xlsx;Extended Properties='Excel " + excelVerTxt.Text + ".0 XML;HDR=YES;';";
 
-                System.Data.OleDb.OleDbConnection conn = new System.Data.OleDb.OleDbConnection(connectionString);
+                conn = new System.Data.OleDb.OleDbConnection(connectionString);
                 conn.Open();
                 System.Data.OleDb.OleDbDataAdapter da = new System.Data.OleDb.OleDbDataAdapter(String.Format("select * from [{0}$]", "Sheet1"), conn);
                 DataTable dt = new DataTable();
@@ -752,6 +758,10 @@ namespace ValvoFen.UControls
             catch
             {
                 MessageBox.Show("Unhandled DataBase");
+            }
+            finally
+            {
+                if (conn != null) conn.Dispose();
             }
         }
         private void exportBtn_Click(object sender, EventArgs e)
@@ -812,8 +822,9 @@ namespace ValvoFen.UControls
 
                 return (JVNumber + "\\File" + string.Format("_{0}", i) + fileExtention);
             }
-            catch (Exception)
+            catch (Exception r)
             {
+                if (sourceFile != "") MessageBox.Show(r.Message, "CopyAttachFile");
                 return "";
             }
         }

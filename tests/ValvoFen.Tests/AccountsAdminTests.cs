@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -23,6 +25,14 @@ namespace ValvoFen.Tests
         static int Row(GridView view, string field, object value) => Ui.Row(view, field, value);
 
         static void Click(Control owner, string button) => Ui.Click(Ui.Field<Control>(owner, button));
+
+        // Runs body on the UI thread under that culture, as on a machine set to it.
+        static void InCulture(string name, Action body)
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo(name);
+            try { body(); } finally { Thread.CurrentThread.CurrentCulture = culture; }
+        }
 
         [Fact]
         public void ChangeCurrencyRateAddsUpdatesRatesThenExitsAndShowsHistory()
@@ -65,7 +75,51 @@ namespace ValvoFen.Tests
                     .Select(i => Convert.ToDecimal(hist.GetRowCellValue(i, "Value"))).ToArray();
                 Assert.Equal(new[] { 48.5m, 50.25m }, shown);
                 Assert.Equal("Rate Value", hist.Columns[2].Caption);
+                InCulture("en-GB", () =>
+                {
+                    Ui.Field<DateTimePicker>(uc, "fromDate").Value = new DateTime(2019, 12, 31);
+                    Ui.Field<DateTimePicker>(uc, "toDate").Value = new DateTime(2020, 1, 13);
+                    using (var boxes = new Boxes())
+                        Click(uc, "showHisBtn");
+                    hist = Ui.Field<GridView>(uc, "gridViewHist");
+                    Assert.Equal(40m, Convert.ToDecimal(hist.GetRowCellValue(Row(hist, "Curr", "CUR-A"), "Value")));
+                });
             });
+        }
+
+        [Fact]
+        public void AddCurrencyAndUpdateTakeRatesWithACommaAndAnEmptyRateIsRefused()
+        {
+            Login();
+            Ui.Run(() => InCulture("de-DE", () =>
+            {
+                var uc = new UcCurrencies();
+                var form = Ui.Host(uc);
+                var frm = new currenciesFrm();
+                frm.Show();
+                foreach (var (owner, curr) in new[] { ((Control)uc, "CUR-B"), (frm, "CUR-C") })
+                {
+                    Ui.Field<TextBox>(owner, "currTxt").Text = curr;
+                    Ui.Field<TextBox>(owner, "rateVlaueTxt").Text = "";
+                    using (var boxes = new Boxes())
+                    {
+                        Click(owner, "addCurrBtn");
+                        Assert.Equal("Rate Value should be a number", boxes.All);
+                    }
+                    Ui.Field<TextBox>(owner, "rateVlaueTxt").Text = "12,75";
+                    Click(owner, "addCurrBtn");
+                    Assert.Equal(12.75m, Convert.ToDecimal(Get("Select Value From CurrenciesTbl Where Curr = '" + curr + "'")));
+                    Assert.Equal(12.75m, Convert.ToDecimal(Get("Select Value From Curr_History_Tbl Where Curr = '" + curr + "'")));
+                }
+                var grid = Ui.Field<GridView>(uc, "gridViewCurr");
+                grid.FocusedRowHandle = Row(grid, "Curr", "CUR-B");
+                grid.SetFocusedRowCellValue("Value", 13.25m);
+                using (var boxes = new Boxes())
+                    Click(uc, "updateBtn");
+                Ui.Pump(); // takes the quit message Application.Exit posts
+                Assert.True(form.IsDisposed && frm.IsDisposed);
+                Assert.Equal(13.25m, Convert.ToDecimal(Get("Select Value From Curr_History_Tbl Where Curr = 'CUR-B' Order By ID DESC")));
+            }));
         }
 
         [Fact]
@@ -159,6 +213,13 @@ namespace ValvoFen.Tests
                 Ui.Field<DateTimePicker>(uc, "fromDate").Value = new DateTime(2025, 3, 3); // after the deposit: its 100 opens the balance
                 Click(uc, "showBtn");
                 Assert.Equal(new object[] { 880002, 40m }, new[] { "JV_Num", "Balance" }.Select(f => op.GetRowCellValue(0, f)));
+                InCulture("en-GB", () =>
+                {
+                    Ui.Field<DateTimePicker>(uc, "fromDate").Value = new DateTime(2025, 3, 1);
+                    using (var boxes = new Boxes())
+                        Click(uc, "showBtn");
+                    Assert.Equal(new object[] { 880002, 40m }, new[] { "JV_Num", "Balance" }.Select(f => op.GetRowCellValue(1, f)));
+                });
             });
         }
 

@@ -1,8 +1,10 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -80,6 +82,14 @@ namespace ValvoFen.Tests
 
         static DataTable Rows(XtraReport report) => (DataTable)report.DataSource;
 
+        // Runs body on the UI thread under that culture, as on a machine set to it.
+        static void InCulture(string name, Action body)
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo(name);
+            try { body(); } finally { Thread.CurrentThread.CurrentCulture = culture; }
+        }
+
         [Fact]
         public void NewJVIsPostedWithItsLinesAttachmentAndPrint()
         {
@@ -150,10 +160,20 @@ namespace ValvoFen.Tests
                         Ui.Click(F<Control>(uc, "holdBtn"));
                     Assert.Equal(2, Scalar("Select COUNT(*) From JV_Hold Where JV_Num = " + held + " And Comment = 'Held JV'"));
                     Assert.Equal(0, F<GridView>(uc, "gridViewJV").RowCount);
+                    int other = int.Parse(held) + 1;
+                    Scalar("Insert into JV_Hold (JV_Num, Comment, Acc_Code, DepitAmount, CreditAmount, Curr, CurrValue) Values (" + other + ", N'Other held', 'JVH-D', 1, 0, 'LE', 1)");
 
                     F<RadioButton>(uc, "holdedJVsRadio").Checked = true;
                     Focus(F<GridView>(uc, "gridviewHoldedJV"), "JV_Num", held);
                     Assert.Equal(held, F<TextBox>(uc, "holdedJVIDTxt").Text);
+                    Ui.Click(F<Control>(uc, "showBtn"));
+                    Focus(F<GridView>(uc, "gridviewHoldedJV"), "JV_Num", other);
+                    using (var boxes = new Boxes(DialogResult.Yes))
+                        Ui.Click(F<Control>(uc, "holdBtn")); // held again: the shown JV moves to a new number, the focused one stays
+                    Assert.Equal(0, Scalar("Select COUNT(*) From JV_Hold Where JV_Num = " + held));
+                    held = (other + 1).ToString();
+                    Assert.Equal(2, Scalar("Select COUNT(*) From JV_Hold Where JV_Num = " + held + " And Comment = 'Held JV'"));
+                    Focus(F<GridView>(uc, "gridviewHoldedJV"), "JV_Num", held);
                     Ui.Click(F<Control>(uc, "showBtn"));
                     Assert.Equal("Held JV", F<TextBox>(uc, "commentTxt").Text);
                     Assert.Equal(2, F<GridView>(uc, "gridViewJV").RowCount);
@@ -164,10 +184,12 @@ namespace ValvoFen.Tests
                     Assert.Equal(75m, Convert.ToDecimal(report.Parameters["TotalDepit"].Value));
 
                     string jv = (Convert.ToInt32(Scalar("Select ISNULL(MAX(JV_Num), 0) From JV")) + 1).ToString();
+                    Focus(F<GridView>(uc, "gridviewHoldedJV"), "JV_Num", other);
                     using (var boxes = new Boxes(DialogResult.Yes))
                         Ui.Click(F<Control>(uc, "postBtn"));
                     ShownReport();
                     Assert.Equal(0, Scalar("Select COUNT(*) From JV_Hold Where JV_Num = " + held));
+                    Assert.Equal(1, Scalar("Select COUNT(*) From JV_Hold Where JV_Num = " + other));
                     Assert.Equal("Held JV", Scalar("Select Comment From JV Where JV_Num = " + jv));
                     Assert.Equal(2, Scalar("Select COUNT(*) From JV_Details Where JV_Num = " + jv));
 
@@ -179,6 +201,40 @@ namespace ValvoFen.Tests
                         Ui.Click(F<Control>(uc, "clearHoldBtn"));
                     Assert.Equal(0, Scalar("Select COUNT(*) From JV_Hold Where JV_Num = " + held));
                 }
+            });
+        }
+
+        [Fact]
+        public void AFractionalAmountIsHeldAndPostedUnderACommaCultureByAUserWithAnApostrophe()
+        {
+            Db.Start();
+            Ui.Run(() =>
+            {
+                LogIn();
+                GeneralVarClass.userName = "jvg-o'neil";
+                Account("JVG-D", "Depit"); Account("JVG-C", "Credit");
+                InCulture("de-DE", () =>
+                {
+                    var uc = new UcAddJV();
+                    using (var form = Ui.Host(uc))
+                    using (var boxes = new Boxes(DialogResult.Yes))
+                    {
+                        AddLine(uc, "JVG-D", 7.5m, "LE");
+                        AddLine(uc, "JVG-C", 7.5m, "LE");
+                        string held = (Convert.ToInt32(Scalar("Select ISNULL(MAX(JV_Num), 0) From JV_Hold")) + 1).ToString();
+                        Ui.Click(F<Control>(uc, "holdBtn"));
+                        Assert.Equal(7.5m, Scalar("Select SUM(DepitAmount) From JV_Hold Where JV_Num = " + held + " And AddUser = 'jvg-o''neil'"));
+                        F<RadioButton>(uc, "holdedJVsRadio").Checked = true;
+                        Focus(F<GridView>(uc, "gridviewHoldedJV"), "JV_Num", held);
+                        Ui.Click(F<Control>(uc, "showBtn"));
+                        string jv = (Convert.ToInt32(Scalar("Select ISNULL(MAX(JV_Num), 0) From JV")) + 1).ToString();
+                        Ui.Click(F<Control>(uc, "postBtn"));
+                        ShownReport();
+                        Assert.Equal(new[] { "Do You want to Hold that JV", "Do You want to Post that JV" }, boxes.Texts);
+                        Assert.Equal(7.5m, Scalar("Select SUM(CreditAmount) From JV_Details Where JV_Num = " + jv));
+                        Assert.Equal(GeneralVarClass.sysDate.Date, Scalar("Select PostedDate From JV Where JV_Num = " + jv + " And PostedUser = 'jvg-o''neil'"));
+                    }
+                });
             });
         }
 
@@ -439,6 +495,39 @@ namespace ValvoFen.Tests
         }
 
         [Fact]
+        public void EditOldJVUpdatesAFractionalAmountAndReversesUnderACommaCulture()
+        {
+            Db.Start();
+            Ui.Run(() =>
+            {
+                LogIn();
+                Account("JVK-D", "Depit"); Account("JVK-C", "Credit");
+                int jv = PostedJV(GeneralVarClass.sysDate, "JVK-D", 20, 0, "JVK-C", 0, 20);
+                int held = Convert.ToInt32(Scalar("Select ISNULL(MAX(JV_Num), 0) + 1 From JV_Hold"));
+                InCulture("de-DE", () =>
+                {
+                    var uc = new UcEditOldJVs();
+                    using (var form = Ui.Host(uc))
+                    using (var boxes = new Boxes())
+                    {
+                        F<TextBox>(uc, "jVIDTxt").Text = jv.ToString();
+                        Ui.Click(F<Control>(uc, "showBtn"));
+                        var lines = F<GridView>(uc, "gridViewDetails");
+                        Focus(lines, "Acc_Code", "JVK-D");
+                        lines.SetFocusedRowCellValue("DepitAmount", 20.5m);
+                        Focus(lines, "Acc_Code", "JVK-C");
+                        lines.SetFocusedRowCellValue("CreditAmount", 20.5m);
+                        Ui.Click(F<Control>(uc, "updateBtn"));
+                        Ui.Click(F<Control>(uc, "reverseBtn"));
+                        Assert.Equal(new[] { "Done", "Sent To The Holded Table" }, boxes.Texts);
+                    }
+                });
+                Assert.Equal(20.5m, Scalar("Select DepitAmount From JV_Details Where JV_Num = " + jv + " And Acc_Code = 'JVK-D'"));
+                Assert.Equal(GeneralVarClass.sysDate.Date, Scalar("Select AddDate From JV_Hold Where JV_Num = " + held + " And Acc_Code = 'JVK-C'"));
+            });
+        }
+
+        [Fact]
         public void PLBalanceListsEachAccountAndTheProfitOrLossBetweenTheDates()
         {
             Db.Start();
@@ -461,6 +550,14 @@ namespace ValvoFen.Tests
                     Assert.Equal(new[] { 500m, 120m, 380m }, new[] { "Depit", "Credit", "Balance" }.Select(c => Convert.ToDecimal(rows["PLB-Cash"][c])));
                     Assert.Equal(-500m, Convert.ToDecimal(rows["PLB-Rev"]["Balance"]));
                     Assert.Equal(-380m, Convert.ToDecimal(report.Parameters["PL"].Value));
+                    InCulture("en-GB", () =>
+                    {
+                        using (var boxes = new Boxes())
+                            Ui.Click(F<Control>(frm, "showBtn"));
+                        report = (XtraReport)F<DocumentViewer>(frm, "documentViewer1").DocumentSource;
+                        Assert.Equal(3, Rows(report).Rows.Count);
+                        Assert.Equal(-380m, Convert.ToDecimal(report.Parameters["PL"].Value));
+                    });
                 }
             });
         }

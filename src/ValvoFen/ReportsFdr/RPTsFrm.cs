@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using ValvoFen.ClassesFdr;
@@ -33,8 +34,8 @@ namespace ValvoFen.ReportsFdr
             XtraReport report = new XtraReport();
             if (reportName == "")
             {
-                str = "Select Accounts_Items.Account_ID, Accounts_Items.Account_Name, Accounts_Items.Acc_Type, SUM(JV_Details.DepitAmount * JV_Details.CurrValue) AS [Depit], SUM(JV_Details.CreditAmount * JV_Details.CurrValue) AS [Credit], SUM(JV_Details.AmountEGP) AS [Balance] From JV inner join(JV_Details inner join Accounts_Items On JV_Details.Acc_Code = Accounts_Items.Account_ID) On JV.JV_Num = JV_Details.JV_Num Where JV.PostedDate >= '" + fromDate.Value.Date.ToString() + "' AND JV.PostedDate < '" + toDate.Value.Date.AddDays(1).ToString() + "' Group By Accounts_Items.Account_ID, Accounts_Items.Account_Name, Accounts_Items.Acc_Type Order By Accounts_Items.Account_ID";
-                rptDT = DBObject.dataget(str, "get");
+                str = "Select Accounts_Items.Account_ID, Accounts_Items.Account_Name, Accounts_Items.Acc_Type, SUM(JV_Details.DepitAmount * JV_Details.CurrValue) AS [Depit], SUM(JV_Details.CreditAmount * JV_Details.CurrValue) AS [Credit], SUM(JV_Details.AmountEGP) AS [Balance] From JV inner join(JV_Details inner join Accounts_Items On JV_Details.Acc_Code = Accounts_Items.Account_ID) On JV.JV_Num = JV_Details.JV_Num Where JV.PostedDate >= @From AND JV.PostedDate < @To Group By Accounts_Items.Account_ID, Accounts_Items.Account_Name, Accounts_Items.Acc_Type Order By Accounts_Items.Account_ID";
+                rptDT = DBObject.dataget(str, "get", new SqlParameter("@From", fromDate.Value.Date), new SqlParameter("@To", toDate.Value.Date.AddDays(1)));
                 report.DisplayName = "PL - Balance";
                 report.Parameters.Add(new Parameter { Name = "Dates", Value = fromDate.Value.ToShortDateString() + " - " + toDate.Value.ToShortDateString() });
                 if (UsersPermClass.ShowBalncePerm == "True")
@@ -50,13 +51,13 @@ namespace ValvoFen.ReportsFdr
             {
                 if (reportName == "JV_Holded")
                 {
-                    str = "Select JV_Hold.JV_Num, JV_Hold.AddDate AS [JVDate], JV_Hold.Comment, JV_Hold.Acc_Code, Accounts_Items.Account_Name, JV_Hold.Description, JV_Hold.DepitAmount, JV_Hold.CreditAmount, JV_Hold.Curr, JV_Hold.CurrValue, JV_Hold.AmountEGP, JV_Hold.DepitAmount * JV_Hold.CurrValue AS [DepitEGP], JV_Hold.CreditAmount * JV_Hold.CurrValue AS [CreditEGP] From JV_Hold inner join Accounts_Items On JV_Hold.Acc_Code = Accounts_Items.Account_ID Where JV_Hold.JV_Num = " + jvNumber;
+                    str = "Select JV_Hold.JV_Num, JV_Hold.AddDate AS [JVDate], JV_Hold.Comment, JV_Hold.Acc_Code, Accounts_Items.Account_Name, JV_Hold.Description, JV_Hold.DepitAmount, JV_Hold.CreditAmount, JV_Hold.Curr, JV_Hold.CurrValue, JV_Hold.AmountEGP, JV_Hold.DepitAmount * JV_Hold.CurrValue AS [DepitEGP], JV_Hold.CreditAmount * JV_Hold.CurrValue AS [CreditEGP] From JV_Hold inner join Accounts_Items On JV_Hold.Acc_Code = Accounts_Items.Account_ID Where JV_Hold.JV_Num = @JV";
                 }
                 else
                 {
-                    str = "Select JV.JV_Num, JV.PostedDate AS [JVDate], JV.Comment, JV_Details.Acc_Code, Accounts_Items.Account_Name, JV_Details.Description, JV_Details.DepitAmount, JV_Details.CreditAmount, JV_Details.Curr, JV_Details.CurrValue, JV_Details.AmountEGP, JV_Details.DepitAmount * JV_Details.CurrValue AS [DepitEGP], JV_Details.CreditAmount * JV_Details.CurrValue AS [CreditEGP] From JV inner join(JV_Details inner join Accounts_Items On JV_Details.Acc_Code = Accounts_Items.Account_ID) On JV.JV_Num = JV_Details.JV_Num Where JV.JV_Num = " + jvNumber;
+                    str = "Select JV.JV_Num, JV.PostedDate AS [JVDate], JV.Comment, JV_Details.Acc_Code, Accounts_Items.Account_Name, JV_Details.Description, JV_Details.DepitAmount, JV_Details.CreditAmount, JV_Details.Curr, JV_Details.CurrValue, JV_Details.AmountEGP, JV_Details.DepitAmount * JV_Details.CurrValue AS [DepitEGP], JV_Details.CreditAmount * JV_Details.CurrValue AS [CreditEGP] From JV inner join(JV_Details inner join Accounts_Items On JV_Details.Acc_Code = Accounts_Items.Account_ID) On JV.JV_Num = JV_Details.JV_Num Where JV.JV_Num = @JV";
                 }
-                rptDT = DBObject.dataget(str, "get");
+                rptDT = DBObject.dataget(str, "get", new SqlParameter("@JV", jvNumber));
                 report.DataSource = rptDT;
                 report.DisplayName = reportName.Replace("_", " ") + " " + jvNumber;
                 report.Parameters.Add(new Parameter { Name = "TotalDepit", Description = "Total Depit", Value = rptDT.Compute("SUM(DepitEGP)", "") });

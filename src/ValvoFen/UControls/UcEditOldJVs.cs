@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using ValvoFen.ReportsFdr;
@@ -224,6 +225,10 @@ namespace ValvoFen.UControls
 
         private void updateBtn_Click(object sender, EventArgs e)
         {
+            if (string.IsNullOrEmpty(SelectedJVNumber))
+            {
+                return;
+            }
             if (TotalJVCalc() == 0)
             {
                 if (CheckSysDateIfClosed() == true)
@@ -269,8 +274,8 @@ namespace ValvoFen.UControls
                 travelAg0 = jvDetailsDataSet.Tables["JVDetailsEdit"].Rows[i][12].ToString();
                 insComp0 = jvDetailsDataSet.Tables["JVDetailsEdit"].Rows[i][13].ToString();
 
-                saveJVQry = "Update JV_Details SET Acc_Code = N'" + SqlText(accCode) + "' , Description = N'" + SqlText(decrip) + "' , referance = N'" + SqlText(ref0) + "' , remarks = N'" + SqlText(remarks) + "' , DepitAmount = " + depAmount + " , CreditAmount = " + credAmount + " , Curr = '" + SqlText(curr) + "' , CurrValue = " + currValue + " , Location_Name = N'" + SqlText(locationName0) + "' , HotelName = N'" + SqlText(hotelName0) + "', TravelAgency = N'" + SqlText(travelAg0) + "', InsuranceComp = '" + SqlText(insComp0) + "' Where ID = " + SqlText(jvDetailsDataSet.Tables["JVDetailsEdit"].Rows[i][0].ToString());
-                DBObject.saveway(saveJVQry, "", 0);
+                saveJVQry = "Update JV_Details SET Acc_Code = N'" + SqlText(accCode) + "' , Description = N'" + SqlText(decrip) + "' , referance = N'" + SqlText(ref0) + "' , remarks = N'" + SqlText(remarks) + "' , DepitAmount = @Dep , CreditAmount = @Cred , Curr = '" + SqlText(curr) + "' , CurrValue = @CurrValue , Location_Name = N'" + SqlText(locationName0) + "' , HotelName = N'" + SqlText(hotelName0) + "', TravelAgency = N'" + SqlText(travelAg0) + "', InsuranceComp = '" + SqlText(insComp0) + "' Where ID = " + SqlText(jvDetailsDataSet.Tables["JVDetailsEdit"].Rows[i][0].ToString());
+                DBObject.saveway(saveJVQry, "", 0, new SqlParameter("@Dep", depAmount), new SqlParameter("@Cred", credAmount), new SqlParameter("@CurrValue", currValue));
             }
             MessageBox.Show("Done");
             showBtn.PerformClick();
@@ -296,8 +301,8 @@ namespace ValvoFen.UControls
             }
             if (CheckSysDateIfClosed() == true)
             {
-                reverseJVQry = "Insert into JV_Hold (JV_Num, Comment, remarks, JournalType, Transaction_Ref ,Period, Acc_Code, DepitAmount, CreditAmount, Curr, CurrValue, Acc_Name, Location_Name, Location_ID, AttachPath, JV_Status, HotelName, TravelAgency, InsuranceComp, referance, Description, AddUser, AddDate) Select '" + GetHoldedJVNo() + "', 'Reversed JV ' + '" + SelectedJVNumber + "', JV.remarks, JV.JournalType, JV.Transaction_Ref, JV.Period, JV_Details.Acc_Code, JV_Details.CreditAmount, JV_Details.DepitAmount, JV_Details.Curr, JV_Details.CurrValue, Accounts_Items.Account_Name, JV_Details.Location_Name, JV_Details.Location_ID, JV_Details.AttachFile, JV.JV_Status, JV_Details.HotelName, JV_Details.TravelAgency, JV_Details.InsuranceComp, JV_Details.ID, 'Reversed JV ' + '" + SelectedJVNumber + "' , '" + SqlText(GeneralVarClass.userName) + "', '" + GeneralVarClass.sysDate.ToString() + "' From JV inner join(JV_Details inner join Accounts_Items On JV_Details.Acc_Code = Accounts_Items.Account_ID) On JV.JV_Num = JV_Details.JV_Num Where JV.JV_Num = " + SelectedJVNumber;
-                DBObject.saveway(reverseJVQry, "", 0);
+                reverseJVQry = "Insert into JV_Hold (JV_Num, Comment, remarks, JournalType, Transaction_Ref ,Period, Acc_Code, DepitAmount, CreditAmount, Curr, CurrValue, Acc_Name, Location_Name, Location_ID, AttachPath, JV_Status, HotelName, TravelAgency, InsuranceComp, referance, Description, AddUser, AddDate) Select '" + GetHoldedJVNo() + "', 'Reversed JV ' + '" + SelectedJVNumber + "', JV.remarks, JV.JournalType, JV.Transaction_Ref, JV.Period, JV_Details.Acc_Code, JV_Details.CreditAmount, JV_Details.DepitAmount, JV_Details.Curr, JV_Details.CurrValue, Accounts_Items.Account_Name, JV_Details.Location_Name, JV_Details.Location_ID, JV_Details.AttachFile, JV.JV_Status, JV_Details.HotelName, JV_Details.TravelAgency, JV_Details.InsuranceComp, JV_Details.ID, 'Reversed JV ' + '" + SelectedJVNumber + "' , '" + SqlText(GeneralVarClass.userName) + "', @AddDate From JV inner join(JV_Details inner join Accounts_Items On JV_Details.Acc_Code = Accounts_Items.Account_ID) On JV.JV_Num = JV_Details.JV_Num Where JV.JV_Num = " + SelectedJVNumber;
+                DBObject.saveway(reverseJVQry, "", 0, new SqlParameter("@AddDate", GeneralVarClass.sysDate));
 
                 MessageBox.Show("Sent To The Holded Table");
             }

@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace ValvoFen.UControls
@@ -33,22 +34,28 @@ namespace ValvoFen.UControls
         {
             for (int r = 0; r < currDT.Rows.Count; r++)
             {
-                DBObject.saveway("Insert Into Curr_History_Tbl (Curr, Value, ChangeDate) Values ('" + currDT.Rows[r][1].ToString().Replace("'", "''") + "'" +
-                            " , " + Convert.ToDecimal(currDT.Rows[r][2]).ToString() +
-                            " , '" + ValvoFen.ClassesFdr.GeneralVarClass.sysDate.ToString() + "')", "", 0);
+                DBObject.saveway("Insert Into Curr_History_Tbl (Curr, Value, ChangeDate) Values (N'" + currDT.Rows[r][1].ToString().Replace("'", "''") + "'" +
+                            " , @Value" +
+                            " , @ChangeDate)", "", 0, new SqlParameter("@Value", Convert.ToDecimal(currDT.Rows[r][2])), new SqlParameter("@ChangeDate", ValvoFen.ClassesFdr.GeneralVarClass.sysDate));
             }
 
         }
 
         private void addCurrBtn_Click(object sender, EventArgs e)
         {
+            decimal rate;
+            if (!decimal.TryParse(rateVlaueTxt.Text, out rate))
+            {
+                MessageBox.Show("Rate Value should be a number");
+                return;
+            }
             DBObject.saveway("Insert Into CurrenciesTbl (Curr, Value, ChangeDate) Values (N'" + currTxt.Text.Replace("'", "''") + "'" +
-                            " , " + Convert.ToDecimal(rateVlaueTxt.Text).ToString() +
-                            " , '" + ValvoFen.ClassesFdr.GeneralVarClass.sysDate.ToString() + "')", "", 0);
+                            " , @Value" +
+                            " , @ChangeDate)", "", 0, new SqlParameter("@Value", rate), new SqlParameter("@ChangeDate", ValvoFen.ClassesFdr.GeneralVarClass.sysDate));
 
             DBObject.saveway("Insert Into Curr_History_Tbl (Curr, Value, ChangeDate) Values (N'" + currTxt.Text.Replace("'", "''") + "'" +
-                            " , " + Convert.ToDecimal(rateVlaueTxt.Text).ToString() +
-                            " , '" + ValvoFen.ClassesFdr.GeneralVarClass.sysDate.ToString() + "')", "", 0);
+                            " , @Value" +
+                            " , @ChangeDate)", "", 0, new SqlParameter("@Value", rate), new SqlParameter("@ChangeDate", ValvoFen.ClassesFdr.GeneralVarClass.sysDate));
 
             ShowCurrentCurrencies();
         }
@@ -66,8 +73,8 @@ namespace ValvoFen.UControls
         private void showHisBtn_Click(object sender, EventArgs e)
         {
 
-            currHistDT = DBObject.dataget("Select ID, Curr, Value, ChangeDate From Curr_History_Tbl Where ChangeDate >= '" + fromDate.Value.ToString() + "' " +
-                                          "AND ChangeDate <= '" + toDate.Value.ToString() + "'", "get");
+            currHistDT = DBObject.dataget("Select ID, Curr, Value, ChangeDate From Curr_History_Tbl Where ChangeDate >= @From " +
+                                          "AND ChangeDate <= @To", "get", new SqlParameter("@From", fromDate.Value), new SqlParameter("@To", toDate.Value));
             gridControlHist.DataSource = currHistDT;
             this.gridViewHist.Columns[1].Caption = "Currency";
             this.gridViewHist.Columns[2].Caption = "Rate Value";

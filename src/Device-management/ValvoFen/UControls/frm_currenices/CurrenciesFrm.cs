@@ -2,6 +2,7 @@ using DevExpress.XtraPrinting;
 using ValvoFen.ClassesFdr;
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace ValvoFen.UControls
@@ -27,10 +28,16 @@ namespace ValvoFen.UControls
         private void addCurrBtn_Click(object sender, EventArgs e)
         {
             string currName = currTxt.Text.Replace("'", "''");
+            decimal rate;
+            if (!decimal.TryParse(rateVlaueTxt.Text, out rate))
+            {
+                MessageBox.Show("Rate Value should be a number");
+                return;
+            }
 
-            DBObject.saveway("Insert Into CurrenciesTbl (Curr, Value, ChangeDate) Values ('" + currName + "' , " + Convert.ToDecimal(rateVlaueTxt.Text).ToString() + " , '" + GeneralVarClass.sysDate.ToString() + "')", "", 0);
+            DBObject.saveway("Insert Into CurrenciesTbl (Curr, Value, ChangeDate) Values (N'" + currName + "' , @Value , @ChangeDate)", "", 0, new SqlParameter("@Value", rate), new SqlParameter("@ChangeDate", GeneralVarClass.sysDate));
 
-            DBObject.saveway("Insert Into Curr_History_Tbl (Curr, Value, ChangeDate) Values ('" + currName + "' , " + Convert.ToDecimal(rateVlaueTxt.Text).ToString() + " , '" + GeneralVarClass.sysDate.ToString() + "')", "", 0);
+            DBObject.saveway("Insert Into Curr_History_Tbl (Curr, Value, ChangeDate) Values (N'" + currName + "' , @Value , @ChangeDate)", "", 0, new SqlParameter("@Value", rate), new SqlParameter("@ChangeDate", GeneralVarClass.sysDate));
             this.ShowCurrentCurrencies();
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using ValvoFen.ClassesFdr;
@@ -146,16 +147,16 @@ namespace ValvoFen.UControlsHospital
             {
                 if (caseStatus == "Opened")
                 {
-                    addQry = "Insert into CaseInvoice (S, CaseNo, ItemName, AreaName, Price, Notes, EntryUser, curr) values ('" + SqlText(serialTxt.Text) + "' , '" + SqlText(caseNum) + "' , '" + SqlText(itemTxt.Text) + "' , '" + SqlText(areaValue) + "' , " + Convert.ToDouble(costTxt.Text).ToString() + " , '" + SqlText(NoteTxt.Text) + "' , '" + SqlText(user) + "' , '" + SqlText(currCombo.Text) + "')";
-                    invClass.saveway(addQry, "", 0);
+                    addQry = "Insert into CaseInvoice (S, CaseNo, ItemName, AreaName, Price, Notes, EntryUser, curr) values ('" + SqlText(serialTxt.Text) + "' , '" + SqlText(caseNum) + "' , '" + SqlText(itemTxt.Text) + "' , '" + SqlText(areaValue) + "' , @Price , '" + SqlText(NoteTxt.Text) + "' , '" + SqlText(user) + "' , '" + SqlText(currCombo.Text) + "')";
+                    invClass.saveway(addQry, "", 0, new SqlParameter("@Price", Convert.ToDecimal(costTxt.Text)));
                     InvRefresh();
                 }
                 else
                 {
                     if (CloseCases == "True")
                     {
-                        addQry = "Insert into CaseInvoice (S, CaseNo, ItemName, AreaName, Price, Notes, EntryUser, curr) values ('" + SqlText(serialTxt.Text) + "' , '" + SqlText(caseNum) + "' , '" + SqlText(itemTxt.Text) + "' , '" + SqlText(areaValue) + "' , " + Convert.ToDouble(costTxt.Text).ToString() + " , '" + SqlText(NoteTxt.Text) + "' , '" + SqlText(user) + "' , '" + SqlText(currCombo.Text) + "')";
-                        invClass.saveway(addQry, "", 0);
+                        addQry = "Insert into CaseInvoice (S, CaseNo, ItemName, AreaName, Price, Notes, EntryUser, curr) values ('" + SqlText(serialTxt.Text) + "' , '" + SqlText(caseNum) + "' , '" + SqlText(itemTxt.Text) + "' , '" + SqlText(areaValue) + "' , @Price , '" + SqlText(NoteTxt.Text) + "' , '" + SqlText(user) + "' , '" + SqlText(currCombo.Text) + "')";
+                        invClass.saveway(addQry, "", 0, new SqlParameter("@Price", Convert.ToDecimal(costTxt.Text)));
                         InvRefresh();
                     }
                     else
@@ -189,24 +190,24 @@ namespace ValvoFen.UControlsHospital
             {
                 if (caseStatus == "Opened")
                 {
-                    addQry = "Insert into CaseInvoice (S, CaseNo, ItemName, AreaName, Price, EntryUser, curr) values ('100' , '" + SqlText(caseNum) + "' , 'Laboratory' , 'After' , " + Convert.ToDouble(opReqTxt.Text).ToString() + " , '" + SqlText(user) + "' , '" + SqlText(currCombo.Text) + "')";
-                    invClass.saveway(addQry, "", 0);
-                    addQry = "Insert into CaseInvoice (S, CaseNo, ItemName, AreaName, Price, EntryUser, curr) values ('101' , '" + SqlText(caseNum) + "' , 'Medical Supplies' , 'After' , " + Convert.ToDouble(medSuppTxt.Text).ToString() + " , '" + SqlText(user) + "' , '" + SqlText(currCombo.Text) + "')";
-                    invClass.saveway(addQry, "", 0);
-                    addQry = "Insert into CaseInvoice (S, CaseNo, ItemName, AreaName, Price, EntryUser, curr) values ('102' , '" + SqlText(caseNum) + "' , 'Medications' , 'After' , " + Convert.ToDouble(medTxt.Text).ToString() + " , '" + SqlText(user) + "' , '" + SqlText(currCombo.Text) + "')";
-                    invClass.saveway(addQry, "", 0);
+                    addQry = "Insert into CaseInvoice (S, CaseNo, ItemName, AreaName, Price, EntryUser, curr) values ('100' , '" + SqlText(caseNum) + "' , 'Laboratory' , 'After' , @Price , '" + SqlText(user) + "' , '" + SqlText(currCombo.Text) + "')";
+                    invClass.saveway(addQry, "", 0, new SqlParameter("@Price", Convert.ToDecimal(opReqTxt.Text)));
+                    addQry = "Insert into CaseInvoice (S, CaseNo, ItemName, AreaName, Price, EntryUser, curr) values ('101' , '" + SqlText(caseNum) + "' , 'Medical Supplies' , 'After' , @Price , '" + SqlText(user) + "' , '" + SqlText(currCombo.Text) + "')";
+                    invClass.saveway(addQry, "", 0, new SqlParameter("@Price", Convert.ToDecimal(medSuppTxt.Text)));
+                    addQry = "Insert into CaseInvoice (S, CaseNo, ItemName, AreaName, Price, EntryUser, curr) values ('102' , '" + SqlText(caseNum) + "' , 'Medications' , 'After' , @Price , '" + SqlText(user) + "' , '" + SqlText(currCombo.Text) + "')";
+                    invClass.saveway(addQry, "", 0, new SqlParameter("@Price", Convert.ToDecimal(medTxt.Text)));
                     InvRefresh();
                 }
                 else
                 {
                     if (CloseCases == "True")
                     {
-                        addQry = "Insert into CaseInvoice (S, CaseNo, ItemName, AreaName, Price, EntryUser, curr) values ('100' , '" + SqlText(caseNum) + "' , 'Laboratory' , 'After' , " + Convert.ToDouble(opReqTxt.Text).ToString() + " , '" + SqlText(user) + "' , '" + SqlText(currCombo.Text) + "')";
-                        invClass.saveway(addQry, "", 0);
-                        addQry = "Insert into CaseInvoice (S, CaseNo, ItemName, AreaName, Price, EntryUser, curr) values ('101' , '" + SqlText(caseNum) + "' , 'Medical Supplies' , 'After' , " + Convert.ToDouble(medSuppTxt.Text).ToString() + " , '" + SqlText(user) + "' , '" + SqlText(currCombo.Text) + "')";
-                        invClass.saveway(addQry, "", 0);
-                        addQry = "Insert into CaseInvoice (S, CaseNo, ItemName, AreaName, Price, EntryUser, curr) values ('102' , '" + SqlText(caseNum) + "' , 'Medications' , 'After' , " + Convert.ToDouble(medTxt.Text).ToString() + " , '" + SqlText(user) + "' , '" + SqlText(currCombo.Text) + "')";
-                        invClass.saveway(addQry, "", 0);
+                        addQry = "Insert into CaseInvoice (S, CaseNo, ItemName, AreaName, Price, EntryUser, curr) values ('100' , '" + SqlText(caseNum) + "' , 'Laboratory' , 'After' , @Price , '" + SqlText(user) + "' , '" + SqlText(currCombo.Text) + "')";
+                        invClass.saveway(addQry, "", 0, new SqlParameter("@Price", Convert.ToDecimal(opReqTxt.Text)));
+                        addQry = "Insert into CaseInvoice (S, CaseNo, ItemName, AreaName, Price, EntryUser, curr) values ('101' , '" + SqlText(caseNum) + "' , 'Medical Supplies' , 'After' , @Price , '" + SqlText(user) + "' , '" + SqlText(currCombo.Text) + "')";
+                        invClass.saveway(addQry, "", 0, new SqlParameter("@Price", Convert.ToDecimal(medSuppTxt.Text)));
+                        addQry = "Insert into CaseInvoice (S, CaseNo, ItemName, AreaName, Price, EntryUser, curr) values ('102' , '" + SqlText(caseNum) + "' , 'Medications' , 'After' , @Price , '" + SqlText(user) + "' , '" + SqlText(currCombo.Text) + "')";
+                        invClass.saveway(addQry, "", 0, new SqlParameter("@Price", Convert.ToDecimal(medTxt.Text)));
                         InvRefresh();
 
                     }
@@ -275,7 +276,7 @@ namespace ValvoFen.UControlsHospital
                 if (caseStatus == "Opened")
                 {
                     dataGridView2.DataSource = invClass.dataget("SELECT ID, S, Notes, ItemName, Price, curr FROM CaseInvoice WHERE ((CaseNo='" + SqlText(caseNum) + "')) ORDER BY AreaName DESC", "update");
-                    invClass.saveway("Update CaseInvoice Set ModifyUser = '" + SqlText(user) + "' , ModifyDate = '" + DateTime.Now.ToShortDateString() + "' WHERE ((CaseNo='" + SqlText(caseNum) + "')) ", "", 0);
+                    invClass.saveway("Update CaseInvoice Set ModifyUser = '" + SqlText(user) + "' , ModifyDate = @Today WHERE ((CaseNo='" + SqlText(caseNum) + "')) ", "", 0, new SqlParameter("@Today", DateTime.Today));
                     InvRefresh();
                 }
                 else
@@ -283,7 +284,7 @@ namespace ValvoFen.UControlsHospital
                     if (CloseCases == "True")
                     {
                         dataGridView2.DataSource = invClass.dataget("SELECT ID, S, Notes, ItemName, Price, curr FROM CaseInvoice WHERE ((CaseNo='" + SqlText(caseNum) + "')) ORDER BY AreaName DESC", "update");
-                        invClass.saveway("Update CaseInvoice Set ModifyUser = '" + SqlText(user) + "' , ModifyDate = '" + DateTime.Now.ToShortDateString() + "' WHERE ((CaseNo='" + SqlText(caseNum) + "')) ", "", 0);
+                        invClass.saveway("Update CaseInvoice Set ModifyUser = '" + SqlText(user) + "' , ModifyDate = @Today WHERE ((CaseNo='" + SqlText(caseNum) + "')) ", "", 0, new SqlParameter("@Today", DateTime.Today));
                         InvRefresh();
                     }
                     else
@@ -346,7 +347,7 @@ namespace ValvoFen.UControlsHospital
         private void jvHoldBtn_Click(object sender, EventArgs e)
         {
             int jvHoldNum;
-            string addDate;
+            DateTime addDate;
             string period;
             string accCode;
             string accName;
@@ -364,6 +365,11 @@ namespace ValvoFen.UControlsHospital
             }
 
             int jvHoldSw = 1;
+            if (dataGridView2.Rows.Count == 0)
+            {
+                MessageBox.Show("The invoice has no items");
+                jvHoldSw = 0;
+            }
             period = DateTime.Now.Year.ToString() + DateTime.Now.Month.ToString("00");
             DataTable dtb = new DataTable();
             DataTable dtb2 = new DataTable();
@@ -385,7 +391,7 @@ namespace ValvoFen.UControlsHospital
             }
             if (jvHoldSw == 1)
             {
-                addDate = DateTime.Now.ToShortDateString();
+                addDate = DateTime.Today;
                 period = DateTime.Now.Year.ToString() + DateTime.Now.Month.ToString("00");
                 curr = dataGridView2.Rows[0].Cells[5].Value.ToString();
 
@@ -417,12 +423,12 @@ namespace ValvoFen.UControlsHospital
                         depitAmount = 0;
                         creditAmount = Math.Round(Convert.ToDecimal(amount), 2);
                     }
-                    addQry = "Insert into JV_Hold (JV_Num, AddDate, Period, Acc_Code, Acc_Name, DepitAmount, CreditAmount, Curr, CurrValue, AddUser, InsuranceComp, TravelAgency, referance, Description, Location_Name, Comment) Values (" + jvHoldNum.ToString() + " , '" + addDate + "' , '" + period + "' , '" + SqlText(accCode) + "'  , '" + SqlText(accName) + "' , " + depitAmount.ToString() + " , " + creditAmount.ToString() + " , '" + SqlText(curr) + "' , " + currValue.ToString() + " , '" + SqlText(user) + "' , '" + SqlText(insComp) + "' , '" + SqlText(agency) + "', '" + SqlText(caseNum) + "' , '" + SqlText(dataGridView2.Rows[rm].Cells[3].Value.ToString()) + "' , '" + SqlText(locationName) + "', '" + SqlText(commentHold) + "')";
-                    mmAc.saveway(addQry, "", 0);
+                    addQry = "Insert into JV_Hold (JV_Num, AddDate, Period, Acc_Code, Acc_Name, DepitAmount, CreditAmount, Curr, CurrValue, AddUser, InsuranceComp, TravelAgency, referance, Description, Location_Name, Comment) Values (" + jvHoldNum.ToString() + " , @AddDate , '" + period + "' , '" + SqlText(accCode) + "'  , '" + SqlText(accName) + "' , @Depit , @Credit , '" + SqlText(curr) + "' , @CurrValue , '" + SqlText(user) + "' , '" + SqlText(insComp) + "' , '" + SqlText(agency) + "', '" + SqlText(caseNum) + "' , '" + SqlText(dataGridView2.Rows[rm].Cells[3].Value.ToString()) + "' , '" + SqlText(locationName) + "', '" + SqlText(commentHold) + "')";
+                    mmAc.saveway(addQry, "", 0, new SqlParameter("@AddDate", addDate), new SqlParameter("@Depit", depitAmount), new SqlParameter("@Credit", creditAmount), new SqlParameter("@CurrValue", currValue));
                 }
 
-                addQry = "Insert into JV_Hold (JV_Num, AddDate, Period, Acc_Code, Acc_Name, DepitAmount, CreditAmount, Curr, CurrValue, AddUser, InsuranceComp, TravelAgency, referance, Description, Location_Name, Comment) Values (" + jvHoldNum.ToString() + " , '" + addDate + "' , '" + period + "' , '90120026'  , 'City Ledger Hospital' , " + totInv.ToString() + " , 0 , '" + SqlText(curr) + "' , " + currValue.ToString() + ", '" + SqlText(user) + "' , '" + SqlText(insComp) + "' , '" + SqlText(agency) + "' , '" + SqlText(caseNum) + "' , '' , '" + SqlText(locationName) + "', '" + SqlText(commentHold) + "')";
-                mmAc.saveway(addQry, "", 0);
+                addQry = "Insert into JV_Hold (JV_Num, AddDate, Period, Acc_Code, Acc_Name, DepitAmount, CreditAmount, Curr, CurrValue, AddUser, InsuranceComp, TravelAgency, referance, Description, Location_Name, Comment) Values (" + jvHoldNum.ToString() + " , @AddDate , '" + period + "' , '90120026'  , 'City Ledger Hospital' , @Total , 0 , '" + SqlText(curr) + "' , @CurrValue, '" + SqlText(user) + "' , '" + SqlText(insComp) + "' , '" + SqlText(agency) + "' , '" + SqlText(caseNum) + "' , '' , '" + SqlText(locationName) + "', '" + SqlText(commentHold) + "')";
+                mmAc.saveway(addQry, "", 0, new SqlParameter("@AddDate", addDate), new SqlParameter("@Total", totInv), new SqlParameter("@CurrValue", currValue));
                 MessageBox.Show("JV has been Holded with number : " + jvHoldNum.ToString());
 
             }
@@ -430,6 +436,7 @@ namespace ValvoFen.UControlsHospital
 
         private void dataGridView2_UserDeletedRow(object sender, DataGridViewRowEventArgs e)
         {
+            rowId = Convert.ToInt32(((DataTable)dataGridView2.DataSource).Select("", "", DataViewRowState.Deleted)[0]["ID", DataRowVersion.Original]);
             if (ClearInvoice == "True")
             {
                 if (caseStatus == "Opened")

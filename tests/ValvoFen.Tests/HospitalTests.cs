@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -40,6 +41,14 @@ namespace ValvoFen.Tests
             };
             timer.Start();
             return timer;
+        }
+
+        // Runs a job on the UI thread as on a machine of that culture (day-first dates, comma decimals).
+        static void In(string culture, Action job)
+        {
+            var was = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
+            try { job(); } finally { System.Threading.Thread.CurrentThread.CurrentCulture = was; }
         }
 
         static void TypeNewCase(UcHosReception uc, string caseNo, string name)
@@ -101,7 +110,7 @@ namespace ValvoFen.Tests
                     Set(uc, "insCoCombo", "Insurer H");
                     Set(uc, "roomTxt", "212");
                     F<DateTimePicker>(uc, "dArivalTxt").Value = new DateTime(2021, 2, 3);
-                    Click(uc, "addCaseBtn");
+                    In("en-GB", () => Click(uc, "addCaseBtn"));
                     Assert.Equal("Done", boxes.All);
                     Assert.Equal("Opened", Scalar("Select closecase From Cases Where case_id = 'HR-100' And P_name = 'Ann O''Neil' And Travel_Agency = 'Agency H' And Ins_Comp = 'Insurer H' And Room_No = '212' And Arrival_date = '2021-02-03' And EntryUser = 'admin'"));
                     Assert.True(F<RadioButton>(uc, "showOldCasesRadio").Checked);
@@ -156,12 +165,17 @@ namespace ValvoFen.Tests
                 Login();
                 var uc = new UcHosReception();
                 using (var form = Ui.Host(uc))
+                using (var boxes = new Boxes())
                 {
                     var view = F<GridView>(uc, "gridViewCases");
                     F<DateTimePicker>(uc, "fromDate").Value = new DateTime(2019, 5, 1);
                     F<DateTimePicker>(uc, "toDate").Value = new DateTime(2019, 5, 5);
                     Click(uc, "refreshSearchBtn");
                     Assert.Equal(new object[] { "HR-121", "HR-122" }, Enumerable.Range(0, view.RowCount).Select(i => view.GetRowCellValue(i, "case_id")));
+                    F<DateTimePicker>(uc, "fromDate").Value = new DateTime(2019, 5, 3);
+                    F<DateTimePicker>(uc, "toDate").Value = new DateTime(2019, 5, 13);
+                    In("en-GB", () => Click(uc, "refreshSearchBtn"));
+                    Assert.Equal(new object[] { "HR-122", "HR-123" }, Enumerable.Range(0, view.RowCount).Select(i => view.GetRowCellValue(i, "case_id")));
                     Set(uc, "searchCaseIdTxt", "HR-123");
                     Click(uc, "refreshSearchBtn");
                     Assert.Equal(1, view.RowCount);
@@ -175,6 +189,8 @@ namespace ValvoFen.Tests
         {
             Db.Start();
             NewCase("HR-130");
+            NewCase("HR-132");
+            Scalar("Insert into Treatments (CaseNo, Details) Values ('HR-130', 'CBC'); Insert into CaseInvoice (CaseNo, ItemName) Values ('HR-130', 'Consult')");
             Ui.Run(() =>
             {
                 Login();
@@ -185,15 +201,22 @@ namespace ValvoFen.Tests
                     Assert.Equal("Patient HR-130", F<Control>(uc, "nameTxt").Text);
                     Set(uc, "nameTxt", "Patient Renamed");
                     Set(uc, "dgnosTxt", "Otitis");
-                    Click(uc, "UpdateBtn");
+                    F<DateTimePicker>(uc, "dDepTxt").Value = new DateTime(2021, 2, 3);
+                    In("en-GB", () => Click(uc, "UpdateBtn"));
                     Assert.Equal("Done", boxes.All);
-                    Assert.Equal(1, Scalar("Select COUNT(*) From Cases Where case_id = 'HR-130' And P_name = 'Patient Renamed' And Diagnosis = 'Otitis' And ModifyUser = 'admin'"));
+                    Assert.Equal(1, Scalar("Select COUNT(*) From Cases Where case_id = 'HR-130' And P_name = 'Patient Renamed' And Diagnosis = 'Otitis' And ModifyUser = 'admin' And Departure_date = '2021-02-03'"));
+
+                    using (Type("HR-132"))
+                        Click(uc, "changeCaseNoBtn");
+                    Assert.Equal("This Case number is already exist", boxes.Texts.Last());
+                    Assert.Equal(1, Scalar("Select COUNT(*) From Cases Where case_id = 'HR-132'"));
 
                     using (Type("HR-131"))
                         Click(uc, "changeCaseNoBtn");
                     Assert.Equal("Do you really want to change case number?", boxes.Texts.Last());
                     Assert.Equal("HR-131", F<Control>(uc, "caseIdTxt").Text);
                     Assert.Equal("Patient Renamed", Scalar("Select P_name From Cases Where case_id = 'HR-131'"));
+                    Assert.Equal(2, Scalar("Select (Select COUNT(*) From Treatments Where CaseNo = 'HR-131') + (Select COUNT(*) From CaseInvoice Where CaseNo = 'HR-131')"));
 
                     Click(uc, "deleteCaseBtn");
                     Assert.Equal("Are are sure about deleting this Case?", boxes.Texts.Last());
@@ -221,7 +244,7 @@ namespace ValvoFen.Tests
                     Set(uc, "trSearchTxt", "Syrup HR-140");
                     F<NumericUpDown>(uc, "qtyTxt").Value = 3;
                     var list = F<DataGridView>(uc, "dataGridView1");
-                    Raise(list, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+                    In("de-DE", () => Raise(list, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0)));
                     F<RadioButton>(uc, "lRadio").Checked = true;
                     Set(uc, "trSearchTxt", "CBC HR-140");
                     Raise(list, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
@@ -250,6 +273,7 @@ namespace ValvoFen.Tests
                 Login();
                 using (var form = Ui.Host(new Panel()))
                 using (var inv = OpenInvoice(form, "HI-200"))
+                using (var boxes = new Boxes())
                 {
                     Assert.Equal(new[] { 40m, 10m, 37.5m }, new[] { "opReqTxt", "medSuppTxt", "medTxt" }.Select(t => decimal.Parse(F<Control>(inv, t).Text)));
                     F<ComboBox>(inv, "currCombo").SelectedItem = "LE";
@@ -258,6 +282,8 @@ namespace ValvoFen.Tests
                     Assert.Equal(new object[] { "Laboratory", "Medical Supplies", "Medications" }, lines.Rows.Cast<DataRow>().Select(r => r["ItemName"]));
                     Assert.Equal(87.5m, decimal.Parse(F<Control>(inv, "totalLbl").Text));
                     Assert.Equal(3, Scalar("Select COUNT(*) From CaseInvoice Where CaseNo = 'HI-200' And AreaName = 'After' And curr = 'LE' And EntryUser = 'admin' And S In ('100', '101', '102')"));
+                    In("de-DE", () => { using (var inv2 = OpenInvoice(form, "HI-200")) Click(inv2, "addTreatsBtn"); });
+                    Assert.Equal(2, Scalar("Select COUNT(*) From CaseInvoice Where CaseNo = 'HI-200' And ItemName = 'Medications' And Price = 37.5"));
                 }
             });
         }
@@ -273,6 +299,7 @@ namespace ValvoFen.Tests
                 Login();
                 using (var form = Ui.Host(new Panel()))
                 using (var inv = OpenInvoice(form, "HI-210"))
+                using (var boxes = new Boxes())
                 {
                     Set(inv, "searchTxt", "X-ray HI-210");
                     Raise(F<DataGridView>(inv, "dataGridView1"), "OnCellDoubleClick", new DataGridViewCellEventArgs(1, 0));
@@ -290,6 +317,8 @@ namespace ValvoFen.Tests
                     Click(inv, "saveUpdatesBtn");
                     Assert.Equal(1, Scalar("Select COUNT(*) From CaseInvoice Where CaseNo = 'HI-210' And Notes = 'right arm' And Price = 280 And ModifyUser = 'admin'"));
                     Assert.Equal(280m, decimal.Parse(F<Control>(inv, "totalLbl").Text));
+                    In("de-DE", () => { Set(inv, "itemTxt", "Gauze HI-210"); Set(inv, "costTxt", "12,5"); Click(inv, "Addbtn"); });
+                    Assert.Equal(12.5m, Scalar("Select Price From CaseInvoice Where CaseNo = 'HI-210' And ItemName = 'Gauze HI-210'"));
                 }
             });
         }
@@ -318,6 +347,8 @@ namespace ValvoFen.Tests
                     Assert.Equal(2, lines.Rows.Count);
                     Assert.Equal(0, Scalar("Select COUNT(*) From CaseInvoice Where CaseNo = 'HI-220' And ItemName = 'B'"));
                     Assert.Equal(40m, decimal.Parse(F<Control>(inv, "totalLbl").Text));
+                    Ui.PressDelete(lines, lines.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["ItemName"].Value == "A").Index);
+                    Assert.Equal(0, Scalar("Select COUNT(*) From CaseInvoice Where CaseNo = 'HI-220' And ItemName = 'A'"));
 
                     Click(inv, "clearInvBtn");
                     Assert.Equal(0, Scalar("Select COUNT(*) From CaseInvoice Where CaseNo = 'HI-220'"));
@@ -408,6 +439,7 @@ namespace ValvoFen.Tests
             Db.Start();
             NewCase("HI-250");
             NewCase("HI-251");
+            NewCase("HI-252");
             Scalar("Insert into Accounts_Main (Dep_Name, Depit_Credit) Values ('Revenue HI', 'Credit')");
             Scalar("Insert into Accounts_Items (Account_ID, Account_Name, Dep_Code) Values ('4100-HI', 'Clinic Revenue', (Select MAX(Dep_ID) From Accounts_Main))");
             Scalar("Insert into priceList (Item, price, area, ItemAccount) Values ('Consult HI-250', 100, 'Before', '4100-HI'), ('Suture HI-250', 50, 'Before', '4100-HI')");
@@ -424,8 +456,12 @@ namespace ValvoFen.Tests
                     Assert.Equal("Check the Account Number", boxes.Texts.Last());
                     Assert.Equal(0, Scalar("Select COUNT(*) From JV_Hold Where referance = 'HI-251'"));
 
-                    using (var inv = OpenInvoice(form, "HI-250"))
+                    using (var inv = OpenInvoice(form, "HI-252"))
                         Click(inv, "jvHoldBtn");
+                    Assert.Equal("The invoice has no items", boxes.Texts.Last());
+
+                    using (var inv = OpenInvoice(form, "HI-250"))
+                        In("de-DE", () => Click(inv, "jvHoldBtn"));
                     var jv = Scalar("Select MAX(JV_Num) From JV_Hold Where referance = 'HI-250'");
                     Assert.Equal("JV has been Holded with number : " + jv, boxes.Texts.Last());
                     Assert.Equal(2, Scalar("Select COUNT(*) From JV_Hold Where JV_Num = " + jv + " And Acc_Code = '4100-HI' And Acc_Name = 'Clinic Revenue' And DepitAmount = 0 And Curr = 'LE' And CurrValue = 1 And TravelAgency = 'Agency H' And InsuranceComp = 'Insurer H' And AddUser = 'admin'"));

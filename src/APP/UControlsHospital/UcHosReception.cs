@@ -75,14 +75,14 @@ namespace ValvoFen.UControlsHospital
         {
             if (sershCaseNo == "")
             {
-                caseQry = "Select case_id, Ex_date, P_name, Sex, Birth_date, Nationality, Hotel, Room_No, Arrival_date AS [DOA], Departure_date AS [DOD], Travel_Agency, Ins_Comp, P_Ref_No, Policy_No, PhoneAddress AS [Address], G_Ex, Temp, Pulse, R_P, Diagnosis, Hotel_ArrDate, Hotel_DepDate, PhoneNumber, Inv_type, P_ID, closecase From Cases Where Arrival_date >= '" + fromDate.Value.ToString() + "' AND Arrival_date <= '" + toDate.Value.ToString() + "'";
+                caseQry = "Select case_id, Ex_date, P_name, Sex, Birth_date, Nationality, Hotel, Room_No, Arrival_date AS [DOA], Departure_date AS [DOD], Travel_Agency, Ins_Comp, P_Ref_No, Policy_No, PhoneAddress AS [Address], G_Ex, Temp, Pulse, R_P, Diagnosis, Hotel_ArrDate, Hotel_DepDate, PhoneNumber, Inv_type, P_ID, closecase From Cases Where Arrival_date >= @From AND Arrival_date <= @To";
             }
             else
             {
                 caseQry = "Select case_id, Ex_date, P_name, Sex, Birth_date, Nationality, Hotel, Room_No, Arrival_date AS [DOA], Departure_date AS [DOD], Travel_Agency, Ins_Comp, P_Ref_No, Policy_No, PhoneAddress AS [Address], G_Ex, Temp, Pulse, R_P, Diagnosis, Hotel_ArrDate, Hotel_DepDate, PhoneNumber, Inv_type, P_ID, closecase From Cases Where case_id = '" + SqlText(sershCaseNo) + "'";
             }
 
-            gridControlCases.DataSource = DBObject.dataget(caseQry, "get");
+            gridControlCases.DataSource = DBObject.dataget(caseQry, "get", new SqlParameter("@From", fromDate.Value), new SqlParameter("@To", toDate.Value));
         }
         private void refreshSearchBtn_Click(object sender, EventArgs e)
         {
@@ -213,10 +213,10 @@ namespace ValvoFen.UControlsHospital
                                 else
                                 {
                                     string caseInsert = "Insert into Cases (case_id, P_name, Ex_date, Nationality, Birth_date, Sex, Hotel, Inv_type, P_Ref_No, Arrival_date, Departure_date, Policy_No, Room_No, Travel_Agency, Ins_Comp, PhoneAddress, PhoneNumber, G_Ex, Temp, Pulse, R_P, Diagnosis, Hotel_ArrDate, Hotel_DepDate, EntryUser) Values ('" + SqlText(caseIdTxt.Text) + "' , N'" 
-                                        + SqlText(nameTxt.Text) + "' , '" + dArivalTxt.Value.ToString() + "' , N'" + SqlText(natTxt.Text) + "' , '" + dBirthTxt.Value.ToString() + "' , '" + SqlText(sexTxt.Text) + "' , N'" + SqlText(hotelTxt.Text) + "' , '" + SqlText(invType.Text) + "' , N'" + SqlText(pRefTxt.Text) + "' , '"
-                                        + dArivalTxt.Value.ToString() + "' , '" + dDepTxt.Value.ToString() + "' , N'" + SqlText(policyTxt.Text) + "' , '" + SqlText(roomTxt.Text) + "' , N'" + SqlText(agencyTxt.Text) + "' , N'" + SqlText(insCoCombo.Text) + "' , N'" + SqlText(adresTxt.Text) + "' , N'" + SqlText(phoneTxt.Text) + "' , N'" + SqlText(gExTxt.Text) + "' , N'" + SqlText(tmpTxt.Text) + "' , N'" + SqlText(plsTxt.Text) + "' , N'" + SqlText(rpTxt.Text) + "' , N'" + SqlText(dgnosTxt.Text) + "' , '" + hotelDOATxt.Value.ToString() + "' , '" + hotelDODTxt.Value.ToString() + "' , '" + SqlText(GeneralVarClass.userName) + "')";
+                                        + SqlText(nameTxt.Text) + "' , @DOA , N'" + SqlText(natTxt.Text) + "' , @Birth , '" + SqlText(sexTxt.Text) + "' , N'" + SqlText(hotelTxt.Text) + "' , '" + SqlText(invType.Text) + "' , N'" + SqlText(pRefTxt.Text) + "' , @DOA , @DOD , N'"
+                                        + SqlText(policyTxt.Text) + "' , '" + SqlText(roomTxt.Text) + "' , N'" + SqlText(agencyTxt.Text) + "' , N'" + SqlText(insCoCombo.Text) + "' , N'" + SqlText(adresTxt.Text) + "' , N'" + SqlText(phoneTxt.Text) + "' , N'" + SqlText(gExTxt.Text) + "' , N'" + SqlText(tmpTxt.Text) + "' , N'" + SqlText(plsTxt.Text) + "' , N'" + SqlText(rpTxt.Text) + "' , N'" + SqlText(dgnosTxt.Text) + "' , @HDOA , @HDOD , '" + SqlText(GeneralVarClass.userName) + "')";
                                     
-                                    DBObject.saveway(caseInsert,  "", 0);
+                                    DBObject.saveway(caseInsert,  "", 0, new SqlParameter("@DOA", dArivalTxt.Value), new SqlParameter("@Birth", dBirthTxt.Value), new SqlParameter("@DOD", dDepTxt.Value), new SqlParameter("@HDOA", hotelDOATxt.Value), new SqlParameter("@HDOD", hotelDODTxt.Value));
                                     
                                     MessageBox.Show("Done");
 
@@ -260,9 +260,9 @@ namespace ValvoFen.UControlsHospital
                 {
                     if (nameTxt.Text != "")
                     {
-                        string caseUpdate = "Update Cases Set P_name = '" + SqlText(nameTxt.Text) + "' , Ex_date = '" + dArivalTxt.Value.ToString() + "' ,  Nationality = '" + SqlText(natTxt.Text) + "' , Birth_date = '" + dBirthTxt.Value.ToString() + "' , Sex = '" + SqlText(sexTxt.Text) + "' , Hotel = '" + SqlText(hotelTxt.Text) + "' , Inv_type = '" + SqlText(invType.Text) + "' , P_Ref_No = '" + SqlText(pRefTxt.Text) + "' , Arrival_date = '" + dArivalTxt.Value.ToString() + "' , Departure_date = '" + dDepTxt.Value.ToString() + "' , Policy_No = '" + SqlText(policyTxt.Text) + "' , Room_No = '" + SqlText(roomTxt.Text) + "' , Travel_Agency = '" + SqlText(agencyTxt.Text) + "' ,  Ins_Comp = '" + SqlText(insCoCombo.Text) + "' , PhoneAddress = '" + SqlText(adresTxt.Text) + "', PhoneNumber = '" + SqlText(phoneTxt.Text) + "' , G_Ex = '" + SqlText(gExTxt.Text) + "' , Temp = '" + SqlText(tmpTxt.Text) + "' , Pulse = '" + SqlText(plsTxt.Text) + "' , R_P = '" + SqlText(rpTxt.Text) + "' , Diagnosis = '" + SqlText(dgnosTxt.Text) + "' , Hotel_ArrDate = '" + hotelDOATxt.Value.ToString() + "', Hotel_DepDate = '" + hotelDODTxt.Value.ToString() + "' , ModifyUser = '" + SqlText(GeneralVarClass.userName) + "' Where P_ID = " + cID;
+                        string caseUpdate = "Update Cases Set P_name = N'" + SqlText(nameTxt.Text) + "' , Ex_date = @DOA ,  Nationality = N'" + SqlText(natTxt.Text) + "' , Birth_date = @Birth , Sex = '" + SqlText(sexTxt.Text) + "' , Hotel = N'" + SqlText(hotelTxt.Text) + "' , Inv_type = '" + SqlText(invType.Text) + "' , P_Ref_No = N'" + SqlText(pRefTxt.Text) + "' , Arrival_date = @DOA , Departure_date = @DOD , Policy_No = N'" + SqlText(policyTxt.Text) + "' , Room_No = '" + SqlText(roomTxt.Text) + "' , Travel_Agency = N'" + SqlText(agencyTxt.Text) + "' ,  Ins_Comp = N'" + SqlText(insCoCombo.Text) + "' , PhoneAddress = N'" + SqlText(adresTxt.Text) + "', PhoneNumber = N'" + SqlText(phoneTxt.Text) + "' , G_Ex = N'" + SqlText(gExTxt.Text) + "' , Temp = N'" + SqlText(tmpTxt.Text) + "' , Pulse = N'" + SqlText(plsTxt.Text) + "' , R_P = N'" + SqlText(rpTxt.Text) + "' , Diagnosis = N'" + SqlText(dgnosTxt.Text) + "' , Hotel_ArrDate = @HDOA, Hotel_DepDate = @HDOD , ModifyUser = '" + SqlText(GeneralVarClass.userName) + "' Where P_ID = " + cID;
 
-                        DBObject.saveway(caseUpdate, "", 0);
+                        DBObject.saveway(caseUpdate, "", 0, new SqlParameter("@DOA", dArivalTxt.Value), new SqlParameter("@Birth", dBirthTxt.Value), new SqlParameter("@DOD", dDepTxt.Value), new SqlParameter("@HDOA", hotelDOATxt.Value), new SqlParameter("@HDOD", hotelDODTxt.Value));
                         
                         MessageBox.Show("Done");
                         
@@ -342,8 +342,8 @@ namespace ValvoFen.UControlsHospital
                         trType = "Lab";
                     }
                     string trInsert = "Insert Into Treatments (CaseNo, Details, Qty, Cost, Doctor, type, EntryUser, Done) Values ('" +
-                        SqlText(caseNoT) + "' , '" + SqlText(trName) + "' , " + qty.ToString() + " , " + trCost.ToString() + " , '" + SqlText(doctorName) + "' , '" + SqlText(trType) + "' , '" + SqlText(GeneralVarClass.userName) + "' , 'False')";
-                    DBObject.saveway(trInsert, "", 0);
+                        SqlText(caseNoT) + "' , '" + SqlText(trName) + "' , " + qty.ToString() + " , @Cost , '" + SqlText(doctorName) + "' , '" + SqlText(trType) + "' , '" + SqlText(GeneralVarClass.userName) + "' , 'False')";
+                    DBObject.saveway(trInsert, "", 0, new SqlParameter("@Cost", trCost));
                     showTrGrid();
                 }
                 else
@@ -453,8 +453,8 @@ namespace ValvoFen.UControlsHospital
         }
         private void dBirthTxt_ValueChanged(object sender, EventArgs e)
         {
-            TimeSpan sysAge = DateTime.Now - dBirthTxt.Value;
-            double yearsAge = sysAge.Days / 365;
+            int yearsAge = DateTime.Today.Year - dBirthTxt.Value.Year;
+            if (dBirthTxt.Value.Date.AddYears(yearsAge) > DateTime.Today) yearsAge--;
             ageLbl.Text = Math.Round(Convert.ToDouble(yearsAge)).ToString() + " Y. Old";
         }
         private void changeCaseNoBtn_Click(object sender, EventArgs e)
@@ -463,10 +463,15 @@ namespace ValvoFen.UControlsHospital
             
             if (NewCaseNo != "")
             {
+                if (DBObject.dataget("Select case_id From Cases Where case_id = '" + SqlText(NewCaseNo) + "' And P_ID <> " + cID, 0) != null)
+                {
+                    MessageBox.Show("This Case number is already exist");
+                    return;
+                }
                 DialogResult dr = MessageBox.Show("Do you really want to change case number?", "Confirm", MessageBoxButtons.YesNo);
                 if (dr == DialogResult.Yes)
                 {
-                    DBObject.saveway("Update Cases Set case_id = '" + SqlText(NewCaseNo) + "' Where P_ID = " + cID, "", 0);
+                    DBObject.saveway("Update Treatments Set CaseNo = '" + SqlText(NewCaseNo) + "' Where CaseNo = (Select case_id From Cases Where P_ID = " + cID + "); Update CaseInvoice Set CaseNo = '" + SqlText(NewCaseNo) + "' Where CaseNo = (Select case_id From Cases Where P_ID = " + cID + "); Update Cases Set case_id = '" + SqlText(NewCaseNo) + "' Where P_ID = " + cID, "", 0);
                     caseIdTxt.Text = NewCaseNo;
                     refreshSearchBtn.PerformClick();
                 }

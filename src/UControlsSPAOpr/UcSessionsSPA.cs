@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using ValvoFen.ClassesFdr;
 
@@ -24,13 +25,13 @@ namespace ValvoFen.UControlsSPAOpr
         private void showBtn_Click(object sender, EventArgs e)
         {
             Qry = "Select ID, JVDetailsID, SessionDate, Done, Comment, " + Sale("JV_Customers.Customer_Name", "Room") + ", " + Sale("Products.item_name", "Item") + ", " +
-                Sale("JV_Customers.Masseur_Name", "Masseur") + " From SessionsTbl Where SessionDate >= '" + fromTxt.Value.Date + "' And SessionDate < '" + toTxt.Value.Date.AddDays(1) + "' Order By SessionDate";
-            gridControlSessions.DataSource = DBObject.dataget(Qry, "get");
+                Sale("JV_Customers.Masseur_Name", "Masseur") + " From SessionsTbl Where SessionDate >= @From And SessionDate < @To Order By SessionDate";
+            gridControlSessions.DataSource = DBObject.dataget(Qry, "get", new SqlParameter("@From", fromTxt.Value.Date), new SqlParameter("@To", toTxt.Value.Date.AddDays(1)));
         }
 
         private void saveBtn_Click(object sender, EventArgs e)
         {
-            DBObject.dataget(Qry, "Update");
+            DBObject.dataget(Qry, "Update", new SqlParameter("@From", fromTxt.Value.Date), new SqlParameter("@To", toTxt.Value.Date.AddDays(1)));
             MessageBox.Show("Done", "Save");
         }
     }

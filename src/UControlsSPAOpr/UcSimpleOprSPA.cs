@@ -24,11 +24,11 @@ namespace ValvoFen.UControlsSPAOpr
         private void showBtn_Click(object sender, EventArgs e)
         {
             Qry =
-                "SELECT JV_Customers.JV_Num AS [InvNo], JV_Customers.PostedDate AS[date], Customers.customer_name As [Room], Products.item_name AS [Item], JV_CST_Details.Pack_QTY As [QTY], JV_Customers.AddUser, JV_Customers.Sheft, JV_Customers.Sales_Name, JV_Customers.Masseur_Name, JV_CST_Details.ID FROM (Products inner join Product_Packages ON Products.item_code = Product_Packages.Item_Code) INNER JOIN ((Customers INNER JOIN JV_Customers ON Customers.customer_name = JV_Customers.Customer_Name) INNER JOIN JV_CST_Details ON JV_Customers.JV_Num = JV_CST_Details.JV_Num) ON Product_Packages.Pack_ID = JV_CST_Details.Prod_Pack_ID WHERE (Products.item_name != 'None' AND Products.item_name != 'Discount' AND (JV_Customers.PostedDate)>= '" +
-                Convert.ToDateTime(fromTxt.Text) + "'  And (JV_Customers.PostedDate)<= '" +
-                Convert.ToDateTime(toTxt.Text) + "' AND (JV_CST_Details.Pack_QTY != 0))";
+                "SELECT JV_Customers.JV_Num AS [InvNo], JV_Customers.PostedDate AS[date], Customers.customer_name As [Room], Products.item_name AS [Item], JV_CST_Details.Pack_QTY As [QTY], JV_Customers.AddUser, JV_Customers.Sheft, JV_Customers.Sales_Name, JV_Customers.Masseur_Name, JV_CST_Details.ID FROM (Products inner join Product_Packages ON Products.item_code = Product_Packages.Item_Code) INNER JOIN ((Customers INNER JOIN JV_Customers ON Customers.customer_name = JV_Customers.Customer_Name) INNER JOIN JV_CST_Details ON JV_Customers.JV_Num = JV_CST_Details.JV_Num) ON Product_Packages.Pack_ID = JV_CST_Details.Prod_Pack_ID WHERE (Products.item_name != 'None' AND Products.item_name != 'Discount' AND (JV_Customers.PostedDate)>= @From" +
+                "  And (JV_Customers.PostedDate)<= @To" +
+                " AND (JV_CST_Details.Pack_QTY != 0))";
 
-            gridControlInv.DataSource = DBObject.dataget(Qry,"get");
+            gridControlInv.DataSource = DBObject.dataget(Qry,"get", new SqlParameter("@From", Convert.ToDateTime(fromTxt.Text)), new SqlParameter("@To", Convert.ToDateTime(toTxt.Text)));
         }
 
         private void gridViewInv_ColumnFilterChanged(object sender, EventArgs e)
@@ -75,8 +75,8 @@ namespace ValvoFen.UControlsSPAOpr
 
         private void addNewSessionBtn_Click(object sender, EventArgs e)
         {
-            addSessionQry = "Insert Into SessionsTbl (JVDetailsID, SessionDate) Values (" + selctedRow + " , '" + sessionDate.Value.ToString() + "')";
-            DBObject.saveway(addSessionQry, "", 0);
+            addSessionQry = "Insert Into SessionsTbl (JVDetailsID, SessionDate) Values (" + selctedRow + " , @SessionDate)";
+            DBObject.saveway(addSessionQry, "", 0, new SqlParameter("@SessionDate", sessionDate.Value));
 
             gridControlSessions.DataSource = DBObjectSessions.dataget("Select * From SessionsTbl Where JVDetailsID = " + selctedRow, "get");
         }

@@ -97,7 +97,7 @@ sealed class Session : IDisposable
     }
 
     /// <summary>A statement failed: under SET XACT_ABORT ON the open transaction is rolled back.</summary>
-    public void Failed() { if (xactAbort && !conn.AutoCommit()) Exec("ROLLBACK"); }
+    void Failed() { if (xactAbort && !conn.AutoCommit()) Exec("ROLLBACK"); }
 
     void Exec(string sql) { using var c = conn.CreateCommand(); c.CommandText = sql; c.ExecuteNonQuery(); }
 
@@ -124,7 +124,8 @@ sealed class Session : IDisposable
             if (s == null) return;
             LastStatement = sql[toks[start].Pos..toks[Math.Min(tr.Pos, toks.Count - 1)].Pos].Trim();
             Server.Log("  -> " + s.Kind + ": " + s.Sql);
-            Execute(s, sql, toks, pars, o);
+            try { Execute(s, sql, toks, pars, o); }
+            catch { Failed(); throw; }
             if (s.Kind == SK.Use) tr = new Translator(toks, tr.Pos, to, cat, types, DbName);
         }
     }
@@ -259,7 +260,9 @@ sealed class Session : IDisposable
         var miss = decl.Find(x => !x.Given);
         if (miss != null)
             throw new TsqlError(8178, $"The parameterized query '({(string)args[1].Val.Value}){stmt}' expects the parameter '{miss.Name}', which was not supplied.");
-        RunBatch(stmt, decl.Select(x => new Param { Name = x.Name, T = x.T, Value = x.Value }).ToList(), o);
+        var set = (fmtOnly, browse, nocount, xactAbort);   // SET options run inside sp_executesql revert when it returns, as in SQL Server
+        try { RunBatch(stmt, decl.Select(x => new Param { Name = x.Name, T = x.T, Value = x.Value }).ToList(), o); }
+        finally { (fmtOnly, browse, nocount, xactAbort) = set; }
     }
 
     sealed class DeclParam : Param { public bool Given; }

@@ -305,7 +305,7 @@ sealed class TdsConnection
         try { run(w); }
         catch (Exception ex)
         {
-            var e = Session.Map(ex); error = true; session.Failed();
+            var e = Session.Map(ex); error = true;
             Server.Log($"  ERROR {e.Number}: {e.Message}");
             w.Message(e.Number, e.Message, e.Class);
         }

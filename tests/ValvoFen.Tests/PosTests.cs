@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting.Preview;
@@ -92,8 +94,8 @@ namespace ValvoFen.Tests
         // Runs body with the UI thread's culture set to name, as on a machine set to that culture.
         static void InCulture(string name, Action body)
         {
-            var old = System.Threading.Thread.CurrentThread.CurrentCulture;
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(name);
+            var old = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo(name);
             try { body(); } finally { System.Threading.Thread.CurrentThread.CurrentCulture = old; }
         }
 
@@ -364,6 +366,18 @@ namespace ValvoFen.Tests
                 sessions.SetFocusedRowCellValue("Comment", "Back OP1");
                 Ui.Click(F<Control>(uc, "updateSessionsBtn"));
                 Assert.Equal("Back OP1", Sql("Select Comment " + line));
+                var next = new DateTime(DateTime.Today.Year + 1, 1, 13);
+                using (var boxes = new Boxes())
+                    InCulture("en-GB", () =>
+                    {
+                        F<DateTimePicker>(uc, "sessionDate").Value = next;
+                        Ui.Click(F<Control>(uc, "addNewSessionBtn"));
+                        F<DateTimePicker>(uc, "fromTxt").Value = new DateTime(2000, 1, 13);
+                        Ui.Click(F<Control>(uc, "showBtn"));
+                        Assert.Equal("", boxes.All);
+                    });
+                Assert.Equal(next, Convert.ToDateTime(Sql("Select MAX(SessionDate) " + line)).Date);
+                Assert.True(Row(inv, "Room", "Room OP1") >= 0);
             });
         }
 
@@ -414,6 +428,18 @@ namespace ValvoFen.Tests
                     Assert.Equal("Done", boxes.All);
                 }
                 Assert.Equal("True|Taken SS1", Values("Select Done, Comment From SessionsTbl Where JVDetailsID = " + id + " And SessionDate < '" + DateTime.Today.AddDays(1) + "'"));
+                using (var boxes = new Boxes())
+                    InCulture("en-GB", () =>
+                    {
+                        F<DateTimePicker>(uc, "fromTxt").Value = new DateTime(2000, 1, 13);
+                        F<DateTimePicker>(uc, "toTxt").Value = DateTime.Today.AddDays(5);
+                        Ui.Click(F<Control>(uc, "showBtn"));
+                        view.FocusedRowHandle = Row(view, "Comment", "Out SS1");
+                        view.SetFocusedRowCellValue("Comment", "Back SS1");
+                        Ui.Click(F<Control>(uc, "saveBtn"));
+                        Assert.Equal("Done", boxes.All);
+                    });
+                Assert.Equal("Back SS1", Sql("Select Comment From SessionsTbl Where JVDetailsID = " + id + " And SessionDate > '" + DateTime.Today.AddDays(1) + "'"));
             });
         }
     }

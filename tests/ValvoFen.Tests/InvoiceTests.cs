@@ -2,10 +2,12 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
 using ValvoFen.Properties;
 using Xunit;
 
@@ -83,6 +85,11 @@ namespace ValvoFen.Tests
             Assert.Matches("^[0-9A-Z]{26}$", uuid);
             Assert.NotNull(Config.GeneratedAccessToken);
             Assert.Equal(new object[] { uuid, 856.7755m, "OK" }, new[] { Row(id)["UUID"], Row(id)["TotalAmount"], Row(id)["Status"] });
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE"); // a comma decimal separator
+            try { id = Submitted("SUB-1-DE", out uuid); }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
+            Assert.Equal(856.7755m, Row(id)["TotalAmount"]);
         }
 
         [Fact]
@@ -104,11 +111,24 @@ namespace ValvoFen.Tests
         public void CancelCancelsTheAcceptedDocumentOnly()
         {
             string id = Submitted("CAN-1", out string uuid);
-            Assert.False(Invoice.Cancel("UNKNOWN0000000000000000000", "Wrong invoice details"));
-            Assert.Equal("OK", Row(id)["Status"]);
-            Assert.True(Invoice.Cancel(uuid, "Wrong invoice details"));
-            Assert.Equal("Canceled", Row(id)["Status"]);
-            Assert.False(Invoice.Cancel(uuid, "Wrong invoice details"));
+            TextWriter console = Console.Out, output = new StringWriter();
+            string api = Settings.Default.EtaApiUrl;
+            Console.SetOut(output);
+            try
+            {
+                Assert.False(Invoice.Cancel("UNKNOWN0000000000000000000", "Wrong invoice details"));
+                Assert.Equal("OK", Row(id)["Status"]);
+                Assert.True(Invoice.Cancel(uuid, "Wrong invoice details"));
+                Assert.Equal("Canceled", Row(id)["Status"]);
+                Assert.False(Invoice.Cancel(uuid, "Wrong invoice details"));
+                // A host the server does not serve answers with its own HTML page.
+                Settings.Default.EtaApiUrl = api.Replace("127.0.0.1", "localhost");
+                Assert.False(Invoice.Cancel(uuid, "Wrong invoice details"));
+            }
+            finally { Console.SetOut(console); Settings.Default.EtaApiUrl = api; }
+            Assert.Contains("Document not found", output.ToString());
+            Assert.Contains("The document is already cancelled", output.ToString());
+            Assert.Contains("<h1>Not Found (Not Found)</h1>", output.ToString());
         }
     }
 

@@ -3,6 +3,7 @@ using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Dynamic;
 using System.IO;
 using System.Net;
@@ -155,9 +156,9 @@ namespace ValvoFen
 
         public bool GetUuid(string invoiceId, string uuid)
         {
-            string sql = string.Format("UPDATE Invoice SET TotalAmount = {0}, UUID = N'{1}', [Status] = 'OK' ", TotalAmount, SqlText(uuid)) +
+            string sql = string.Format("UPDATE Invoice SET TotalAmount = @TotalAmount, UUID = N'{0}', [Status] = 'OK' ", SqlText(uuid)) +
                 "WHERE InvoiceID = N'" + SqlText(invoiceId) + "';";
-            return Utils.SetData(sql);
+            return Utils.SetData(sql, new SqlParameter("@TotalAmount", Convert.ToDecimal(TotalAmount)));
         }
 
         public static bool SetCancel(string uuid)
@@ -256,8 +257,16 @@ namespace ValvoFen
                 Stream responseStream = ex.Response.GetResponseStream();
                 StreamReader reader = new StreamReader(responseStream);
                 string res1 = reader.ReadToEnd();
-                dynamic objResponse = JObject.Parse(res1);
-                dynamic txt = objResponse.error.message + " " + objResponse.error.details;
+                try
+                {
+                    dynamic objResponse = JObject.Parse(res1);
+                    dynamic txt = objResponse.error.message + " " + objResponse.error.details;
+                    Console.WriteLine(txt);
+                }
+                catch (Exception)
+                {
+                    Console.WriteLine(res1);
+                }
                 return false;
             }
             catch (Exception ex)
@@ -403,6 +412,8 @@ namespace ValvoFen
                     Convert.ToDouble(dr["ValueDifference"]), Convert.ToDouble(dr["ItemsDiscount"]), discount1, taxableItems);
                 invoiceLines.Add(invoiceLine);
             }
+            if (dt.Rows.Count == 0)
+                return null;
             string BranchID = dt.Rows[0]["BranchID"].ToString();
             string Country = dt.Rows[0]["Country"].ToString();
             string Governate = dt.Rows[0]["Governate"].ToString();

@@ -23,14 +23,16 @@ namespace ValvoFen
         }
 
         // True when the statement changed a row.
-        public static bool SetData(string sql)
+        public static bool SetData(string sql, params SqlParameter[] prms)
         {
             using (SqlConnection sqlConn = new SqlConnection(GeneralVarClass.connString))
             {
                 try
                 {
                     sqlConn.Open();
-                    return new SqlCommand(sql, sqlConn).ExecuteNonQuery() > 0;
+                    SqlCommand sqlCom = new SqlCommand(sql, sqlConn);
+                    sqlCom.Parameters.AddRange(prms);
+                    return sqlCom.ExecuteNonQuery() > 0;
                 }
                 catch (SqlException ex)
                 {

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
-using System.Globalization;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -25,14 +23,6 @@ namespace ValvoFen.Tests
         static int Row(GridView view, string field, object value) => Ui.Row(view, field, value);
 
         static void Click(Control owner, string button) => Ui.Click(Ui.Field<Control>(owner, button));
-
-        // Runs body on the UI thread under that culture, as on a machine set to it.
-        static void InCulture(string name, Action body)
-        {
-            var culture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo(name);
-            try { body(); } finally { Thread.CurrentThread.CurrentCulture = culture; }
-        }
 
         [Fact]
         public void ChangeCurrencyRateAddsUpdatesRatesThenExitsAndShowsHistory()
@@ -75,7 +65,7 @@ namespace ValvoFen.Tests
                     .Select(i => Convert.ToDecimal(hist.GetRowCellValue(i, "Value"))).ToArray();
                 Assert.Equal(new[] { 48.5m, 50.25m }, shown);
                 Assert.Equal("Rate Value", hist.Columns[2].Caption);
-                InCulture("en-GB", () =>
+                Ui.InCulture("en-GB", () =>
                 {
                     Ui.Field<DateTimePicker>(uc, "fromDate").Value = new DateTime(2019, 12, 31);
                     Ui.Field<DateTimePicker>(uc, "toDate").Value = new DateTime(2020, 1, 13);
@@ -91,7 +81,7 @@ namespace ValvoFen.Tests
         public void AddCurrencyAndUpdateTakeRatesWithACommaAndAnEmptyRateIsRefused()
         {
             Login();
-            Ui.Run(() => InCulture("de-DE", () =>
+            Ui.Run(() => Ui.InCulture("de-DE", () =>
             {
                 var uc = new UcCurrencies();
                 var form = Ui.Host(uc);
@@ -213,7 +203,7 @@ namespace ValvoFen.Tests
                 Ui.Field<DateTimePicker>(uc, "fromDate").Value = new DateTime(2025, 3, 3); // after the deposit: its 100 opens the balance
                 Click(uc, "showBtn");
                 Assert.Equal(new object[] { 880002, 40m }, new[] { "JV_Num", "Balance" }.Select(f => op.GetRowCellValue(0, f)));
-                InCulture("en-GB", () =>
+                Ui.InCulture("en-GB", () =>
                 {
                     Ui.Field<DateTimePicker>(uc, "fromDate").Value = new DateTime(2025, 3, 1);
                     using (var boxes = new Boxes())

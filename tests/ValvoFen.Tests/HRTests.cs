@@ -1,9 +1,7 @@
 using System;
 using System.Data;
-using System.Globalization;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -216,16 +214,13 @@ namespace ValvoFen.Tests
                     Ui.PressDelete(F<DataGridView>(uc, "sickDataGridView"), 0);
                     Assert.Equal(0, Scalar("Select COUNT(*) From Attendance_Tbl Where EmpID = " + id));
 
-                    var culture = Thread.CurrentThread.CurrentCulture;
-                    Thread.CurrentThread.CurrentCulture = new CultureInfo("sv-SE"); // comma decimals
-                    try
+                    Ui.InCulture("sv-SE", () => // comma decimals
                     {
                         Dates(uc, 3, 4);
                         Ui.Click(F<Control>(uc, "absAddBtn"));
                         Dates(uc, 5, 5);
                         Ui.Click(F<Control>(uc, "sickAddBtn"));
-                    }
-                    finally { Thread.CurrentThread.CurrentCulture = culture; }
+                    });
                     Assert.Equal(225m, Scalar("Select SUM(AbsentAmount + SickLeaveAmount) From Emp_Deductions_Tbl Where EmpID = " + id));
                 }
                 uc.ParentForm.Dispose();

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -41,14 +40,6 @@ namespace ValvoFen.Tests
             };
             timer.Start();
             return timer;
-        }
-
-        // Runs a job on the UI thread as on a machine of that culture (day-first dates, comma decimals).
-        static void In(string culture, Action job)
-        {
-            var was = System.Threading.Thread.CurrentThread.CurrentCulture;
-            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
-            try { job(); } finally { System.Threading.Thread.CurrentThread.CurrentCulture = was; }
         }
 
         static void TypeNewCase(UcHosReception uc, string caseNo, string name)
@@ -110,7 +101,7 @@ namespace ValvoFen.Tests
                     Set(uc, "insCoCombo", "Insurer H");
                     Set(uc, "roomTxt", "212");
                     F<DateTimePicker>(uc, "dArivalTxt").Value = new DateTime(2021, 2, 3);
-                    In("en-GB", () => Click(uc, "addCaseBtn"));
+                    Ui.InCulture("en-GB", () => Click(uc, "addCaseBtn"));
                     Assert.Equal("Done", boxes.All);
                     Assert.Equal("Opened", Scalar("Select closecase From Cases Where case_id = 'HR-100' And P_name = 'Ann O''Neil' And Travel_Agency = 'Agency H' And Ins_Comp = 'Insurer H' And Room_No = '212' And Arrival_date = '2021-02-03' And EntryUser = 'admin'"));
                     Assert.True(F<RadioButton>(uc, "showOldCasesRadio").Checked);
@@ -174,7 +165,7 @@ namespace ValvoFen.Tests
                     Assert.Equal(new object[] { "HR-121", "HR-122" }, Enumerable.Range(0, view.RowCount).Select(i => view.GetRowCellValue(i, "case_id")));
                     F<DateTimePicker>(uc, "fromDate").Value = new DateTime(2019, 5, 3);
                     F<DateTimePicker>(uc, "toDate").Value = new DateTime(2019, 5, 13);
-                    In("en-GB", () => Click(uc, "refreshSearchBtn"));
+                    Ui.InCulture("en-GB", () => Click(uc, "refreshSearchBtn"));
                     Assert.Equal(new object[] { "HR-122", "HR-123" }, Enumerable.Range(0, view.RowCount).Select(i => view.GetRowCellValue(i, "case_id")));
                     Set(uc, "searchCaseIdTxt", "HR-123");
                     Click(uc, "refreshSearchBtn");
@@ -202,7 +193,7 @@ namespace ValvoFen.Tests
                     Set(uc, "nameTxt", "Patient Renamed");
                     Set(uc, "dgnosTxt", "Otitis");
                     F<DateTimePicker>(uc, "dDepTxt").Value = new DateTime(2021, 2, 3);
-                    In("en-GB", () => Click(uc, "UpdateBtn"));
+                    Ui.InCulture("en-GB", () => Click(uc, "UpdateBtn"));
                     Assert.Equal("Done", boxes.All);
                     Assert.Equal(1, Scalar("Select COUNT(*) From Cases Where case_id = 'HR-130' And P_name = 'Patient Renamed' And Diagnosis = 'Otitis' And ModifyUser = 'admin' And Departure_date = '2021-02-03'"));
 
@@ -244,7 +235,7 @@ namespace ValvoFen.Tests
                     Set(uc, "trSearchTxt", "Syrup HR-140");
                     F<NumericUpDown>(uc, "qtyTxt").Value = 3;
                     var list = F<DataGridView>(uc, "dataGridView1");
-                    In("de-DE", () => Raise(list, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0)));
+                    Ui.InCulture("de-DE", () => Raise(list, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0)));
                     F<RadioButton>(uc, "lRadio").Checked = true;
                     Set(uc, "trSearchTxt", "CBC HR-140");
                     Raise(list, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
@@ -282,7 +273,7 @@ namespace ValvoFen.Tests
                     Assert.Equal(new object[] { "Laboratory", "Medical Supplies", "Medications" }, lines.Rows.Cast<DataRow>().Select(r => r["ItemName"]));
                     Assert.Equal(87.5m, decimal.Parse(F<Control>(inv, "totalLbl").Text));
                     Assert.Equal(3, Scalar("Select COUNT(*) From CaseInvoice Where CaseNo = 'HI-200' And AreaName = 'After' And curr = 'LE' And EntryUser = 'admin' And S In ('100', '101', '102')"));
-                    In("de-DE", () => { using (var inv2 = OpenInvoice(form, "HI-200")) Click(inv2, "addTreatsBtn"); });
+                    Ui.InCulture("de-DE", () => { using (var inv2 = OpenInvoice(form, "HI-200")) Click(inv2, "addTreatsBtn"); });
                     Assert.Equal(2, Scalar("Select COUNT(*) From CaseInvoice Where CaseNo = 'HI-200' And ItemName = 'Medications' And Price = 37.5"));
                 }
             });
@@ -317,7 +308,7 @@ namespace ValvoFen.Tests
                     Click(inv, "saveUpdatesBtn");
                     Assert.Equal(1, Scalar("Select COUNT(*) From CaseInvoice Where CaseNo = 'HI-210' And Notes = 'right arm' And Price = 280 And ModifyUser = 'admin'"));
                     Assert.Equal(280m, decimal.Parse(F<Control>(inv, "totalLbl").Text));
-                    In("de-DE", () => { Set(inv, "itemTxt", "Gauze HI-210"); Set(inv, "costTxt", "12,5"); Click(inv, "Addbtn"); });
+                    Ui.InCulture("de-DE", () => { Set(inv, "itemTxt", "Gauze HI-210"); Set(inv, "costTxt", "12,5"); Click(inv, "Addbtn"); });
                     Assert.Equal(12.5m, Scalar("Select Price From CaseInvoice Where CaseNo = 'HI-210' And ItemName = 'Gauze HI-210'"));
                 }
             });
@@ -461,7 +452,7 @@ namespace ValvoFen.Tests
                     Assert.Equal("The invoice has no items", boxes.Texts.Last());
 
                     using (var inv = OpenInvoice(form, "HI-250"))
-                        In("de-DE", () => Click(inv, "jvHoldBtn"));
+                        Ui.InCulture("de-DE", () => Click(inv, "jvHoldBtn"));
                     var jv = Scalar("Select MAX(JV_Num) From JV_Hold Where referance = 'HI-250'");
                     Assert.Equal("JV has been Holded with number : " + jv, boxes.Texts.Last());
                     Assert.Equal(2, Scalar("Select COUNT(*) From JV_Hold Where JV_Num = " + jv + " And Acc_Code = '4100-HI' And Acc_Name = 'Clinic Revenue' And DepitAmount = 0 And Curr = 'LE' And CurrValue = 1 And TravelAgency = 'Agency H' And InsuranceComp = 'Insurer H' And AddUser = 'admin'"));

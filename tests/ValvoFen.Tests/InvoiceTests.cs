@@ -2,12 +2,10 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Threading;
 using ValvoFen.Properties;
 using Xunit;
 
@@ -85,10 +83,7 @@ namespace ValvoFen.Tests
             Assert.Matches("^[0-9A-Z]{26}$", uuid);
             Assert.NotNull(Config.GeneratedAccessToken);
             Assert.Equal(new object[] { uuid, 856.7755m, "OK" }, new[] { Row(id)["UUID"], Row(id)["TotalAmount"], Row(id)["Status"] });
-            var culture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE"); // a comma decimal separator
-            try { id = Submitted("SUB-1-DE", out uuid); }
-            finally { Thread.CurrentThread.CurrentCulture = culture; }
+            Ui.InCulture("de-DE", () => id = Submitted("SUB-1-DE", out uuid)); // a comma decimal separator
             Assert.Equal(856.7755m, Row(id)["TotalAmount"]);
         }
 

@@ -1,10 +1,8 @@
 using System;
 using System.Data;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -81,14 +79,6 @@ namespace ValvoFen.Tests
         }
 
         static DataTable Rows(XtraReport report) => (DataTable)report.DataSource;
-
-        // Runs body on the UI thread under that culture, as on a machine set to it.
-        static void InCulture(string name, Action body)
-        {
-            var culture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo(name);
-            try { body(); } finally { Thread.CurrentThread.CurrentCulture = culture; }
-        }
 
         [Fact]
         public void NewJVIsPostedWithItsLinesAttachmentAndPrint()
@@ -213,7 +203,7 @@ namespace ValvoFen.Tests
                 LogIn();
                 GeneralVarClass.userName = "jvg-o'neil";
                 Account("JVG-D", "Depit"); Account("JVG-C", "Credit");
-                InCulture("de-DE", () =>
+                Ui.InCulture("de-DE", () =>
                 {
                     var uc = new UcAddJV();
                     using (var form = Ui.Host(uc))
@@ -504,7 +494,7 @@ namespace ValvoFen.Tests
                 Account("JVK-D", "Depit"); Account("JVK-C", "Credit");
                 int jv = PostedJV(GeneralVarClass.sysDate, "JVK-D", 20, 0, "JVK-C", 0, 20);
                 int held = Convert.ToInt32(Scalar("Select ISNULL(MAX(JV_Num), 0) + 1 From JV_Hold"));
-                InCulture("de-DE", () =>
+                Ui.InCulture("de-DE", () =>
                 {
                     var uc = new UcEditOldJVs();
                     using (var form = Ui.Host(uc))
@@ -550,7 +540,7 @@ namespace ValvoFen.Tests
                     Assert.Equal(new[] { 500m, 120m, 380m }, new[] { "Depit", "Credit", "Balance" }.Select(c => Convert.ToDecimal(rows["PLB-Cash"][c])));
                     Assert.Equal(-500m, Convert.ToDecimal(rows["PLB-Rev"]["Balance"]));
                     Assert.Equal(-380m, Convert.ToDecimal(report.Parameters["PL"].Value));
-                    InCulture("en-GB", () =>
+                    Ui.InCulture("en-GB", () =>
                     {
                         using (var boxes = new Boxes())
                             Ui.Click(F<Control>(frm, "showBtn"));

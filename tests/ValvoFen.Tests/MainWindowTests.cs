@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
@@ -83,14 +81,6 @@ namespace ValvoFen.Tests
         static string[] Tabs(MainPageFrm main) => Ui.Field<RibbonControl>(main, "ribbon").Controls["ribbonTabs"].Controls.Cast<Control>().Select(t => t.Text).ToArray();
         static string LastDay(string db) => OwnDb.D((DateTime)OwnDb.Q(db, "Select MAX(ss_Date) From closingDaysTbl"));
         static string Status(string db, DateTime month) => (string)OwnDb.Q(db, "Select Status From Periods_Tbl Where Period = '" + OwnDb.P(month) + "'");
-        // Runs the job with day/month/year dates (the UI thread's culture), as on a machine set to en-GB.
-        static void DayFirst(Action job)
-        {
-            var old = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
-            try { job(); } finally { Thread.CurrentThread.CurrentCulture = old; }
-        }
-
         [Fact]
         public void ShowsTheFooterThePagesAndThePermissionsAndWelcomesTheUser()
         {
@@ -142,7 +132,7 @@ namespace ValvoFen.Tests
                 Assert.Equal(OwnDb.D(Today.AddDays(-1)), LastDay("MwMissed"));
             }));
             OwnDb.Make("MwMissedGB", OwnDb.Closed(new[] { new DateTime(2025, 1, 2) }, "202501 Opened"));
-            Ui.Run(() => DayFirst(() => Open("MwMissedGB", "admin", "Administrator", new DateTime(2025, 1, 5), "202501", DialogResult.OK, (main, boxes) =>
+            Ui.Run(() => Ui.InCulture("en-GB", () => Open("MwMissedGB", "admin", "Administrator", new DateTime(2025, 1, 5), "202501", DialogResult.OK, (main, boxes) =>
                 Assert.Equal("2025-01-04", LastDay("MwMissedGB")))));
         }
 
@@ -222,7 +212,7 @@ namespace ValvoFen.Tests
             var login = First.AddHours(4).AddMinutes(38); // "Open System ...?" answered Yes: the login's time of day
             Ui.Run(() => Open("MwReopenDay", "admin", "Administrator", login, OwnDb.P(First), DialogResult.Yes, (main, boxes) =>
             {
-                DayFirst(() => Click(main, "reOpenDayBtn"));
+                Ui.InCulture("en-GB", () => Click(main, "reOpenDayBtn"));
                 Assert.Equal(OwnDb.D(First.AddDays(-2)), LastDay("MwReopenDay"));
                 Assert.Equal("Opened", Status("MwReopenDay", First.AddDays(-1)));
                 Assert.Null(Status("MwReopenDay", First));
@@ -265,7 +255,7 @@ namespace ValvoFen.Tests
             OwnDb.Make("MwReopenMonth", OwnDb.Closed(new[] { prev.AddDays(-1), prev, First.AddDays(-2), First.AddDays(-1) }, OwnDb.P(prev) + " Closed", OwnDb.P(First) + " Opened"));
             Ui.Run(() => Open("MwReopenMonth", "admin", "Administrator", First, OwnDb.P(First), DialogResult.Yes, (main, boxes) =>
             {
-                DayFirst(() => Click(main, "reOpenMonthBtn0"));
+                Ui.InCulture("en-GB", () => Click(main, "reOpenMonthBtn0"));
                 Assert.Equal(OwnDb.D(First.AddDays(-2)), LastDay("MwReopenMonth"));
                 Assert.Equal("Opened", Status("MwReopenMonth", prev));
                 Assert.Null(Status("MwReopenMonth", First));

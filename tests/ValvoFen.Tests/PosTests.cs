@@ -1,7 +1,5 @@
 using System;
-using System.Globalization;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting.Preview;
@@ -91,14 +89,6 @@ namespace ValvoFen.Tests
             return frm;
         }
 
-        // Runs body with the UI thread's culture set to name, as on a machine set to that culture.
-        static void InCulture(string name, Action body)
-        {
-            var old = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo(name);
-            try { body(); } finally { System.Threading.Thread.CurrentThread.CurrentCulture = old; }
-        }
-
         static string Jv(string tag) => Convert.ToString(Sql("Select MAX(JV_Num) From JV_Customers Where Customer_Name = 'Room " + tag + "'"));
 
         [Fact]
@@ -115,7 +105,7 @@ namespace ValvoFen.Tests
                 Assert.Equal(Sql("Select Pack_ID From Product_Packages Where Item_Code = 'POS1'"), Sql("Select Prod_Pack_ID " + line + " And cred_ind = 1"));
                 Assert.Equal("2.00|100.00|10.00|0|180.00|LE|1.0000|Main Store|-180.000000", Values("Select Pack_QTY, Pack_Price, dis, dep_ind, CreditAmount, Curr, CurrValue, Stock_Place, AmountEGP " + line + " And cred_ind = 1"));
                 Assert.Equal("S-POS1|180.00|0|180.000000", Values("Select Acc_Code, DepitAmount, cred_ind, AmountEGP " + line + " And dep_ind = 1"));
-                InCulture("de-DE", () => Assert.Equal("Done", Sell("POS1", "2", "12,5").All));
+                Ui.InCulture("de-DE", () => Assert.Equal("Done", Sell("POS1", "2", "12,5").All));
                 Assert.Equal(175m, Dec("Select DepitAmount From JV_CST_Details Where JV_Num = " + Jv("POS1") + " And dep_ind = 1"));
             });
         }
@@ -219,7 +209,7 @@ namespace ValvoFen.Tests
                 F<DateTimePicker>(uc, "toTxt").Value = DateTime.Today.AddDays(1);
                 Assert.False(shown(new[] { "", "", "" }));
                 Sql("Update JV_Customers Set PostedDate = '2001-02-13' Where Customer_Name = 'Room DR2'");
-                InCulture("en-GB", () => // day first
+                Ui.InCulture("en-GB", () => // day first
                 {
                     F<DateTimePicker>(uc, "fromTxt").Value = F<DateTimePicker>(uc, "toTxt").Value = new DateTime(2001, 2, 13);
                     using (new Boxes()) Assert.True(shown(new[] { "", "", "" }));
@@ -338,7 +328,7 @@ namespace ValvoFen.Tests
                     Assert.Equal(174.5m, Convert.ToDecimal(sheft.GetRowCellValue(Row(sheft, "MonySave", "Save EX1"), "Amount")));
                 }
                 Set(uc, "itemTxt", "Bus EX1");
-                InCulture("de-DE", () => { Set(uc, "amountTxt", "12,5"); using (new Boxes()) Ui.Click(F<Control>(uc, "addBtn")); });
+                Ui.InCulture("de-DE", () => { Set(uc, "amountTxt", "12,5"); using (new Boxes()) Ui.Click(F<Control>(uc, "addBtn")); });
                 Assert.Equal("12.50|-12.500000", Values("Select amount, AmountEGP From expenses, JV_Customers inner join JV_CST_Details ON JV_Customers.JV_Num = JV_CST_Details.JV_Num " +
                     "Where Exp_Item = 'Bus EX1' And Customer_Name = 'Bus EX1'"));
             });
@@ -368,7 +358,7 @@ namespace ValvoFen.Tests
                 Assert.Equal("Back OP1", Sql("Select Comment " + line));
                 var next = new DateTime(DateTime.Today.Year + 1, 1, 13);
                 using (var boxes = new Boxes())
-                    InCulture("en-GB", () =>
+                    Ui.InCulture("en-GB", () =>
                     {
                         F<DateTimePicker>(uc, "sessionDate").Value = next;
                         Ui.Click(F<Control>(uc, "addNewSessionBtn"));
@@ -429,7 +419,7 @@ namespace ValvoFen.Tests
                 }
                 Assert.Equal("True|Taken SS1", Values("Select Done, Comment From SessionsTbl Where JVDetailsID = " + id + " And SessionDate < '" + DateTime.Today.AddDays(1) + "'"));
                 using (var boxes = new Boxes())
-                    InCulture("en-GB", () =>
+                    Ui.InCulture("en-GB", () =>
                     {
                         F<DateTimePicker>(uc, "fromTxt").Value = new DateTime(2000, 1, 13);
                         F<DateTimePicker>(uc, "toTxt").Value = DateTime.Today.AddDays(5);

@@ -1,8 +1,6 @@
 using System;
-using System.Globalization;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -171,9 +169,7 @@ namespace ValvoFen.Tests
                 Assert.Equal("150.00|1180.00|500.00", Get("Select CONVERT(nvarchar, room_Rate) + '|' + CONVERT(nvarchar, total_Amount) + '|' + CONVERT(nvarchar, paid) From TourReservationTbl Where guest_Name = 'Guest R1'"));
 
                 // on a machine with German settings (day.month.year, decimal comma) the contract is found and the dates and amounts stored as typed
-                var culture = Thread.CurrentThread.CurrentCulture;
-                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
-                try
+                Ui.InCulture("de-DE", () =>
                 {
                     using (var boxes = new Boxes())
                     {
@@ -186,8 +182,7 @@ namespace ValvoFen.Tests
                         Ui.Click(F<Control>(de, "addResBtn"));
                         Assert.Equal("", boxes.All);
                     }
-                }
-                finally { Thread.CurrentThread.CurrentCulture = culture; }
+                });
                 row = new DBClass().dataget("Select * From TourReservationTbl Where guest_Name = 'Guest R1 de'", "get").Rows.Cast<System.Data.DataRow>().Single();
                 Assert.Equal(new object[] { DateTime.Today.AddDays(2), DateTime.Today.AddDays(5), 150m, 2.5m, 570m }, new[] { "arrival_Date", "departure_Date", "room_Rate", "discount_PRTG", "total_Amount" }.Select(c => row[c]));
             });

@@ -58,6 +58,14 @@ namespace ValvoFen.Tests
             Pump();
         }
 
+        // Runs body under a culture (date order, decimal separator), as on a machine set to it.
+        public static void InCulture(string name, Action body)
+        {
+            var old = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(name);
+            try { body(); } finally { Thread.CurrentThread.CurrentCulture = old; }
+        }
+
         public static void Click(Control button) => button.GetType().GetMethod("PerformClick").Invoke(button, null);
 
         public static T Field<T>(object owner, string name) =>

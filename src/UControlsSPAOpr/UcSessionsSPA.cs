@@ -16,6 +16,12 @@ namespace ValvoFen.UControlsSPAOpr
             InitializeComponent();
         }
 
+        // The shown days, for the @From and @To of the list's query (Show and the Save that re-runs it).
+        SqlParameter[] DateParameters()
+        {
+            return new[] { new SqlParameter("@From", fromTxt.Value.Date), new SqlParameter("@To", toTxt.Value.Date.AddDays(1)) };
+        }
+
         static string Sale(string column, string name)
         {
             return "(Select " + column + " From (JV_Customers inner join JV_CST_Details ON JV_Customers.JV_Num = JV_CST_Details.JV_Num) left join Product_Packages ON " +
@@ -26,12 +32,12 @@ namespace ValvoFen.UControlsSPAOpr
         {
             Qry = "Select ID, JVDetailsID, SessionDate, Done, Comment, " + Sale("JV_Customers.Customer_Name", "Room") + ", " + Sale("Products.item_name", "Item") + ", " +
                 Sale("JV_Customers.Masseur_Name", "Masseur") + " From SessionsTbl Where SessionDate >= @From And SessionDate < @To Order By SessionDate";
-            gridControlSessions.DataSource = DBObject.dataget(Qry, "get", new SqlParameter("@From", fromTxt.Value.Date), new SqlParameter("@To", toTxt.Value.Date.AddDays(1)));
+            gridControlSessions.DataSource = DBObject.dataget(Qry, "get", DateParameters());
         }
 
         private void saveBtn_Click(object sender, EventArgs e)
         {
-            DBObject.dataget(Qry, "Update", new SqlParameter("@From", fromTxt.Value.Date), new SqlParameter("@To", toTxt.Value.Date.AddDays(1)));
+            DBObject.dataget(Qry, "Update", DateParameters());
             MessageBox.Show("Done", "Save");
         }
     }

@@ -28,6 +28,11 @@ namespace ValvoFen.UControlsHospital
         {
             return value == null ? "" : value.Replace("'", "''");
         }
+        // The case's dates, for the @DOA, @Birth, @DOD, @HDOA and @HDOD of its insert and update.
+        SqlParameter[] CaseDateParameters()
+        {
+            return new[] { new SqlParameter("@DOA", dArivalTxt.Value), new SqlParameter("@Birth", dBirthTxt.Value), new SqlParameter("@DOD", dDepTxt.Value), new SqlParameter("@HDOA", hotelDOATxt.Value), new SqlParameter("@HDOD", hotelDODTxt.Value) };
+        }
         bool CheckSysDateIfClosed()
         {
             lastClosedDate = Convert.ToDateTime(DBObject.dataget(@"Select ss_Date From closingDaysTbl Where ID = (Select MAX(ID) From closingDaysTbl)", 0));
@@ -216,7 +221,7 @@ namespace ValvoFen.UControlsHospital
                                         + SqlText(nameTxt.Text) + "' , @DOA , N'" + SqlText(natTxt.Text) + "' , @Birth , '" + SqlText(sexTxt.Text) + "' , N'" + SqlText(hotelTxt.Text) + "' , '" + SqlText(invType.Text) + "' , N'" + SqlText(pRefTxt.Text) + "' , @DOA , @DOD , N'"
                                         + SqlText(policyTxt.Text) + "' , '" + SqlText(roomTxt.Text) + "' , N'" + SqlText(agencyTxt.Text) + "' , N'" + SqlText(insCoCombo.Text) + "' , N'" + SqlText(adresTxt.Text) + "' , N'" + SqlText(phoneTxt.Text) + "' , N'" + SqlText(gExTxt.Text) + "' , N'" + SqlText(tmpTxt.Text) + "' , N'" + SqlText(plsTxt.Text) + "' , N'" + SqlText(rpTxt.Text) + "' , N'" + SqlText(dgnosTxt.Text) + "' , @HDOA , @HDOD , '" + SqlText(GeneralVarClass.userName) + "')";
                                     
-                                    DBObject.saveway(caseInsert,  "", 0, new SqlParameter("@DOA", dArivalTxt.Value), new SqlParameter("@Birth", dBirthTxt.Value), new SqlParameter("@DOD", dDepTxt.Value), new SqlParameter("@HDOA", hotelDOATxt.Value), new SqlParameter("@HDOD", hotelDODTxt.Value));
+                                    DBObject.saveway(caseInsert,  "", 0, CaseDateParameters());
                                     
                                     MessageBox.Show("Done");
 
@@ -262,7 +267,7 @@ namespace ValvoFen.UControlsHospital
                     {
                         string caseUpdate = "Update Cases Set P_name = N'" + SqlText(nameTxt.Text) + "' , Ex_date = @DOA ,  Nationality = N'" + SqlText(natTxt.Text) + "' , Birth_date = @Birth , Sex = '" + SqlText(sexTxt.Text) + "' , Hotel = N'" + SqlText(hotelTxt.Text) + "' , Inv_type = '" + SqlText(invType.Text) + "' , P_Ref_No = N'" + SqlText(pRefTxt.Text) + "' , Arrival_date = @DOA , Departure_date = @DOD , Policy_No = N'" + SqlText(policyTxt.Text) + "' , Room_No = '" + SqlText(roomTxt.Text) + "' , Travel_Agency = N'" + SqlText(agencyTxt.Text) + "' ,  Ins_Comp = N'" + SqlText(insCoCombo.Text) + "' , PhoneAddress = N'" + SqlText(adresTxt.Text) + "', PhoneNumber = N'" + SqlText(phoneTxt.Text) + "' , G_Ex = N'" + SqlText(gExTxt.Text) + "' , Temp = N'" + SqlText(tmpTxt.Text) + "' , Pulse = N'" + SqlText(plsTxt.Text) + "' , R_P = N'" + SqlText(rpTxt.Text) + "' , Diagnosis = N'" + SqlText(dgnosTxt.Text) + "' , Hotel_ArrDate = @HDOA, Hotel_DepDate = @HDOD , ModifyUser = '" + SqlText(GeneralVarClass.userName) + "' Where P_ID = " + cID;
 
-                        DBObject.saveway(caseUpdate, "", 0, new SqlParameter("@DOA", dArivalTxt.Value), new SqlParameter("@Birth", dBirthTxt.Value), new SqlParameter("@DOD", dDepTxt.Value), new SqlParameter("@HDOA", hotelDOATxt.Value), new SqlParameter("@HDOD", hotelDODTxt.Value));
+                        DBObject.saveway(caseUpdate, "", 0, CaseDateParameters());
                         
                         MessageBox.Show("Done");
                         

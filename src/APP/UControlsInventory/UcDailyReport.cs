@@ -54,6 +54,12 @@ namespace ValvoFen.UControlsInventory
             }
         }
 
+        // The report's From and To dates, for the @From and @To of each of its queries.
+        SqlParameter[] DateParameters()
+        {
+            return new[] { new SqlParameter("@From", Convert.ToDateTime(fromTxt.Text)), new SqlParameter("@To", Convert.ToDateTime(toTxt.Text)) };
+        }
+
         private void ShowRpt1(string extraQry1, string extraQry2, string extraQry3)
         {
             // Items Report
@@ -108,7 +114,7 @@ namespace ValvoFen.UControlsInventory
                 "JV_CST_Details ON JV_Customers.JV_Num = JV_CST_Details.JV_Num) ON Product_Packages.Pack_ID = " +
                 "JV_CST_Details.Prod_Pack_ID WHERE (Products.item_name != 'None' AND (JV_Customers.PostedDate)>= @From " +
                 " And (JV_Customers.PostedDate)<= @To AND (JV_CST_Details.Pack_QTY != 0) " + ifAllDepQry + ifAllShopsQryOut + extraQry1 + ")";
-            dt_Items = DBObject.dataget(Qry, "get", new SqlParameter("@From", Convert.ToDateTime(fromTxt.Text)), new SqlParameter("@To", Convert.ToDateTime(toTxt.Text)));
+            dt_Items = DBObject.dataget(Qry, "get", DateParameters());
 
             int rowIndex = -1;
             for (int i = 0; i <= dt_Items.Rows.Count - 1; i++)
@@ -142,7 +148,7 @@ namespace ValvoFen.UControlsInventory
                   " JV_Sup_Details ON JV_Suppliers.JV_Num = JV_Sup_Details.JV_Num) ON Product_Packages.Pack_ID = JV_Sup_Details.Prod_Pack_ID WHERE (" +
                   "Products.item_name != 'None' AND (JV_Suppliers.PostedDate)>= @From " +
                   " And (JV_Suppliers.PostedDate)<= @To AND (JV_Sup_Details.Pack_QTY != 0) " + ifAllDepQry + ifAllShopsQryIn + extraQry2 + ")";
-            dt_Items = DBObject.dataget(Qry, "get", new SqlParameter("@From", Convert.ToDateTime(fromTxt.Text)), new SqlParameter("@To", Convert.ToDateTime(toTxt.Text)));
+            dt_Items = DBObject.dataget(Qry, "get", DateParameters());
 
             for (int i = 0; i <= dt_Items.Rows.Count - 1; i++)
             {
@@ -188,7 +194,7 @@ namespace ValvoFen.UControlsInventory
                 "AND JV_Customers.JournalType != '05' AND ((Not(JV_CST_Details.AmountEGP)=0) AND (((JV_Customers.PostedDate)>= @From " +
                 " And (JV_Customers.PostedDate)<= @To))) ORDER BY JV_Customers.PostedDate";
 
-            dt_Payments = DBObject.dataget(Qry, "get", new SqlParameter("@From", Convert.ToDateTime(fromTxt.Text)), new SqlParameter("@To", Convert.ToDateTime(toTxt.Text)));
+            dt_Payments = DBObject.dataget(Qry, "get", DateParameters());
 
             int rowIndex = -1;
             for (int i = 0; i <= dt_Payments.Rows.Count - 1; i++)
@@ -233,7 +239,7 @@ namespace ValvoFen.UControlsInventory
                 "AND JV_Suppliers.JournalType != '05' AND ((Not(JV_Sup_Details.AmountEGP)=0) AND (((JV_Suppliers.PostedDate)>= @From " +
                 " And (JV_Suppliers.PostedDate)<= @To))) ORDER BY JV_Suppliers.PostedDate";
 
-            dt_Payments = DBObject.dataget(Qry, "get", new SqlParameter("@From", Convert.ToDateTime(fromTxt.Text)), new SqlParameter("@To", Convert.ToDateTime(toTxt.Text)));
+            dt_Payments = DBObject.dataget(Qry, "get", DateParameters());
 
             for (int i = 0; i <= dt_Payments.Rows.Count - 1; i++)
             {
@@ -277,7 +283,7 @@ namespace ValvoFen.UControlsInventory
                 "AND JV_Customers.JournalType = '05' AND ((Not(JV_CST_Details.AmountEGP)=0) AND(((JV_Customers.PostedDate)>= @From " +
                 " And (JV_Customers.PostedDate)<= @To))) ORDER BY JV_Customers.PostedDate";
 
-            dt_Payments = DBObject.dataget(Qry, "get", new SqlParameter("@From", Convert.ToDateTime(fromTxt.Text)), new SqlParameter("@To", Convert.ToDateTime(toTxt.Text)));
+            dt_Payments = DBObject.dataget(Qry, "get", DateParameters());
 
             for (int i = 0; i <= dt_Payments.Rows.Count - 1; i++)
             {

@@ -163,7 +163,7 @@ INSERT INTO Report1Tbl (RptImgPath) VALUES (N'')
 INSERT INTO ImgLinks (imgpath1) VALUES (N'')
 GO
 
--- Accounts (issue 4)
+-- Accounts
 CREATE TABLE Accounts_Main (
     Dep_ID int IDENTITY(1,1) PRIMARY KEY,
     Dep_Name nvarchar(100) NULL,
@@ -373,7 +373,7 @@ GO
 INSERT INTO CurrenciesTbl (Curr, Value, ChangeDate, Report) VALUES (N'LE', 1, GETDATE(), 1);
 GO
 
--- Tax e-invoices (issue 10)
+-- Tax e-invoices
 -- The e-invoices sent to the tax authority (VAT/Invoice.cs): UUID is the document's id there, [Status] 'OK' once sent, 'Canceled' once cancelled.
 CREATE TABLE Invoice (
     InvoiceID int IDENTITY(1,1) PRIMARY KEY,
@@ -421,7 +421,7 @@ CREATE TABLE InvoiceLine (
 );
 GO
 
--- Hospital (issue 8)
+-- Hospital
 CREATE TABLE Cases (
     P_ID int IDENTITY(1,1) PRIMARY KEY,
     case_id nvarchar(50) NOT NULL,
@@ -514,7 +514,7 @@ CREATE TABLE Lab (
 );
 GO
 
--- Tourism (issue 9)
+-- Tourism
 -- Hotel contracts (UcAddContract); UcReservation lists the active ones whose dates hold the arrival.
 CREATE TABLE TourContracts_Tbl (
     contract_ID int IDENTITY(1,1) PRIMARY KEY,
@@ -593,7 +593,7 @@ CREATE TABLE TourReservationTbl (
 );
 GO
 
--- Inventory (issue 5)
+-- Inventory
 -- Item departments; receiving lists the items of 'Stock' departments other than Dep_No 0.
 CREATE TABLE Products_Dep (
     ID int IDENTITY(1,1) PRIMARY KEY,
@@ -851,7 +851,7 @@ INSERT INTO Invoices_suppliers (sysInvNo, taxInvNo, supplier, invoice_comment) V
 INSERT INTO JV_Suppliers (JV_Num, Tax_Inv_No) VALUES (0, 0);
 GO
 
--- HR (issue 6)
+-- HR
 CREATE TABLE Emp_Tbl (
     EmpID int IDENTITY(1,1) PRIMARY KEY,
     EmpName nvarchar(100) NULL,
@@ -951,7 +951,7 @@ CREATE TABLE expenses (
 );
 GO
 
--- POS, daily report and SPA operations (issue 7)
+-- POS, daily report and SPA operations
 -- Sales journal headers; JournalType '01' a sale, '05' an expense.
 CREATE TABLE JV_Customers (
     ID int IDENTITY(1,1) PRIMARY KEY,

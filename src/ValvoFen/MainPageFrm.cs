@@ -223,8 +223,8 @@ namespace ValvoFen {
             if (UsersPermClass.ClosingDays == "True") {
                 if (GeneralVarClass.sysDate.AddDays(1).Year.ToString() + GeneralVarClass.sysDate.AddDays(1).Month.ToString("00") == GeneralVarClass.Period) {
                     if (System.DateTime.Now.ToShortDateString() != GeneralVarClass.sysDate.ToShortDateString()) {
-                        string cc0012 = DBObject.dataget("Select InvNo From Inv_Hold Where InvNo != 0");
-                        if (cc0012 != null) {
+                        string heldInvNo = DBObject.dataget("Select InvNo From Inv_Hold Where InvNo != 0");
+                        if (heldInvNo != null) {
                             MessageBox.Show("You have to close the open sheft first");
                         }
                         else {
@@ -295,8 +295,8 @@ namespace ValvoFen {
             if (!CheckSysDate()) return;
             if (UsersPermClass.ClosingMonthPerm == "True") {
                 if (Convert.ToInt32(System.DateTime.Now.Year.ToString() + System.DateTime.Now.Month.ToString("00")) > Convert.ToInt32(GeneralVarClass.Period)) {
-                    string cc0012 = DBObject.dataget("Select InvNo From Inv_Hold Where InvNo != 0");
-                    if (cc0012 != null) {
+                    string heldInvNo = DBObject.dataget("Select InvNo From Inv_Hold Where InvNo != 0");
+                    if (heldInvNo != null) {
                         MessageBox.Show("You have to close the open sheft first");
                     }
                     else {

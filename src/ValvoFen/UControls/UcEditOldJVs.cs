@@ -50,8 +50,8 @@ namespace ValvoFen.UControls
         Decimal depAmount;
         Decimal credAmount;
 
-        DBClass DBObject1 = new DBClass();
-        DBClass DBObject2 = new DBClass();
+        DBClass DBObjectJV = new DBClass();
+        DBClass DBObjectDetails = new DBClass();
 
         DataTable AccountsDT = new DataTable();
         DataTable LocationsDT = new DataTable();
@@ -80,7 +80,7 @@ namespace ValvoFen.UControls
                 SelectedJVNumber = jvNumber.ToString();
                         
                 oldJVsQry = "Select JV_Num, Comment, JournalType, Transaction_Ref, PostedDate, PostedUser, Period From JV Where JV.JV_Num = " + SelectedJVNumber;
-                OldJVsDt = DBObject1.dataget(oldJVsQry, "get");
+                OldJVsDt = DBObjectJV.dataget(oldJVsQry, "get");
                 gridControlOldJVs.DataSource = OldJVsDt;
 
                 gridviewOldJVs.Columns[0].OptionsColumn.AllowEdit = false;
@@ -91,7 +91,7 @@ namespace ValvoFen.UControls
                 gridviewOldJVs.Columns[6].OptionsColumn.AllowEdit = false;
 
                 oldJVDetailsQry = "Select ID, Acc_Code, Description, referance, remarks, DepitAmount, CreditAmount, Curr, CurrValue, AmountEGP, Location_Name, HotelName, TravelAgency, InsuranceComp, Split_Reference From JV_Details Where JV_Num = " + SelectedJVNumber;
-                OldJVDeatailsDt = DBObject2.dataget(oldJVDetailsQry, "get");
+                OldJVDeatailsDt = DBObjectDetails.dataget(oldJVDetailsQry, "get");
 
                 jvDetailsDataSet.Tables["JVDetailsEdit"].Clear();
                 for (int i = 0; i <= OldJVDeatailsDt.Rows.Count - 1; i++)
@@ -117,13 +117,13 @@ namespace ValvoFen.UControls
                 {
                     if (UsersPermClass.AdminPerm == "True")
                     {
-                        RepositoryItemComboBox comboboxItem0 = new RepositoryItemComboBox();
+                        RepositoryItemComboBox currComboItem = new RepositoryItemComboBox();
                         for (int i = 0; i < CurrencyDT.Rows.Count; i++)
                         {
-                            comboboxItem0.Items.Add(CurrencyDT.Rows[i][0].ToString());
+                            currComboItem.Items.Add(CurrencyDT.Rows[i][0].ToString());
                         }
-                        this.gridControlDetails.RepositoryItems.Add(comboboxItem0);
-                        this.gridViewDetails.Columns["Curr"].ColumnEdit = comboboxItem0;
+                        this.gridControlDetails.RepositoryItems.Add(currComboItem);
+                        this.gridViewDetails.Columns["Curr"].ColumnEdit = currComboItem;
 
 
                         gridViewDetails.Columns[5].OptionsColumn.AllowEdit = true;
@@ -133,45 +133,45 @@ namespace ValvoFen.UControls
                     }
                 }
 
-                RepositoryItemComboBox comboboxItem = new RepositoryItemComboBox();
+                RepositoryItemComboBox accComboItem = new RepositoryItemComboBox();
                 for (int i = 0; i < AccountsDT.Rows.Count; i++)
                 {
-                    comboboxItem.Items.Add(AccountsDT.Rows[i][0].ToString());
+                    accComboItem.Items.Add(AccountsDT.Rows[i][0].ToString());
                 }
-                this.gridControlDetails.RepositoryItems.Add(comboboxItem);
-                this.gridViewDetails.Columns["Acc_Code"].ColumnEdit = comboboxItem;
+                this.gridControlDetails.RepositoryItems.Add(accComboItem);
+                this.gridViewDetails.Columns["Acc_Code"].ColumnEdit = accComboItem;
 
-                RepositoryItemComboBox comboboxItem1 = new RepositoryItemComboBox();
+                RepositoryItemComboBox locationComboItem = new RepositoryItemComboBox();
                 for (int i = 0; i < LocationsDT.Rows.Count; i++)
                 {
-                    comboboxItem1.Items.Add(LocationsDT.Rows[i][0].ToString());
+                    locationComboItem.Items.Add(LocationsDT.Rows[i][0].ToString());
                 }
-                this.gridControlDetails.RepositoryItems.Add(comboboxItem1);
-                this.gridViewDetails.Columns["Location_Name"].ColumnEdit = comboboxItem1;
+                this.gridControlDetails.RepositoryItems.Add(locationComboItem);
+                this.gridViewDetails.Columns["Location_Name"].ColumnEdit = locationComboItem;
 
-                RepositoryItemComboBox comboboxItem2 = new RepositoryItemComboBox();
+                RepositoryItemComboBox hotelComboItem = new RepositoryItemComboBox();
                 for (int i = 0; i < HotelsDT.Rows.Count; i++)
                 {
-                    comboboxItem2.Items.Add(HotelsDT.Rows[i][0].ToString());
+                    hotelComboItem.Items.Add(HotelsDT.Rows[i][0].ToString());
                 }
-                this.gridControlDetails.RepositoryItems.Add(comboboxItem2);
-                this.gridViewDetails.Columns["HotelName"].ColumnEdit = comboboxItem2;
+                this.gridControlDetails.RepositoryItems.Add(hotelComboItem);
+                this.gridViewDetails.Columns["HotelName"].ColumnEdit = hotelComboItem;
 
-                RepositoryItemComboBox comboboxItem3 = new RepositoryItemComboBox();
+                RepositoryItemComboBox travelAgComboItem = new RepositoryItemComboBox();
                 for (int i = 0; i < TravelAgencyDT.Rows.Count; i++)
                 {
-                    comboboxItem3.Items.Add(TravelAgencyDT.Rows[i][0].ToString());
+                    travelAgComboItem.Items.Add(TravelAgencyDT.Rows[i][0].ToString());
                 }
-                this.gridControlDetails.RepositoryItems.Add(comboboxItem3);
-                this.gridViewDetails.Columns["TravelAgency"].ColumnEdit = comboboxItem3;
+                this.gridControlDetails.RepositoryItems.Add(travelAgComboItem);
+                this.gridViewDetails.Columns["TravelAgency"].ColumnEdit = travelAgComboItem;
 
-                RepositoryItemComboBox comboboxItem4 = new RepositoryItemComboBox();
+                RepositoryItemComboBox insCompComboItem = new RepositoryItemComboBox();
                 for (int i = 0; i < InsCompanyDT.Rows.Count; i++)
                 {
-                    comboboxItem4.Items.Add(InsCompanyDT.Rows[i][0].ToString());
+                    insCompComboItem.Items.Add(InsCompanyDT.Rows[i][0].ToString());
                 }
-                this.gridControlDetails.RepositoryItems.Add(comboboxItem4);
-                this.gridViewDetails.Columns["InsuranceComp"].ColumnEdit = comboboxItem4;
+                this.gridControlDetails.RepositoryItems.Add(insCompComboItem);
+                this.gridViewDetails.Columns["InsuranceComp"].ColumnEdit = insCompComboItem;
             }
         }
 
@@ -187,8 +187,8 @@ namespace ValvoFen.UControls
 
         private void printJVBtn_Click(object sender, EventArgs e)
         {
-            RPTsFrm f1 = new RPTsFrm("JV_Posted", SelectedJVNumber, DateTime.Now, DateTime.Now);
-            f1.Show();
+            RPTsFrm RPT = new RPTsFrm("JV_Posted", SelectedJVNumber, DateTime.Now, DateTime.Now);
+            RPT.Show();
         }
 
         private void RecalcJVAmount()
@@ -238,7 +238,7 @@ namespace ValvoFen.UControls
                         copyUpdatedJVQry = "Insert into JV_Modified (JV_Num, Description, Comment, remarks, JournalType, Transaction_Ref ,Period, Acc_Code, DepitAmount, CreditAmount, Curr, CurrValue, Acc_Name, AddUser, AddDate, Location_Name, Location_ID, AttachPath, JV_Status, Allocation_Marker, Allocation_Ref, Allocation_Period, Allocated_By, Allocation_Date, Split_Original_Line, Split_Date, Split_Reference, Split_By, HotelName, TravelAgency, InsuranceComp, referance, ModifiedUser) Select JV.JV_Num, JV_Details.Description, JV.Comment, JV.remarks, JV.JournalType, JV.Transaction_Ref, JV.Period, JV_Details.Acc_Code, JV_Details.DepitAmount, JV_Details.CreditAmount, JV_Details.Curr, JV_Details.CurrValue, Accounts_Items.Account_Name, JV.AddUser, JV.AddDate, JV_Details.Location_Name, JV_Details.Location_ID, JV_Details.AttachFile, JV.JV_Status, JV_Details.Allocation_Marker, JV_Details.Allocation_Ref, JV_Details.Allocation_Period, JV_Details.Allocated_By, JV_Details.Allocation_Date, JV_Details.Split_Original_Line, JV_Details.Split_Date, JV_Details.Split_Reference, JV_Details.Split_By, JV_Details.HotelName, JV_Details.TravelAgency, JV_Details.InsuranceComp, JV_Details.referance, '" + SqlText(GeneralVarClass.userName) + "' From JV inner join(JV_Details inner join Accounts_Items On JV_Details.Acc_Code = Accounts_Items.Account_ID) On JV.JV_Num = JV_Details.JV_Num Where JV.JV_Num = " + SelectedJVNumber;
                         DBObject.saveway(copyUpdatedJVQry, "", 0);
 
-                        DBObject1.dataget(oldJVsQry, "Update");
+                        DBObjectJV.dataget(oldJVsQry, "Update");
                         UpdateJVDetails();
                     }
                     else

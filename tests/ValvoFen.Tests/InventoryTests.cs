@@ -352,13 +352,13 @@ namespace ValvoFen.Tests
                 Click(uc, "addNewBtn");
                 var grid = F<GridView>(uc, "gridViewData");
                 Assert.Equal("New", grid.GetFocusedRowCellValue("customer_name"));
-                grid.SetFocusedRowCellValue("customer_name", "Job7-CST");
+                grid.SetFocusedRowCellValue("customer_name", "Edit-CST-1");
                 grid.SetFocusedRowCellValue("Cash", "NotCash");
                 using (new Boxes()) Click(uc, "updateBtn");
-                Assert.Equal("NotCash", Scalar("Select Cash From Customers Where customer_name = 'Job7-CST'"));
-                Find(uc, "gridViewData", "Job7-CST");
+                Assert.Equal("NotCash", Scalar("Select Cash From Customers Where customer_name = 'Edit-CST-1'"));
+                Find(uc, "gridViewData", "Edit-CST-1");
                 using (new Boxes(DialogResult.Yes)) Click(uc, "deleteBtn");
-                Assert.Equal(0L, Convert.ToInt64(Scalar("Select COUNT(*) From Customers Where customer_name = 'Job7-CST'")));
+                Assert.Equal(0L, Convert.ToInt64(Scalar("Select COUNT(*) From Customers Where customer_name = 'Edit-CST-1'")));
                 CloseForms();
             });
         }
@@ -374,10 +374,10 @@ namespace ValvoFen.Tests
                 Click(uc, "addNewBtn");
                 var grid = F<GridView>(uc, "gridViewData");
                 Assert.Equal(new object[] { "Cash", "Credit" }, F<DevExpress.XtraEditors.Repository.RepositoryItemComboBox>(uc, "cashCombo").Items.ToArray());
-                grid.SetFocusedRowCellValue("supplier_name", "Job7-SUP");
+                grid.SetFocusedRowCellValue("supplier_name", "Edit-SUP-1");
                 grid.SetFocusedRowCellValue("Cash", "Credit");
                 using (new Boxes()) Click(uc, "updateBtn");
-                Assert.Equal("Credit", Scalar("Select Cash From Suppliers Where supplier_name = 'Job7-SUP'"));
+                Assert.Equal("Credit", Scalar("Select Cash From Suppliers Where supplier_name = 'Edit-SUP-1'"));
                 CloseForms();
             });
         }
@@ -388,15 +388,15 @@ namespace ValvoFen.Tests
             Login();
             Ui.Run(() =>
             {
-                Customer("Rule-CST-1");
-                Item("RULE-S1", 20);
-                Item("RULE-S2", 20);
-                Scalar("Update Items_Packages Set Package_Serial = 3 - Package_Serial Where Item_Code = 'RULE-S2'"); // the box of 10 is its default
-                Item("RULE-S3", 5);
-                Scalar("Update Items_Packages Set NumOfDefault = 0 Where Item_Code = 'RULE-S3'"); // no stock can be shown
-                Item("RULE-S4", 20);
-                Scalar("Insert into in_movements (invoice_id, item_no, IN_Package, Pack_Factor, Pack_QTY, Pack_Price, Stock_Place) Values (-1, 'RULE-S4', 'Piece', 1, 10, 20, 'Main Store')");
-                var uc = Selling("Rule-CST-1", "RULE-S1", "25");
+                Customer("Stock-CST-1");
+                Item("STOCK-PIECES", 20);
+                Item("STOCK-BOX-FIRST", 20);
+                Scalar("Update Items_Packages Set Package_Serial = 3 - Package_Serial Where Item_Code = 'STOCK-BOX-FIRST'"); // the box of 10 is its default
+                Item("STOCK-NO-FACTOR", 5);
+                Scalar("Update Items_Packages Set NumOfDefault = 0 Where Item_Code = 'STOCK-NO-FACTOR'"); // no stock can be shown
+                Item("STOCK-TWO-BATCHES", 20);
+                Scalar("Insert into in_movements (invoice_id, item_no, IN_Package, Pack_Factor, Pack_QTY, Pack_Price, Stock_Place) Values (-1, 'STOCK-TWO-BATCHES', 'Piece', 1, 10, 20, 'Main Store')");
+                var uc = Selling("Stock-CST-1", "STOCK-PIECES", "25");
                 using (var boxes = new Boxes()) { Click(uc, "saveInvBtn"); Click(uc, "addToInvBtn"); Assert.Equal("Empty Invoice | It's only 20.00 pieces valid for sale", boxes.All); }
                 Assert.Equal(20m, N(uc, "outQtyTxt"));
                 Assert.Equal(0, F<GridView>(uc, "gridViewInvoice").DataRowCount);
@@ -410,18 +410,18 @@ namespace ValvoFen.Tests
                 using (var boxes = new Boxes()) { lines.SetFocusedRowCellValue("Pack_QTY", "5"); Assert.Equal("More Than Stock", boxes.All); }
                 Assert.Equal(2m, Convert.ToDecimal(lines.GetRowCellValue(0, "Pack_QTY")));
                 Assert.Equal(220m, N(uc, "itemsAmTxt"));
-                Find(uc, "gridViewItems", "RULE-S1");
+                Find(uc, "gridViewItems", "STOCK-PIECES");
                 Assert.Equal(0m, N(uc, "onHandLbl")); // the 2 boxes on the invoice are its 20 pieces
 
-                Find(uc, "gridViewItems", "RULE-S2");
+                Find(uc, "gridViewItems", "STOCK-BOX-FIRST");
                 Assert.Equal(new[] { 2m, 100m }, new[] { N(uc, "onHandLbl"), N(uc, "avPriceLbl") });
                 F<ComboBox>(uc, "packCombo").Text = "Piece";
                 Assert.Equal(new[] { 20m, 10m }, new[] { N(uc, "onHandLbl"), N(uc, "avPriceLbl") });
-                Find(uc, "gridViewItems", "RULE-S4");
+                Find(uc, "gridViewItems", "STOCK-TWO-BATCHES");
                 Assert.Equal(new[] { 30m, 13.33m }, new[] { N(uc, "onHandLbl"), N(uc, "avPriceLbl") }); // 20 pieces at 10 and 10 at 20
                 F<ComboBox>(uc, "packCombo").Text = "Box";
                 Assert.Equal(new[] { 3m, 133.33m }, new[] { N(uc, "onHandLbl"), N(uc, "avPriceLbl") });
-                Find(uc, "gridViewItems", "RULE-S3");
+                Find(uc, "gridViewItems", "STOCK-NO-FACTOR");
                 Set(uc, "outQtyTxt", "1");
                 using (var boxes = new Boxes()) { Click(uc, "addToInvBtn"); Assert.Equal("Not valid selling", boxes.All); }
                 CloseForms();

@@ -60,7 +60,7 @@ namespace ValvoFen.UControlsInventory
             return new[] { new SqlParameter("@From", Convert.ToDateTime(fromTxt.Text)), new SqlParameter("@To", Convert.ToDateTime(toTxt.Text)) };
         }
 
-        private void ShowRpt1(string extraQry1, string extraQry2, string extraQry3)
+        private void ShowItemsReport(string extraQry1, string extraQry2, string extraQry3)
         {
             // Items Report
             dt_Items = new DataTable();
@@ -173,7 +173,7 @@ namespace ValvoFen.UControlsInventory
             gridControlSelling.DataSource = ds_Items.Tables["SellingReportTbl"];
         }
 
-        private void ShowRpt2()
+        private void ShowPaymentsReport()
         {
             Qry = "Select Curr, Value From CurrenciesTbl Where Report = 'True'";
             reportCurr = DBObject.dataget(Qry, 0);
@@ -332,8 +332,8 @@ namespace ValvoFen.UControlsInventory
             progressBar1.Minimum = 0;
             progressBar1.Maximum = 6;
             progressBar1.Step = 1;
-            ShowRpt1("", "", "");
-            ShowRpt2();
+            ShowItemsReport("", "", "");
+            ShowPaymentsReport();
             progressBar1.Value = 0;
         }
 

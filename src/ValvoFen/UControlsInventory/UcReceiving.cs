@@ -116,27 +116,24 @@ namespace ValvoFen.UControlsInventory
 
         private string basicQry = "";
 
-        private string r0;
+        private string lineItemName;
 
-        private string r1;
 
-        private string r2;
+        private string lineItemCode;
 
-        private string r3;
+        private string lineQty;
 
-        private string r4;
+        private string linePrice;
 
-        private string r5;
+        private string lineDate;
 
-        private string r6;
 
-        private string r7;
+        private string lineStore;
 
-        private string r8;
+        private string lineSerial;
 
-        private string r9;
 
-        private string r10;
+        private string lineComment;
 
         private string packName;
 
@@ -807,29 +804,29 @@ namespace ValvoFen.UControlsInventory
             int i;
             for (i = 0; i <= dsOfInv.Tables["DataTableOfInv2"].Rows.Count - 1; i++)
             {
-                r0 = dsOfInv.Tables["DataTableOfInv2"].Rows[i][1].ToString();
-                r2 = dsOfInv.Tables["DataTableOfInv2"].Rows[i][0].ToString();
+                lineItemName = dsOfInv.Tables["DataTableOfInv2"].Rows[i][1].ToString();
+                lineItemCode = dsOfInv.Tables["DataTableOfInv2"].Rows[i][0].ToString();
                 packName = dsOfInv.Tables["DataTableOfInv2"].Rows[i][2].ToString();
-                r3 = dsOfInv.Tables["DataTableOfInv2"].Rows[i][3].ToString();
-                r4 = dsOfInv.Tables["DataTableOfInv2"].Rows[i][4].ToString();
-                r5 = dsOfInv.Tables["DataTableOfInv2"].Rows[i][9].ToString();
-                r7 = dsOfInv.Tables["DataTableOfInv2"].Rows[i][5].ToString();
-                r8 = dsOfInv.Tables["DataTableOfInv2"].Rows[i][6].ToString();
+                lineQty = dsOfInv.Tables["DataTableOfInv2"].Rows[i][3].ToString();
+                linePrice = dsOfInv.Tables["DataTableOfInv2"].Rows[i][4].ToString();
+                lineDate = dsOfInv.Tables["DataTableOfInv2"].Rows[i][9].ToString();
+                lineStore = dsOfInv.Tables["DataTableOfInv2"].Rows[i][5].ToString();
+                lineSerial = dsOfInv.Tables["DataTableOfInv2"].Rows[i][6].ToString();
                 nSize = dsOfInv.Tables["DataTableOfInv2"].Rows[i][7].ToString();
                 nColor = dsOfInv.Tables["DataTableOfInv2"].Rows[i][8].ToString();
-                r10 = dsOfInv.Tables["DataTableOfInv2"].Rows[i][10].ToString();
+                lineComment = dsOfInv.Tables["DataTableOfInv2"].Rows[i][10].ToString();
                 packFactor = dsOfInv.Tables["DataTableOfInv2"].Rows[i][11].ToString();
                 packageID = dsOfInv.Tables["DataTableOfInv2"].Rows[i][12].ToString();
                 price1 = dsOfInv.Tables["DataTableOfInv2"].Rows[i][13].ToString();
                 price2 = dsOfInv.Tables["DataTableOfInv2"].Rows[i][14].ToString();
                 itemDiscount = dsOfInv.Tables["DataTableOfInv2"].Rows[i][15].ToString();
-                fillInvQry = "insert into in_movements (invoice_id, item_no, IN_Package, Pack_Factor, Pack_QTY, Pack_Price, THE_DATE, Stock_Place, PieceSerial, PieceSize, PieceColor, comments, taxOn, vat, dis, TaxCIP, AddUser, PackID) values(" + invID + ",'" + SqlText(r2) + "', '" + SqlText(packName) + "' , " + Convert.ToInt16(packFactor) + " , " + Convert.ToDecimal(r3) + "," + Convert.ToDecimal(r4) + ",'" + Convert.ToDateTime(r5) + "' , '" + SqlText(r7) + "' , '" + SqlText(r8) + "', '" + SqlText(nSize) + "' , '" + SqlText(nColor) + "' , '" + SqlText(r10) + "' , " + taxOn + ", " + VATValue + " , " + Convert.ToDecimal(itemDiscount) + " ,  " + CIPTax + " , '" + SqlText(GeneralVarClass.userName) + "' , " + packageID + ")";
+                fillInvQry = "insert into in_movements (invoice_id, item_no, IN_Package, Pack_Factor, Pack_QTY, Pack_Price, THE_DATE, Stock_Place, PieceSerial, PieceSize, PieceColor, comments, taxOn, vat, dis, TaxCIP, AddUser, PackID) values(" + invID + ",'" + SqlText(lineItemCode) + "', '" + SqlText(packName) + "' , " + Convert.ToInt16(packFactor) + " , " + Convert.ToDecimal(lineQty) + "," + Convert.ToDecimal(linePrice) + ",'" + Convert.ToDateTime(lineDate) + "' , '" + SqlText(lineStore) + "' , '" + SqlText(lineSerial) + "', '" + SqlText(nSize) + "' , '" + SqlText(nColor) + "' , '" + SqlText(lineComment) + "' , " + taxOn + ", " + VATValue + " , " + Convert.ToDecimal(itemDiscount) + " ,  " + CIPTax + " , '" + SqlText(GeneralVarClass.userName) + "' , " + packageID + ")";
                 DBObject.saveway(fillInvQry, "", 0);
-                PackageInfo2 = DBObject.dataget("Select ID, NumOfDefault From Items_Packages Where (Item_Code = '" + SqlText(r2) + "')", "get");
+                PackageInfo2 = DBObject.dataget("Select ID, NumOfDefault From Items_Packages Where (Item_Code = '" + SqlText(lineItemCode) + "')", "get");
                 for (int j = 0; j <= PackageInfo2.Rows.Count - 1; j++)
                 {
                     PackRatio = Convert.ToDecimal(PackageInfo2.Rows[j][1]) / Convert.ToDecimal(packFactor);
-                    fillInvQry = "Update Items_Packages Set Basic_Price = " + (Convert.ToDecimal(r4) * PackRatio).ToString() + " , Dealer_Price = " + (Convert.ToDecimal(price1) * PackRatio).ToString() + " , Clint_Price = " + (Convert.ToDecimal(price2) * PackRatio).ToString() + " Where Item_Code = '" + SqlText(r2) + "' AND ID = " + PackageInfo2.Rows[j][0]?.ToString() + "";
+                    fillInvQry = "Update Items_Packages Set Basic_Price = " + (Convert.ToDecimal(linePrice) * PackRatio).ToString() + " , Dealer_Price = " + (Convert.ToDecimal(price1) * PackRatio).ToString() + " , Clint_Price = " + (Convert.ToDecimal(price2) * PackRatio).ToString() + " Where Item_Code = '" + SqlText(lineItemCode) + "' AND ID = " + PackageInfo2.Rows[j][0]?.ToString() + "";
                     DBObject.saveway(fillInvQry, "", 0);
                 }
             }
@@ -844,7 +841,7 @@ namespace ValvoFen.UControlsInventory
                     DBObject.saveway(cs, "", 0);
                 }
                 packageID = DBObject.dataget("Select ID From Items_Packages Where Item_Code = '99999'", 0);
-                fillInvQry = "insert into in_movements (invoice_id, item_no, IN_Package, Pack_Factor, Pack_QTY, Pack_Price, THE_DATE, Stock_Place, PieceSerial, comments, taxOn, vat, dis, TaxCIP, AddUser, PackID) values(" + invID + ",'99999', 'Default' , 1 , 1," + (Convert.ToDecimal(disAmountTxt.Text) * -1m) + ",'" + Convert.ToDateTime(r5) + "' , '" + SqlText(r7) + "' , 'NoSerial' , 'Discount' , " + taxOn + ", " + VATValue + " , 0 ,  " + CIPTax + " , '" + SqlText(GeneralVarClass.userName) + "' , " + packageID + ")";
+                fillInvQry = "insert into in_movements (invoice_id, item_no, IN_Package, Pack_Factor, Pack_QTY, Pack_Price, THE_DATE, Stock_Place, PieceSerial, comments, taxOn, vat, dis, TaxCIP, AddUser, PackID) values(" + invID + ",'99999', 'Default' , 1 , 1," + (Convert.ToDecimal(disAmountTxt.Text) * -1m) + ",'" + Convert.ToDateTime(lineDate) + "' , '" + SqlText(lineStore) + "' , 'NoSerial' , 'Discount' , " + taxOn + ", " + VATValue + " , 0 ,  " + CIPTax + " , '" + SqlText(GeneralVarClass.userName) + "' , " + packageID + ")";
                 DBObject.saveway(fillInvQry, "", 0);
             }
             invID = Convert.ToInt32(DBObject.dataget("select MAX(sysInvNo) from Invoices_suppliers", 0)) + 1;

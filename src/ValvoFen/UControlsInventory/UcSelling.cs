@@ -29,7 +29,7 @@ namespace ValvoFen.UControlsInventory
         int ind, ind1;
         decimal sellAmount;
 
-        string basicQry, r0, r1, r2, r3, r4, r5, r6, r7, r8, r9, r10, packName, packFactor, nSize, nColor;
+        string basicQry, lineItemName, lineItemCode, lineQty, linePrice, lineDate, lineBasic, lineStore, lineSerial, lineFollowDate, lineComment, packName, packFactor, nSize, nColor;
 
         DataSetInvoicePOS dsOfInv = new DataSetInvoicePOS();
 
@@ -862,25 +862,25 @@ namespace ValvoFen.UControlsInventory
                     }
                     for (int x = 0; x <= dsOfInv.Tables["DataTableOfInv"].Rows.Count - 1; x++)
                     {
-                        r0 = dsOfInv.Tables["DataTableOfInv"].Rows[x][1].ToString();
-                        r2 = dsOfInv.Tables["DataTableOfInv"].Rows[x][0].ToString();
+                        lineItemName = dsOfInv.Tables["DataTableOfInv"].Rows[x][1].ToString();
+                        lineItemCode = dsOfInv.Tables["DataTableOfInv"].Rows[x][0].ToString();
                         packName = dsOfInv.Tables["DataTableOfInv"].Rows[x][2].ToString();
-                        r3 = dsOfInv.Tables["DataTableOfInv"].Rows[x][3].ToString();
-                        r4 = dsOfInv.Tables["DataTableOfInv"].Rows[x][4].ToString();
-                        r5 = dsOfInv.Tables["DataTableOfInv"].Rows[x][9].ToString();
-                        r6 = dsOfInv.Tables["DataTableOfInv"].Rows[x][10].ToString();
-                        r7 = dsOfInv.Tables["DataTableOfInv"].Rows[x][5].ToString();
-                        r8 = dsOfInv.Tables["DataTableOfInv"].Rows[x][6].ToString();
+                        lineQty = dsOfInv.Tables["DataTableOfInv"].Rows[x][3].ToString();
+                        linePrice = dsOfInv.Tables["DataTableOfInv"].Rows[x][4].ToString();
+                        lineDate = dsOfInv.Tables["DataTableOfInv"].Rows[x][9].ToString();
+                        lineBasic = dsOfInv.Tables["DataTableOfInv"].Rows[x][10].ToString();
+                        lineStore = dsOfInv.Tables["DataTableOfInv"].Rows[x][5].ToString();
+                        lineSerial = dsOfInv.Tables["DataTableOfInv"].Rows[x][6].ToString();
                         nSize = dsOfInv.Tables["DataTableOfInv"].Rows[x][7].ToString();
                         nColor = dsOfInv.Tables["DataTableOfInv"].Rows[x][8].ToString();
-                        r9 = dsOfInv.Tables["DataTableOfInv"].Rows[x][11].ToString();
-                        r10 = dsOfInv.Tables["DataTableOfInv"].Rows[x][12].ToString();
+                        lineFollowDate = dsOfInv.Tables["DataTableOfInv"].Rows[x][11].ToString();
+                        lineComment = dsOfInv.Tables["DataTableOfInv"].Rows[x][12].ToString();
 
                         packFactor = dsOfInv.Tables["DataTableOfInv"].Rows[x][13].ToString();
                         packageID = dsOfInv.Tables["DataTableOfInv"].Rows[x][14].ToString();
 
 
-                        fillInvQry = "insert into out_movements (invoice_id, item_no, OUT_Package, Pack_Factor, Pack_QTY, Pack_Price, THE_DATE, Basic, Stock_Place, PieceSerial, PieceSize, PieceColor, fUpDate, comments, taxOn, vat, dis, TaxCIP, AddUser, PackID) values(" + invID.ToString() + ",'" + SqlText(r2) + "', '" + SqlText(packName) + "' , " + Convert.ToInt16(packFactor).ToString() + " , " + Convert.ToDecimal(r3).ToString() + "," + Convert.ToDecimal(r4).ToString() + ",'" + Convert.ToDateTime(r5).ToString() + "' , " + Convert.ToDecimal(r6).ToString() + " , '" + SqlText(r7) + "' , '" + SqlText(r8) + "' , '" + SqlText(nSize) + "' , '" + SqlText(nColor) + "' , '" + Convert.ToDateTime(r9).ToString() + "' , '" + SqlText(r10) + "' , " + taxOn.ToString() + ", " + VATValue.ToString() + " , " + Convert.ToDecimal(discontPrgTxt.Text).ToString() + " ,  " + CIPTax.ToString() + " , '" + GeneralVarClass.userName + "' , " + packageID + ")";
+                        fillInvQry = "insert into out_movements (invoice_id, item_no, OUT_Package, Pack_Factor, Pack_QTY, Pack_Price, THE_DATE, Basic, Stock_Place, PieceSerial, PieceSize, PieceColor, fUpDate, comments, taxOn, vat, dis, TaxCIP, AddUser, PackID) values(" + invID.ToString() + ",'" + SqlText(lineItemCode) + "', '" + SqlText(packName) + "' , " + Convert.ToInt16(packFactor).ToString() + " , " + Convert.ToDecimal(lineQty).ToString() + "," + Convert.ToDecimal(linePrice).ToString() + ",'" + Convert.ToDateTime(lineDate).ToString() + "' , " + Convert.ToDecimal(lineBasic).ToString() + " , '" + SqlText(lineStore) + "' , '" + SqlText(lineSerial) + "' , '" + SqlText(nSize) + "' , '" + SqlText(nColor) + "' , '" + Convert.ToDateTime(lineFollowDate).ToString() + "' , '" + SqlText(lineComment) + "' , " + taxOn.ToString() + ", " + VATValue.ToString() + " , " + Convert.ToDecimal(discontPrgTxt.Text).ToString() + " ,  " + CIPTax.ToString() + " , '" + GeneralVarClass.userName + "' , " + packageID + ")";
                         DBObject.saveway(fillInvQry, "", 0);
 
                     }
@@ -899,7 +899,7 @@ namespace ValvoFen.UControlsInventory
                         }
                         packageID = DBObject.dataget("Select ID From Items_Packages Where Item_Code = '99999'", 0);
 
-                        fillInvQry = "insert into out_movements (invoice_id, item_no, OUT_Package, Pack_Factor, Pack_QTY, Pack_Price, THE_DATE, Basic, Stock_Place, PieceSerial, PieceSize, PieceColor, fUpDate, comments, taxOn, vat, dis, TaxCIP, AddUser, PackID) values(" + invID.ToString() + ",'99999', 'Default' , 1 , 1," + (Convert.ToDecimal(disAmountTxt.Text) * (-1)).ToString() + ",'" + Convert.ToDateTime(r5).ToString() + "' , " + Convert.ToDecimal(r6).ToString() + " , '" + SqlText(r7) + "' , '" + SqlText(r8) + "' , 'NoSize' , 'NoColor' , '" + Convert.ToDateTime(r9).ToString() + "' , 'Discount' , " + taxOn.ToString() + ", " + VATValue.ToString() + " , " + Convert.ToDecimal(discontPrgTxt.Text).ToString() + " ,  " + CIPTax.ToString() + " , '" + GeneralVarClass.userName + "' , " + packageID + ")";
+                        fillInvQry = "insert into out_movements (invoice_id, item_no, OUT_Package, Pack_Factor, Pack_QTY, Pack_Price, THE_DATE, Basic, Stock_Place, PieceSerial, PieceSize, PieceColor, fUpDate, comments, taxOn, vat, dis, TaxCIP, AddUser, PackID) values(" + invID.ToString() + ",'99999', 'Default' , 1 , 1," + (Convert.ToDecimal(disAmountTxt.Text) * (-1)).ToString() + ",'" + Convert.ToDateTime(lineDate).ToString() + "' , " + Convert.ToDecimal(lineBasic).ToString() + " , '" + SqlText(lineStore) + "' , '" + SqlText(lineSerial) + "' , 'NoSize' , 'NoColor' , '" + Convert.ToDateTime(lineFollowDate).ToString() + "' , 'Discount' , " + taxOn.ToString() + ", " + VATValue.ToString() + " , " + Convert.ToDecimal(discontPrgTxt.Text).ToString() + " ,  " + CIPTax.ToString() + " , '" + GeneralVarClass.userName + "' , " + packageID + ")";
                         DBObject.saveway(fillInvQry, "", 0);
                     }
 

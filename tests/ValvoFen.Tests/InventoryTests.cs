@@ -300,7 +300,7 @@ namespace ValvoFen.Tests
                 Assert.Equal(inv.ToString(), T(sell, "sysInvNoTxt"));
                 Assert.False(F<Control>(sell, "saveInvBtn").Visible);
                 Assert.True(F<Control>(sell, "saveSameInvBtn").Visible);
-                Assert.Same(details, F<cstInvDetailsFrm>(sell, "f"));
+                Assert.Same(details, F<cstInvDetailsFrm>(sell, "detailsFrm"));
                 CloseForms();
             });
         }

@@ -269,10 +269,10 @@ namespace ValvoFen.UControlsInventory
             InitializeComponent();
         }
 
-        public UcReceiving(string n, string v, string cst)
+        public UcReceiving(string mode, string invNo, string supName)
         {
             InitializeComponent();
-            if (n == "New")
+            if (mode == "New")
             {
                 saveSameInvBtn.Visible = false;
                 fillSameInvoice = 0;
@@ -281,12 +281,12 @@ namespace ValvoFen.UControlsInventory
             {
                 saveInvBtn.Visible = false;
                 fillSameInvoice = 1;
-                sysInvNoTxt.Text = v;
-                supNameTxt.Text = cst;
+                sysInvNoTxt.Text = invNo;
+                supNameTxt.Text = supName;
                 groupBox3.Visible = false;
                 groupBox2.Visible = false;
                 taxInvNoTxt.Visible = false;
-                gridViewSup.ApplyFindFilter(cst);
+                gridViewSup.ApplyFindFilter(supName);
             }
         }
 

@@ -23,7 +23,7 @@ namespace ValvoFen.UControlsInventory
         long taxInvID;
         decimal CIPTaxValue = 0, VATValue = 0, VatTax, total = 0, totalDis = 0, outQtyBill = 0, sumOnHand = 0, oldBalanceAmount=0;
         Boolean directChoose = false;
-        cstInvDetailsFrm f;
+        cstInvDetailsFrm detailsFrm;
         string adminPass, itemPiece;
         decimal remainQty, sellQty, availableQty, outqty1;
         int ind, ind1;
@@ -35,21 +35,21 @@ namespace ValvoFen.UControlsInventory
 
         private System.ComponentModel.IContainer components = null;
 
-        public UcSelling(string n, string v, string cst, cstInvDetailsFrm f0)
+        public UcSelling(string mode, string invNo, string cst, cstInvDetailsFrm detailsFrm)
         {
             InitializeComponent();
 
-            if (n == "New")
+            if (mode == "New")
             {
                 saveSameInvBtn.Visible = false;
                 fillSameInvoice = 0;
             }
             else
             {
-                f = f0;
+                this.detailsFrm = detailsFrm;
                 saveInvBtn.Visible = false;
                 fillSameInvoice = 1;
-                sysInvNoTxt.Text = v;
+                sysInvNoTxt.Text = invNo;
                 cstNameTxt.Text = cst;
                 groupBox3.Visible = false;
                 groupBox2.Visible = false;

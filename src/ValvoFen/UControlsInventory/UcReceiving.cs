@@ -324,16 +324,12 @@ namespace ValvoFen.UControlsInventory
 
         private void refreshPage()
         {
-            TextBox obj = itemNameTxt;
-            string text = itemCodeTxt.Text = "";
-            obj.Text = text;
+            itemNameTxt.Text = itemCodeTxt.Text = "";
             itemSerialTxt.Text = "NoSerial";
             itemSizeTxt.Text = "NoSize";
             itemColorTxt.Text = "NoColor";
             outQtyTxt.Text = "1";
-            TextBox obj2 = outPriceTxt;
-            text = (basicPriceLbl.Text = (onHandLbl.Text = "0.00"));
-            obj2.Text = text;
+            outPriceTxt.Text = basicPriceLbl.Text = onHandLbl.Text = "0.00";
             disAmountTxt.Text = "0.00";
             getInvoiceNumber(firstTime: true);
             if (UsersPermClass.addDisPerm == "True")
@@ -624,7 +620,7 @@ namespace ValvoFen.UControlsInventory
                     price2Txt.Text = PackageInfo.Rows[0][2].ToString();
                     packageID = PackageInfo.Rows[0][3].ToString();
                     packageFactor = Convert.ToInt16(packCombo.SelectedValue);
-                    onHandLbl.Text = Math.Round(Convert.ToDecimal(sumOnHand / (decimal)packageFactor), 2).ToString();
+                    onHandLbl.Text = Math.Round(sumOnHand / packageFactor, 2).ToString();
                     if (UsersPermClass.ShowBPricePerm == "False")
                     {
                         outPriceTxt.Text = "0";

@@ -25,8 +25,8 @@ namespace ValvoFen.UControlsInventory
         Boolean directChoose = false;
         cstInvDetailsFrm detailsFrm;
         string adminPass, itemPiece;
-        decimal remainQty, sellQty, availableQty, outqty1;
-        int ind, ind1;
+        decimal remainQty, sellQty, availableQty, qtyFromBatch;
+        int onHandBatches, newerBatchesUsed;
         decimal sellAmount;
 
         string basicQry, lineItemName, lineItemCode, lineQty, linePrice, lineDate, lineBasic, lineStore, lineSerial, lineFollowDate, lineComment, packName, packFactor, nSize, nColor;
@@ -193,7 +193,7 @@ namespace ValvoFen.UControlsInventory
             }
         }
 
-        public void totalCalc1()
+        public void totalCalcFromItemsAmount()
         {
                 total = Convert.ToDecimal(itemsAmTxt.Text);
 
@@ -329,37 +329,37 @@ namespace ValvoFen.UControlsInventory
             try
             {
                 remainQty = Convert.ToDecimal(onHandLbl.Text) * packageFactor;
-                ind = ind1 = 0;
+                onHandBatches = newerBatchesUsed = 0;
                 do
                 {
-                    ind = ind + 1;
-                    remainQty = remainQty - Convert.ToDecimal(basicDt.Rows[ind - 1][2]);
+                    onHandBatches = onHandBatches + 1;
+                    remainQty = remainQty - Convert.ToDecimal(basicDt.Rows[onHandBatches - 1][2]);
                 }
                 while (remainQty > 0);
-                availableQty = Convert.ToDecimal(basicDt.Rows[ind-1][2]) + remainQty;
+                availableQty = Convert.ToDecimal(basicDt.Rows[onHandBatches-1][2]) + remainQty;
 
                 if (availableQty >= outQtyObj * packageFactor)
                 {
-                    basic = Convert.ToDecimal(basicDt.Rows[ind - 1][3]) * packageFactor;
+                    basic = Convert.ToDecimal(basicDt.Rows[onHandBatches - 1][3]) * packageFactor;
                 }
                 else
                 {
                     sellQty = outQtyObj * packageFactor - availableQty;
-                    sellAmount = availableQty * Convert.ToDecimal(basicDt.Rows[ind - 1][3]);
+                    sellAmount = availableQty * Convert.ToDecimal(basicDt.Rows[onHandBatches - 1][3]);
                     do
                     {
-                        ind1 = ind1 + 1;
-                        if (sellQty > Convert.ToDecimal(basicDt.Rows[ind - ind1 - 1][2]))
+                        newerBatchesUsed = newerBatchesUsed + 1;
+                        if (sellQty > Convert.ToDecimal(basicDt.Rows[onHandBatches - newerBatchesUsed - 1][2]))
                         {
-                            outqty1 = Convert.ToDecimal(basicDt.Rows[ind - ind1 - 1][2]);
+                            qtyFromBatch = Convert.ToDecimal(basicDt.Rows[onHandBatches - newerBatchesUsed - 1][2]);
                         }
                         else
                         {
-                            outqty1 = sellQty;
+                            qtyFromBatch = sellQty;
                         }
-                        sellQty = sellQty - Convert.ToDecimal(basicDt.Rows[ind - ind1 - 1][2]);
-                        basic = Convert.ToDecimal(basicDt.Rows[ind - ind1 - 1][3]);
-                        sellAmount = sellAmount + basic * outqty1;
+                        sellQty = sellQty - Convert.ToDecimal(basicDt.Rows[onHandBatches - newerBatchesUsed - 1][2]);
+                        basic = Convert.ToDecimal(basicDt.Rows[onHandBatches - newerBatchesUsed - 1][3]);
+                        sellAmount = sellAmount + basic * qtyFromBatch;
                     }
                     while (sellQty > 0);
                     basic = sellAmount / outQtyObj;

@@ -20,9 +20,9 @@ namespace ValvoFen.UControlsHR
             ShowEmployees("");
         }
 
-        void ShowEmployees(string newIn)
+        void ShowEmployees(string whereClause)
         {
-            empQry = "Select * From Emp_Tbl" + newIn + " Order By EmpName";
+            empQry = "Select * From Emp_Tbl" + whereClause + " Order By EmpName";
             gridControlEmp.DataSource = DBObjectEmp.dataget(empQry, "get");
             gridViewEmp.Columns[0].OptionsColumn.AllowEdit = false;
             ShowPay();

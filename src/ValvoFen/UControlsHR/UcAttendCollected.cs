@@ -51,9 +51,9 @@ namespace ValvoFen.UControlsHR
                   " (CASE WHEN Attendance_Tbl.Period Like @Year + '%' AND Attendance_Tbl.Status = 'Vacation' THEN COUNT(Attendance_Tbl.ID) ELSE 0 END) AS TotalYear " +
                   " From Attendance_Tbl Group By Attendance_Tbl.EmpID, Attendance_Tbl.Period, Attendance_Tbl.Status " +
                   ") Vacations On Vacations.EmpID = Emp_Tbl.EmpID Where Emp_Position_Tbl.Status_ = 'Current' AND Emp_Tbl.resigned = 'False' group by Emp_Tbl.EmpID, Emp_Tbl.EmpName, Emp_Tbl.Location, Emp_Position_Tbl.Department, (Emp_Tbl.holydaysPerYear + Emp_Tbl.extraHolydays + Emp_Tbl.transHolidays)";
-            SqlDataAdapter SqlTable = new SqlDataAdapter(Qry, sqlConn);
-            SqlTable.SelectCommand.Parameters.AddWithValue("@Year", YearCombo.Text);
-            SqlTable.Fill(ds.Tables["DataTable2"]);
+            SqlDataAdapter sqlAdapter = new SqlDataAdapter(Qry, sqlConn);
+            sqlAdapter.SelectCommand.Parameters.AddWithValue("@Year", YearCombo.Text);
+            sqlAdapter.Fill(ds.Tables["DataTable2"]);
             gridControl1.DataSource = ds.Tables["DataTable2"];
         }
 

@@ -11,7 +11,7 @@ namespace ValvoFen.UControlsHospital
 {
     public partial class HosInvoiceFrm : XtraForm
     {
-        DBClass mmAc = new DBClass();
+        DBClass DBObject = new DBClass();
         DBClass invClass = new DBClass();
 
         string prSearchQry;
@@ -102,7 +102,7 @@ namespace ValvoFen.UControlsHospital
         {
             try
             {
-                DataTable usersDtb = mmAc.dataget("Select CloseCases, UpdateInvoices, ClearInvoice From UsersTbl Where UserName = '" + SqlText(user) + "'", "get");
+                DataTable usersDtb = DBObject.dataget("Select CloseCases, UpdateInvoices, ClearInvoice From UsersTbl Where UserName = '" + SqlText(user) + "'", "get");
                 CloseCases = usersDtb.Rows[0][0].ToString();
                 UpdateInvoices = usersDtb.Rows[0][1].ToString();
                 ClearInvoice = usersDtb.Rows[0][2].ToString();
@@ -130,7 +130,7 @@ namespace ValvoFen.UControlsHospital
         private void searchTxt_TextChanged(object sender, EventArgs e)
         {
             prSearchQry = "Select * From priceList Where Item Like '%" + SqlText(searchTxt.Text) + "%'";
-            dataGridView1.DataSource = mmAc.dataget(prSearchQry, "get");
+            dataGridView1.DataSource = DBObject.dataget(prSearchQry, "get");
             dataGridView1.Columns[0].Visible = false;
             dataGridView1.Columns[3].Visible = false;
             dataGridView1.Columns[1].Width = 200;
@@ -357,7 +357,7 @@ namespace ValvoFen.UControlsHospital
             decimal currValue;
 
 
-            try { jvHoldNum = Convert.ToInt32(mmAc.dataget("SELECT Max(JV_Num) AS L FROM JV_Hold", 0)) + 1; }
+            try { jvHoldNum = Convert.ToInt32(DBObject.dataget("SELECT Max(JV_Num) AS L FROM JV_Hold", 0)) + 1; }
             catch
             {
                 MessageBox.Show("HoldedJV 1");
@@ -378,7 +378,7 @@ namespace ValvoFen.UControlsHospital
                 try
                 {
                     accCode = dataGridView2.Rows[movingJvRows].Cells[6].Value.ToString();
-                    dtb = mmAc.dataget("Select Accounts_Items.Account_ID, Accounts_Items.Account_Name, Accounts_Main.Depit_Credit From Accounts_Items Inner Join Accounts_Main On Accounts_Items.Dep_Code = Accounts_Main.Dep_ID Where Accounts_Items.Account_ID = '" + SqlText(accCode) + "' AND Accounts_Items.Active = 'True'", "get");
+                    dtb = DBObject.dataget("Select Accounts_Items.Account_ID, Accounts_Items.Account_Name, Accounts_Main.Depit_Credit From Accounts_Items Inner Join Accounts_Main On Accounts_Items.Dep_Code = Accounts_Main.Dep_ID Where Accounts_Items.Account_ID = '" + SqlText(accCode) + "' AND Accounts_Items.Active = 'True'", "get");
                     accName = dtb.Rows[0][1].ToString();
                 }
                 catch
@@ -395,16 +395,16 @@ namespace ValvoFen.UControlsHospital
                 period = DateTime.Now.Year.ToString() + DateTime.Now.Month.ToString("00");
                 curr = dataGridView2.Rows[0].Cells[5].Value.ToString();
 
-                string currValueStr = mmAc.dataget("Select Value From CurrenciesTbl Where Curr = '" + SqlText(curr) + "'", 0);
+                string currValueStr = DBObject.dataget("Select Value From CurrenciesTbl Where Curr = '" + SqlText(curr) + "'", 0);
                 currValue = Math.Round(Convert.ToDecimal(currValueStr), 2);
 
-                locationName = mmAc.dataget("Select LocationName From Location_Tbl", 0);
+                locationName = DBObject.dataget("Select LocationName From Location_Tbl", 0);
                 commentHold = "Case No: " + caseIdTxt.Text;
 
                 for (int rm = 0; rm <= dataGridView2.Rows.Count - 1; rm++)
                 {
                     accCode = dataGridView2.Rows[rm].Cells[6].Value.ToString();
-                    dtb = mmAc.dataget("Select Accounts_Items.Account_ID, Accounts_Items.Account_Name, Accounts_Main.Depit_Credit From Accounts_Items Inner Join Accounts_Main On Accounts_Items.Dep_Code = Accounts_Main.Dep_ID Where Accounts_Items.Account_ID = '" + SqlText(accCode) + "' AND Accounts_Items.Active = 'True'", "get");
+                    dtb = DBObject.dataget("Select Accounts_Items.Account_ID, Accounts_Items.Account_Name, Accounts_Main.Depit_Credit From Accounts_Items Inner Join Accounts_Main On Accounts_Items.Dep_Code = Accounts_Main.Dep_ID Where Accounts_Items.Account_ID = '" + SqlText(accCode) + "' AND Accounts_Items.Active = 'True'", "get");
                     accName = dtb.Rows[0][1].ToString();
                     string accSign = dtb.Rows[0][2].ToString();
 
@@ -424,11 +424,11 @@ namespace ValvoFen.UControlsHospital
                         creditAmount = Math.Round(Convert.ToDecimal(amount), 2);
                     }
                     addQry = "Insert into JV_Hold (JV_Num, AddDate, Period, Acc_Code, Acc_Name, DepitAmount, CreditAmount, Curr, CurrValue, AddUser, InsuranceComp, TravelAgency, referance, Description, Location_Name, Comment) Values (" + jvHoldNum.ToString() + " , @AddDate , '" + period + "' , '" + SqlText(accCode) + "'  , '" + SqlText(accName) + "' , @Depit , @Credit , '" + SqlText(curr) + "' , @CurrValue , '" + SqlText(user) + "' , '" + SqlText(insComp) + "' , '" + SqlText(agency) + "', '" + SqlText(caseNum) + "' , '" + SqlText(dataGridView2.Rows[rm].Cells[3].Value.ToString()) + "' , '" + SqlText(locationName) + "', '" + SqlText(commentHold) + "')";
-                    mmAc.saveway(addQry, "", 0, new SqlParameter("@AddDate", addDate), new SqlParameter("@Depit", depitAmount), new SqlParameter("@Credit", creditAmount), new SqlParameter("@CurrValue", currValue));
+                    DBObject.saveway(addQry, "", 0, new SqlParameter("@AddDate", addDate), new SqlParameter("@Depit", depitAmount), new SqlParameter("@Credit", creditAmount), new SqlParameter("@CurrValue", currValue));
                 }
 
                 addQry = "Insert into JV_Hold (JV_Num, AddDate, Period, Acc_Code, Acc_Name, DepitAmount, CreditAmount, Curr, CurrValue, AddUser, InsuranceComp, TravelAgency, referance, Description, Location_Name, Comment) Values (" + jvHoldNum.ToString() + " , @AddDate , '" + period + "' , '90120026'  , 'City Ledger Hospital' , @Total , 0 , '" + SqlText(curr) + "' , @CurrValue, '" + SqlText(user) + "' , '" + SqlText(insComp) + "' , '" + SqlText(agency) + "' , '" + SqlText(caseNum) + "' , '' , '" + SqlText(locationName) + "', '" + SqlText(commentHold) + "')";
-                mmAc.saveway(addQry, "", 0, new SqlParameter("@AddDate", addDate), new SqlParameter("@Total", totInv), new SqlParameter("@CurrValue", currValue));
+                DBObject.saveway(addQry, "", 0, new SqlParameter("@AddDate", addDate), new SqlParameter("@Total", totInv), new SqlParameter("@CurrValue", currValue));
                 MessageBox.Show("JV has been Holded with number : " + jvHoldNum.ToString());
 
             }

@@ -371,8 +371,7 @@ namespace ValvoFen.UControlsHospital
                 jvHoldSw = 0;
             }
             period = DateTime.Now.Year.ToString() + DateTime.Now.Month.ToString("00");
-            DataTable dtb = new DataTable();
-            DataTable dtb2 = new DataTable();
+            DataTable dtb;
             for (int movingJvRows = 0; movingJvRows <= dataGridView2.Rows.Count - 1; movingJvRows++)
             {
                 try

@@ -207,8 +207,7 @@ namespace ValvoFen.UControlsHospital
                             if (caseIdTxt.Text != "")
                             {
                                 caseQry = "Select * From Cases Where case_id = '" + SqlText(caseIdTxt.Text) + "'";
-                                DataTable dtCounter = new DataTable();
-                                dtCounter = DBObject.dataget(caseQry, "get");
+                                DataTable dtCounter = DBObject.dataget(caseQry, "get");
 
                                 if (dtCounter.Rows.Count != 0)
                                 {
@@ -460,7 +459,7 @@ namespace ValvoFen.UControlsHospital
         {
             int yearsAge = DateTime.Today.Year - dBirthTxt.Value.Year;
             if (dBirthTxt.Value.Date.AddYears(yearsAge) > DateTime.Today) yearsAge--;
-            ageLbl.Text = Math.Round(Convert.ToDouble(yearsAge)).ToString() + " Y. Old";
+            ageLbl.Text = yearsAge.ToString() + " Y. Old";
         }
         private void changeCaseNoBtn_Click(object sender, EventArgs e)
         {

@@ -583,7 +583,7 @@ namespace ValvoFen.UControlTurism
             this.addResBtn.Size = new System.Drawing.Size(121, 56);
             this.addResBtn.TabIndex = 26;
             this.addResBtn.Text = "Add Reservation";
-            this.addResBtn.Click += new System.EventHandler(this.addCaseBtn_Click);
+            this.addResBtn.Click += new System.EventHandler(this.addResBtn_Click);
             // 
             // gridControlCST
             // 

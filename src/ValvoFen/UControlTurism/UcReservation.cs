@@ -48,7 +48,7 @@ namespace ValvoFen.UControlTurism
             firstLoad = false;
         }
 
-        private void addCaseBtn_Click(object sender, EventArgs e)
+        private void addResBtn_Click(object sender, EventArgs e)
         {
             try
             {

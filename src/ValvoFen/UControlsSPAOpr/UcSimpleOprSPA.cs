@@ -18,7 +18,7 @@ namespace ValvoFen.UControlsSPAOpr
         DBClass DBObjectSessions = new DBClass();
         string Qry;
         string addSessionQry;
-        string selctedRow;
+        string selectedDetailsID;
 
         #region Get Data
         private void showBtn_Click(object sender, EventArgs e)
@@ -35,55 +35,55 @@ namespace ValvoFen.UControlsSPAOpr
         {
             if (gridViewInv.RowCount >= 1)
             {
-                selctedRow = (gridViewInv.GetRowCellValue(0, "ID").ToString());
+                selectedDetailsID = (gridViewInv.GetRowCellValue(0, "ID").ToString());
             }
             else
             {
-                selctedRow = "0";
+                selectedDetailsID = "0";
             }
 
-            gridControlSessions.DataSource = DBObjectSessions.dataget("Select * From SessionsTbl Where JVDetailsID = " + selctedRow, "get");
+            gridControlSessions.DataSource = DBObjectSessions.dataget("Select * From SessionsTbl Where JVDetailsID = " + selectedDetailsID, "get");
         }
 
         private void gridViewInv_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
             if (gridViewInv.RowCount >= 1)
             {
-                selctedRow = (gridViewInv.GetFocusedRowCellValue("ID").ToString());
+                selectedDetailsID = (gridViewInv.GetFocusedRowCellValue("ID").ToString());
             }
             else
             {
-                selctedRow = "0";
+                selectedDetailsID = "0";
             }
 
-            gridControlSessions.DataSource = DBObjectSessions.dataget("Select * From SessionsTbl Where JVDetailsID = " + selctedRow, "get");
+            gridControlSessions.DataSource = DBObjectSessions.dataget("Select * From SessionsTbl Where JVDetailsID = " + selectedDetailsID, "get");
         }
 
         private void gridViewInv_DoubleClick(object sender, EventArgs e)
         {
             if (gridViewInv.RowCount >= 1)
             {
-                selctedRow = (gridViewInv.GetFocusedRowCellValue("ID").ToString());
+                selectedDetailsID = (gridViewInv.GetFocusedRowCellValue("ID").ToString());
             }
             else
             {
-                selctedRow = "0";
+                selectedDetailsID = "0";
             }
 
-            gridControlSessions.DataSource = DBObjectSessions.dataget("Select * From SessionsTbl Where JVDetailsID = " + selctedRow, "get");
+            gridControlSessions.DataSource = DBObjectSessions.dataget("Select * From SessionsTbl Where JVDetailsID = " + selectedDetailsID, "get");
         }
 
         private void addNewSessionBtn_Click(object sender, EventArgs e)
         {
-            addSessionQry = "Insert Into SessionsTbl (JVDetailsID, SessionDate) Values (" + selctedRow + " , @SessionDate)";
+            addSessionQry = "Insert Into SessionsTbl (JVDetailsID, SessionDate) Values (" + selectedDetailsID + " , @SessionDate)";
             DBObject.saveway(addSessionQry, "", 0, new SqlParameter("@SessionDate", sessionDate.Value));
 
-            gridControlSessions.DataSource = DBObjectSessions.dataget("Select * From SessionsTbl Where JVDetailsID = " + selctedRow, "get");
+            gridControlSessions.DataSource = DBObjectSessions.dataget("Select * From SessionsTbl Where JVDetailsID = " + selectedDetailsID, "get");
         }
 
         private void updateSessionsBtn_Click(object sender, EventArgs e)
         {
-            DBObjectSessions.dataget("Select * From SessionsTbl Where JVDetailsID = " + selctedRow, "Update");
+            DBObjectSessions.dataget("Select * From SessionsTbl Where JVDetailsID = " + selectedDetailsID, "Update");
         }
         #endregion
     }

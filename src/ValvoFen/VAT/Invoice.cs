@@ -212,7 +212,7 @@ namespace ValvoFen
         public static bool Cancel(string uuid, string reason)
         {
             bool res = false;
-            if (((TimeSpan)(DateTime.Now - Config.TokenTime)).TotalHours >= 1)
+            if ((DateTime.Now - Config.TokenTime).TotalHours >= 1)
             {
                 Login();
             }
@@ -223,17 +223,17 @@ namespace ValvoFen
             };
             string body = JsonConvert.SerializeObject(objects);
             string url = Properties.Settings.Default.EtaApiUrl + "/api/v1.0/documents/state/" + uuid + "/state";
-            WebRequest httpWebRequest = WebRequest.Create(url);
+            HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
             httpWebRequest.Method = "PUT";
             byte[] data = System.Text.Encoding.UTF8.GetBytes(body);
             httpWebRequest.ContentType = "application/json";
             httpWebRequest.ContentLength = data.Length;
             httpWebRequest.Headers.Add("Authorization", "Bearer " + Config.GeneratedAccessToken);
             httpWebRequest.Headers.Add("cache-control", "no-cache");
-            ((HttpWebRequest)httpWebRequest).UserAgent = "swap-erp";
-            ((HttpWebRequest)httpWebRequest).Accept = "*/*";
+            httpWebRequest.UserAgent = "swap-erp";
+            httpWebRequest.Accept = "*/*";
             httpWebRequest.Headers.Add("Accept-Encoding", "gzip, deflate, br");
-            ((HttpWebRequest)httpWebRequest).KeepAlive = true;
+            httpWebRequest.KeepAlive = true;
             try
             {
                 using (Stream stream = httpWebRequest.GetRequestStream())
@@ -278,24 +278,24 @@ namespace ValvoFen
 
         public string Submit()
         {
-            if (((TimeSpan)(System.DateTime.Now - Config.TokenTime)).TotalHours >= 1)
+            if ((System.DateTime.Now - Config.TokenTime).TotalHours >= 1)
             {
                 Login();
             }
 
             string body = CreateBody();
             string url = Properties.Settings.Default.EtaApiUrl + "/api/v1/documentsubmissions";
-            WebRequest httpWebRequest = WebRequest.Create(url);
+            HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
             httpWebRequest.Method = "POST";
             byte[] data = System.Text.Encoding.UTF8.GetBytes(body);
             httpWebRequest.ContentType = "application/json";
             httpWebRequest.ContentLength = data.Length;
             httpWebRequest.Headers.Add("Authorization", "Bearer " + Config.GeneratedAccessToken);
             httpWebRequest.Headers.Add("cache-control", "no-cache");
-            ((HttpWebRequest)httpWebRequest).UserAgent = "swap-erp";
-            ((HttpWebRequest)httpWebRequest).Accept = "*/*";
+            httpWebRequest.UserAgent = "swap-erp";
+            httpWebRequest.Accept = "*/*";
             httpWebRequest.Headers.Add("Accept-Encoding", "gzip, deflate, br");
-            ((HttpWebRequest)httpWebRequest).KeepAlive = true;
+            httpWebRequest.KeepAlive = true;
 
             try
             {

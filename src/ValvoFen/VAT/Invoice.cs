@@ -180,8 +180,7 @@ namespace ValvoFen
             try
             {
                 HttpResponseMessage result = httpClient.PostAsync(url, new FormUrlEncodedContent(nvc)).GetAwaiter().GetResult();
-                Task<string> contents = result.Content.ReadAsStringAsync();
-                String response = contents.Result;
+                String response = result.Content.ReadAsStringAsync().Result;
                 if (result.StatusCode == HttpStatusCode.OK)
                 {
                     dynamic objResponse = JObject.Parse(response);
@@ -211,7 +210,6 @@ namespace ValvoFen
 
         public static bool Cancel(string uuid, string reason)
         {
-            bool res = false;
             if ((DateTime.Now - Config.TokenTime).TotalHours >= 1)
             {
                 Login();
@@ -273,7 +271,7 @@ namespace ValvoFen
             {
                 Console.WriteLine(ex.Message);
             }
-            return res;
+            return false;
         }
 
         public string Submit()
@@ -404,10 +402,8 @@ namespace ValvoFen
                 double T4 = Convert.ToDouble(dr["T4"]);
                 Discount discount1 = new Discount(discount, quantity * unitValue.amountEGP);
                 List<TaxableItem> taxableItems = new List<TaxableItem>();
-                var taxableItem = new TaxableItem("T1", quantity * unitValue.amountEGP - discount1.amount, "V009", T1);
-                var taxableItem1 = new TaxableItem("T4", quantity * unitValue.amountEGP - discount1.amount, "W004", T4);
-                taxableItems.Add(taxableItem);
-                taxableItems.Add(taxableItem1);
+                taxableItems.Add(new TaxableItem("T1", quantity * unitValue.amountEGP - discount1.amount, "V009", T1));
+                taxableItems.Add(new TaxableItem("T4", quantity * unitValue.amountEGP - discount1.amount, "W004", T4));
                 InvoiceLine invoiceLine = new InvoiceLine(dr["Description"].ToString(), dr["ItemType"].ToString(), dr["ItemCode"].ToString(), dr["UnitType"].ToString(), quantity, unitValue, dr["InternalCode"].ToString(),
                     Convert.ToDouble(dr["ValueDifference"]), Convert.ToDouble(dr["ItemsDiscount"]), discount1, taxableItems);
                 invoiceLines.Add(invoiceLine);
@@ -435,10 +431,9 @@ namespace ValvoFen
             string BankName = dt.Rows[0]["BankName"].ToString();
             string BankAddress = dt.Rows[0]["BankAddress"].ToString();
             string BankAccountNo = dt.Rows[0]["BankAccountNo"].ToString();
-            var invoice = new Invoice(BranchID, Country, Governate, RegionCity, Street, BuildingNumber, PostalCode, Floor, Room, Landmark, AdditionalInformation,
+            return new Invoice(BranchID, Country, Governate, RegionCity, Street, BuildingNumber, PostalCode, Floor, Room, Landmark, AdditionalInformation,
                 ReceiverType, ReceiverId, ReceiverName,
                 DateTimeIssued, InternalId, PurchaseOrderReference, PurchaseOrderDescription, BankName, BankAddress, BankAccountNo, invoiceLines);
-            return invoice;
         }
     }
 }

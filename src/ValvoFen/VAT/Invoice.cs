@@ -169,7 +169,7 @@ namespace ValvoFen
 
         public static bool Login()
         {
-            var nvc = new[] {
+            var tokenRequest = new[] {
                 new KeyValuePair<string, string>("grant_type", "client_credentials"),
                 new KeyValuePair<string, string>("client_id", "<CLIENT_ID>"),
                 new KeyValuePair<string, string>("client_secret", "<CLIENT_SECRET>"),
@@ -179,7 +179,7 @@ namespace ValvoFen
             HttpClient httpClient = new HttpClient();
             try
             {
-                HttpResponseMessage result = httpClient.PostAsync(url, new FormUrlEncodedContent(nvc)).GetAwaiter().GetResult();
+                HttpResponseMessage result = httpClient.PostAsync(url, new FormUrlEncodedContent(tokenRequest)).GetAwaiter().GetResult();
                 String response = result.Content.ReadAsStringAsync().Result;
                 if (result.StatusCode == HttpStatusCode.OK)
                 {
@@ -214,12 +214,12 @@ namespace ValvoFen
             {
                 Login();
             }
-            var objects = new
+            var cancellation = new
             {
                 status = "cancelled",
                 reason = reason
             };
-            string body = JsonConvert.SerializeObject(objects);
+            string body = JsonConvert.SerializeObject(cancellation);
             string url = Properties.Settings.Default.EtaApiUrl + "/api/v1.0/documents/state/" + uuid + "/state";
             HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
             httpWebRequest.Method = "PUT";
@@ -254,16 +254,16 @@ namespace ValvoFen
                     return false;
                 Stream responseStream = ex.Response.GetResponseStream();
                 StreamReader reader = new StreamReader(responseStream);
-                string res1 = reader.ReadToEnd();
+                string errorBody = reader.ReadToEnd();
                 try
                 {
-                    dynamic objResponse = JObject.Parse(res1);
-                    dynamic txt = objResponse.error.message + " " + objResponse.error.details;
-                    Console.WriteLine(txt);
+                    dynamic objResponse = JObject.Parse(errorBody);
+                    dynamic message = objResponse.error.message + " " + objResponse.error.details;
+                    Console.WriteLine(message);
                 }
                 catch (Exception)
                 {
-                    Console.WriteLine(res1);
+                    Console.WriteLine(errorBody);
                 }
                 return false;
             }
@@ -358,7 +358,7 @@ namespace ValvoFen
                 ID = ReceiverId,
                 Name = ReceiverName
             };
-            var objects = new
+            var submission = new
             {
                 Documents = new[]
                 {
@@ -384,7 +384,7 @@ namespace ValvoFen
                 }
                 }
             };
-            return JsonConvert.SerializeObject(objects);
+            return JsonConvert.SerializeObject(submission);
 
         }
 
@@ -397,15 +397,15 @@ namespace ValvoFen
             {
                 int quantity = Convert.ToInt32(dr["Quantity"]);
                 UnitValue unitValue = new UnitValue("EGP", Convert.ToDouble(dr["UnitValue"]));
-                double discount = Convert.ToDouble(dr["DiscountRate"]);
-                double T1 = Convert.ToDouble(dr["T1"]);
-                double T4 = Convert.ToDouble(dr["T4"]);
-                Discount discount1 = new Discount(discount, quantity * unitValue.amountEGP);
+                double discountRate = Convert.ToDouble(dr["DiscountRate"]);
+                double t1Rate = Convert.ToDouble(dr["T1"]);
+                double t4Rate = Convert.ToDouble(dr["T4"]);
+                Discount discount = new Discount(discountRate, quantity * unitValue.amountEGP);
                 List<TaxableItem> taxableItems = new List<TaxableItem>();
-                taxableItems.Add(new TaxableItem("T1", quantity * unitValue.amountEGP - discount1.amount, "V009", T1));
-                taxableItems.Add(new TaxableItem("T4", quantity * unitValue.amountEGP - discount1.amount, "W004", T4));
+                taxableItems.Add(new TaxableItem("T1", quantity * unitValue.amountEGP - discount.amount, "V009", t1Rate));
+                taxableItems.Add(new TaxableItem("T4", quantity * unitValue.amountEGP - discount.amount, "W004", t4Rate));
                 InvoiceLine invoiceLine = new InvoiceLine(dr["Description"].ToString(), dr["ItemType"].ToString(), dr["ItemCode"].ToString(), dr["UnitType"].ToString(), quantity, unitValue, dr["InternalCode"].ToString(),
-                    Convert.ToDouble(dr["ValueDifference"]), Convert.ToDouble(dr["ItemsDiscount"]), discount1, taxableItems);
+                    Convert.ToDouble(dr["ValueDifference"]), Convert.ToDouble(dr["ItemsDiscount"]), discount, taxableItems);
                 invoiceLines.Add(invoiceLine);
             }
             if (dt.Rows.Count == 0)

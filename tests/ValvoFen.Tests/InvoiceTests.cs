@@ -35,7 +35,7 @@ namespace ValvoFen.Tests
             string id = Store(internalId);
             Invoice invoice = Invoice.GetInvoice(id);
             uuid = invoice.Submit();
-            Assert.True(invoice.GetUuid(id, uuid));
+            Assert.True(invoice.SetUuid(id, uuid));
             return id;
         }
 
@@ -75,7 +75,7 @@ namespace ValvoFen.Tests
         }
 
         [Fact]
-        public void SubmitLogsInAndGetUuidStoresTheAcceptedUuid()
+        public void SubmitLogsInAndSetUuidStoresTheAcceptedUuid()
         {
             Config.GeneratedAccessToken = null; // as the program starts: no token yet
             Config.TokenTime = default;

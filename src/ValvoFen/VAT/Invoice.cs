@@ -154,7 +154,7 @@ namespace ValvoFen
                 return dt.Rows[0][0].ToString();
         }
 
-        public bool GetUuid(string invoiceId, string uuid)
+        public bool SetUuid(string invoiceId, string uuid)
         {
             string sql = string.Format("UPDATE Invoice SET TotalAmount = @TotalAmount, UUID = N'{0}', [Status] = 'OK' ", SqlText(uuid)) +
                 "WHERE InvoiceID = N'" + SqlText(invoiceId) + "';";

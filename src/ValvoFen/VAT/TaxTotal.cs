@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -13,7 +12,7 @@ namespace ValvoFen
         public static List<TaxTotal> Calculate(List<InvoiceLine> invoiceLines)
         {
             return invoiceLines.SelectMany(l => l.taxableItems).GroupBy(t => t.taxType)
-                .Select(g => new TaxTotal { taxType = g.Key, amount = Math.Round(g.Sum(t => t.amount), 5, MidpointRounding.AwayFromZero) }).ToList();
+                .Select(g => new TaxTotal { taxType = g.Key, amount = InvoiceLine.Round(g.Sum(t => t.amount)) }).ToList();
         }
     }
 }

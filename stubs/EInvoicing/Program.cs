@@ -92,7 +92,7 @@ while (true)
     return (404, Error("NotFound", "No such resource", request.Url.AbsolutePath));
 }
 
-// The structure Invoice.cs sends: every field present, of its type; "s" a text, "n" a number, "a" a list with at least one item.
+// The structure Invoice.cs sends: every field present, of its kind: a text, a number, or a list with at least one item.
 JsonArray Check(JsonNode doc)
 {
     var details = new JsonArray();
@@ -103,40 +103,40 @@ JsonArray Check(JsonNode doc)
             var value = name.Split('.').Aggregate(node, (n, part) => n?[part]);
             bool ok = kind switch
             {
-                "s" => value is JsonValue s && s.TryGetValue(out string text) && text.Trim() != "",
-                "n" => value is JsonValue v && v.TryGetValue(out double _),
+                "text" => value is JsonValue s && s.TryGetValue(out string text) && text.Trim() != "",
+                "number" => value is JsonValue v && v.TryGetValue(out double _),
                 _ => value is JsonArray list && list.Count > 0,
             };
             if (!ok) Bad(at + name);
         }
     }
     void Bad(string path) => details.Add(ErrorNode("BadArgument", $"{path} is missing or not valid", path.Split('.').Last(), null, path));
-    Need(doc, "", "s", "issuer.type", "issuer.id", "issuer.name", "issuer.address.country", "issuer.address.governate", "issuer.address.regionCity",
+    Need(doc, "", "text", "issuer.type", "issuer.id", "issuer.name", "issuer.address.country", "issuer.address.governate", "issuer.address.regionCity",
         "issuer.address.street", "issuer.address.buildingNumber", "receiver.type", "receiver.name", "documentType", "documentTypeVersion",
         "dateTimeIssued", "taxpayerActivityCode", "internalID");
-    Need(doc, "", "n", "totalSalesAmount", "totalDiscountAmount", "netAmount", "extraDiscountAmount", "totalItemsDiscountAmount", "totalAmount");
-    Need(doc, "", "a", "invoiceLines", "taxTotals");
-    if (Text(doc, "receiver.type") == "B") Need(doc, "", "s", "receiver.id");
+    Need(doc, "", "number", "totalSalesAmount", "totalDiscountAmount", "netAmount", "extraDiscountAmount", "totalItemsDiscountAmount", "totalAmount");
+    Need(doc, "", "list", "invoiceLines", "taxTotals");
+    if (Text(doc, "receiver.type") == "B") Need(doc, "", "text", "receiver.id");
     if (Text(doc, "documentType") is string type && !type.Equals("i", StringComparison.OrdinalIgnoreCase)) Bad("documentType");
     if (Text(doc, "documentTypeVersion") is string version && version is not ("0.9" or "1.0")) Bad("documentTypeVersion");
     if (Text(doc, "dateTimeIssued") is string issued && !DateTime.TryParse(issued, out _)) Bad("dateTimeIssued");
     for (int i = 0; doc["invoiceLines"] is JsonArray lines && i < lines.Count; i++)
     {
         var at = $"invoiceLines[{i}].";
-        Need(lines[i], at, "s", "description", "itemType", "itemCode", "unitType", "unitValue.currencySold");
-        Need(lines[i], at, "n", "quantity", "unitValue.amountEGP", "salesTotal", "netTotal", "total", "valueDifference", "totalTaxableFees",
+        Need(lines[i], at, "text", "description", "itemType", "itemCode", "unitType", "unitValue.currencySold");
+        Need(lines[i], at, "number", "quantity", "unitValue.amountEGP", "salesTotal", "netTotal", "total", "valueDifference", "totalTaxableFees",
             "itemsDiscount", "discount.rate", "discount.amount");
-        Need(lines[i], at, "a", "taxableItems");
+        Need(lines[i], at, "list", "taxableItems");
         for (int j = 0; lines[i]["taxableItems"] is JsonArray items && j < items.Count; j++)
         {
-            Need(items[j], at + $"taxableItems[{j}].", "s", "taxType", "subType");
-            Need(items[j], at + $"taxableItems[{j}].", "n", "amount", "rate");
+            Need(items[j], at + $"taxableItems[{j}].", "text", "taxType", "subType");
+            Need(items[j], at + $"taxableItems[{j}].", "number", "amount", "rate");
         }
     }
     for (int i = 0; doc["taxTotals"] is JsonArray totals && i < totals.Count; i++)
     {
-        Need(totals[i], $"taxTotals[{i}].", "s", "taxType");
-        Need(totals[i], $"taxTotals[{i}].", "n", "amount");
+        Need(totals[i], $"taxTotals[{i}].", "text", "taxType");
+        Need(totals[i], $"taxTotals[{i}].", "number", "amount");
     }
     return details;
 }

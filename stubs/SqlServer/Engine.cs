@@ -108,7 +108,7 @@ sealed class Session : IDisposable
         Run(sql, toks, 0, toks.Count - 1, pars ?? new List<Param>(), o);
     }
 
-    void Run(string sql, List<Tok> toks, int from, int to, List<Param> pars, IOut o)
+    void Run(string sql, List<Token> toks, int from, int to, List<Param> pars, IOut o)
     {
         var types = new Dictionary<string, SqlType>(StringComparer.OrdinalIgnoreCase);
         foreach (var p in pars) types[p.Name] = p.T;
@@ -118,7 +118,7 @@ sealed class Session : IDisposable
             if (Cancelled()) return;
             tr.Browse = browse;
             int start = tr.Pos;
-            while (start < to && toks[start].K == TK.Op && toks[start].S == ";") start++;
+            while (start < to && toks[start].Kind == TokenKind.Op && toks[start].Text == ";") start++;
             LastStatement = start < toks.Count ? sql[toks[start].Pos..] : "";
             var s = tr.Next();
             if (s == null) return;
@@ -149,7 +149,7 @@ sealed class Session : IDisposable
         var v => v,
     };
 
-    void Execute(Stmt s, string sql, List<Tok> toks, List<Param> pars, IOut o)
+    void Execute(Stmt s, string sql, List<Token> toks, List<Param> pars, IOut o)
     {
         switch (s.Kind)
         {
@@ -224,17 +224,17 @@ sealed class Session : IDisposable
         }
     }
 
-    static Param ArgValue(Tok v, List<Param> pars)
+    static Param ArgValue(Token v, List<Param> pars)
     {
-        switch (v.K)
+        switch (v.Kind)
         {
-            case TK.Str: return new Param { T = SqlType.NVarChar(Math.Max(1, v.S.Length)), Value = v.S };
-            case TK.Num:
-                return v.S.Contains('.') ? new Param { T = SqlType.Decimal(38, v.S.Length - v.S.IndexOf('.') - 1), Value = decimal.Parse(v.S, CultureInfo.InvariantCulture) }
-                                        : new Param { T = SqlType.BigInt, Value = long.Parse(v.S, CultureInfo.InvariantCulture) };
-            case TK.Var:
-                return pars.Find(x => string.Equals(x.Name, v.S, StringComparison.OrdinalIgnoreCase))
-                    ?? throw new TsqlError(137, $"Must declare the scalar variable \"{v.S}\".", 15);
+            case TokenKind.Str: return new Param { T = SqlType.NVarChar(Math.Max(1, v.Text.Length)), Value = v.Text };
+            case TokenKind.Num:
+                return v.Text.Contains('.') ? new Param { T = SqlType.Decimal(38, v.Text.Length - v.Text.IndexOf('.') - 1), Value = decimal.Parse(v.Text, CultureInfo.InvariantCulture) }
+                                        : new Param { T = SqlType.BigInt, Value = long.Parse(v.Text, CultureInfo.InvariantCulture) };
+            case TokenKind.Var:
+                return pars.Find(x => string.Equals(x.Name, v.Text, StringComparison.OrdinalIgnoreCase))
+                    ?? throw new TsqlError(137, $"Must declare the scalar variable \"{v.Text}\".", 15);
             default: return new Param { T = SqlType.Unknown };
         }
     }
@@ -271,19 +271,19 @@ sealed class Session : IDisposable
     {
         var r = new List<DeclParam>();
         var t = Translator.Lex(s); int i = 0;
-        while (t[i].K == TK.Var)
+        while (t[i].Kind == TokenKind.Var)
         {
-            var p = new DeclParam { Name = t[i++].S };
-            if (t[i].K == TK.Id && t[i].S.Equals("AS", StringComparison.OrdinalIgnoreCase)) i++;
-            string name = t[i++].S, a = null, b = null;
-            if (t[i].S == "(") { a = t[i + 1].S; i += 2; if (t[i].S == ",") { b = t[i + 1].S; i += 2; } i++; }
+            var p = new DeclParam { Name = t[i++].Text };
+            if (t[i].Kind == TokenKind.Id && t[i].Text.Equals("AS", StringComparison.OrdinalIgnoreCase)) i++;
+            string name = t[i++].Text, a = null, b = null;
+            if (t[i].Text == "(") { a = t[i + 1].Text; i += 2; if (t[i].Text == ",") { b = t[i + 1].Text; i += 2; } i++; }
             p.T = SqlType.Parse(name, a, b);
-            while (t[i].K == TK.Id && (t[i].S.Equals("OUTPUT", StringComparison.OrdinalIgnoreCase) || t[i].S.Equals("OUT", StringComparison.OrdinalIgnoreCase) || t[i].S.Equals("READONLY", StringComparison.OrdinalIgnoreCase))) i++;
-            if (t[i].S == "=") { i++; p.Given = true; var v = t[i++]; p.Value = v.K == TK.Str ? v.S : v.K == TK.Num ? decimal.Parse(v.S, CultureInfo.InvariantCulture) : null; }
+            while (t[i].Kind == TokenKind.Id && (t[i].Text.Equals("OUTPUT", StringComparison.OrdinalIgnoreCase) || t[i].Text.Equals("OUT", StringComparison.OrdinalIgnoreCase) || t[i].Text.Equals("READONLY", StringComparison.OrdinalIgnoreCase))) i++;
+            if (t[i].Text == "=") { i++; p.Given = true; var v = t[i++]; p.Value = v.Kind == TokenKind.Str ? v.Text : v.Kind == TokenKind.Num ? decimal.Parse(v.Text, CultureInfo.InvariantCulture) : null; }
             r.Add(p);
-            if (t[i].S == ",") i++; else break;
+            if (t[i].Text == ",") i++; else break;
         }
-        if (t[i].K != TK.End) throw new TsqlError(102, $"Incorrect syntax near '{t[i].S}'.");
+        if (t[i].Kind != TokenKind.End) throw new TsqlError(102, $"Incorrect syntax near '{t[i].Text}'.");
         return r;
     }
 

@@ -5,8 +5,8 @@ using System.Text;
 
 namespace ValvoFen.SqlServer;
 
-enum TK { Id, Str, Num, Var, Op, End }
-sealed class Tok { public TK K; public string S; public bool Q; public int Pos; public override string ToString() => S; }
+enum TokenKind { Id, Str, Num, Var, Op, End }
+sealed class Token { public TokenKind Kind; public string Text; public bool Quoted; public int Pos; public override string ToString() => Text; }
 
 enum SK { Query, Dml, Ddl, Set, If, Exec, Backup, Tran, Use, Nop }
 
@@ -17,7 +17,7 @@ sealed class Stmt
     public Rel NewRel; public List<string> Dropped = new(); public bool SysDb;
     public string Opt; public bool On;                           // SET
     public int ThenFrom, ThenTo, ElseFrom = -1, ElseTo;          // IF: token ranges of the branches
-    public string Name; public List<(string Name, Tok Val)> Args; // EXEC, BACKUP, USE
+    public string Name; public List<(string Name, Token Val)> Args; // EXEC, BACKUP, USE
 }
 
 /// <summary>A translated expression: SQLite text, inferred T-SQL type, the column it is (if it is one), the string literal it is.</summary>
@@ -32,20 +32,20 @@ sealed class Scope { public Scope Up; public List<Src> Srcs = new(); }
 
 sealed class Translator
 {
-    readonly List<Tok> t; int p; readonly int end;
+    readonly List<Token> t; int p; readonly int end;
     readonly Catalog cat; readonly Dictionary<string, SqlType> pars; readonly string dbName;
     public bool Browse; bool dry; Stmt cur;
 
-    public Translator(List<Tok> toks, int from, int to, Catalog cat, Dictionary<string, SqlType> pars, string dbName)
+    public Translator(List<Token> toks, int from, int to, Catalog cat, Dictionary<string, SqlType> pars, string dbName)
     { t = toks; p = from; end = to; this.cat = cat; this.pars = pars; this.dbName = dbName; }
 
     public int Pos => p;
-    public List<Tok> Tokens => t;
+    public List<Token> Tokens => t;
 
     // ---------------------------------------------------------------- lexer
-    public static List<Tok> Lex(string s)
+    public static List<Token> Lex(string s)
     {
-        var r = new List<Tok>(); int i = 0, n = s.Length;
+        var r = new List<Token>(); int i = 0, n = s.Length;
         while (i < n)
         {
             char c = s[i];
@@ -73,7 +73,7 @@ sealed class Translator
                     if (s[i] == close) { if (i + 1 < n && s[i + 1] == close) { sb.Append(close); i += 2; continue; } i++; break; }
                     sb.Append(s[i++]);
                 }
-                r.Add(new Tok { K = c == '\'' ? TK.Str : TK.Id, Q = c != '\'', S = sb.ToString(), Pos = st });
+                r.Add(new Token { Kind = c == '\'' ? TokenKind.Str : TokenKind.Id, Quoted = c != '\'', Text = sb.ToString(), Pos = st });
                 continue;
             }
             if (char.IsDigit(c) || (c == '.' && i + 1 < n && char.IsDigit(s[i + 1])))
@@ -85,7 +85,7 @@ sealed class Translator
                     if (i < n && (s[i] == 'e' || s[i] == 'E') && i + 1 < n && (char.IsDigit(s[i + 1]) || ((s[i + 1] == '-' || s[i + 1] == '+') && i + 2 < n && char.IsDigit(s[i + 2]))))
                     { i += 2; while (i < n && char.IsDigit(s[i])) i++; }
                 }
-                r.Add(new Tok { K = TK.Num, S = s[st..i], Pos = st });
+                r.Add(new Token { Kind = TokenKind.Num, Text = s[st..i], Pos = st });
                 continue;
             }
             if (char.IsLetter(c) || c == '_' || c == '#' || c == '@')
@@ -93,31 +93,31 @@ sealed class Translator
                 i++;
                 while (i < n && (char.IsLetterOrDigit(s[i]) || s[i] is '_' or '#' or '@' or '$')) i++;
                 var w = s[st..i];
-                r.Add(new Tok { K = w[0] == '@' ? TK.Var : TK.Id, S = w, Pos = st });
+                r.Add(new Token { Kind = w[0] == '@' ? TokenKind.Var : TokenKind.Id, Text = w, Pos = st });
                 continue;
             }
             string two = i + 1 < n ? s.Substring(i, 2) : "";
-            if (two is "<>" or "!=" or "<=" or ">=" or "!<" or "!>" or "+=" or "-=" or "*=" or "/=") { r.Add(new Tok { K = TK.Op, S = two, Pos = st }); i += 2; continue; }
-            r.Add(new Tok { K = TK.Op, S = c.ToString(), Pos = st }); i++;
+            if (two is "<>" or "!=" or "<=" or ">=" or "!<" or "!>" or "+=" or "-=" or "*=" or "/=") { r.Add(new Token { Kind = TokenKind.Op, Text = two, Pos = st }); i += 2; continue; }
+            r.Add(new Token { Kind = TokenKind.Op, Text = c.ToString(), Pos = st }); i++;
         }
-        r.Add(new Tok { K = TK.End, S = "", Pos = n });
+        r.Add(new Token { Kind = TokenKind.End, Text = "", Pos = n });
         return r;
     }
 
     // ---------------------------------------------------------------- helpers
-    Tok Cur => p < end ? t[p] : t[^1];
-    Tok Peek(int k = 1) => p + k < end ? t[p + k] : t[^1];
+    Token Cur => p < end ? t[p] : t[^1];
+    Token Peek(int k = 1) => p + k < end ? t[p + k] : t[^1];
     static bool Eq(string a, string b) => string.Equals(a, b, StringComparison.OrdinalIgnoreCase);
-    bool IsKw(Tok k, string w) => k.K == TK.Id && !k.Q && Eq(k.S, w);
+    bool IsKw(Token k, string w) => k.Kind == TokenKind.Id && !k.Quoted && Eq(k.Text, w);
     bool Is(string w) => IsKw(Cur, w);
-    bool IsOp(string o) => Cur.K == TK.Op && Cur.S == o;
+    bool IsOp(string o) => Cur.Kind == TokenKind.Op && Cur.Text == o;
     bool Accept(string w) { if (!Is(w)) return false; p++; return true; }
     bool AcceptOp(string o) { if (!IsOp(o)) return false; p++; return true; }
     void Expect(string w) { if (!Accept(w)) throw Syntax(); }
     void ExpectOp(string o) { if (!AcceptOp(o)) throw Syntax(); }
-    bool AtEnd => Cur.K == TK.End || p >= end;
+    bool AtEnd => Cur.Kind == TokenKind.End || p >= end;
     TsqlError Syntax() => AtEnd ? new TsqlError(102, "Incorrect syntax near the end of the statement.")
-        : new TsqlError(102, $"Incorrect syntax near '{Cur.S}'.");
+        : new TsqlError(102, $"Incorrect syntax near '{Cur.Text}'.");
     static TsqlError NotSupported(string what) => new(50000, what + " is not supported by the ValvoFen SQL Server stand-in.");
     public static string Q(string n) => "\"" + n.Replace("\"", "\"\"") + "\"";
     public static string Lit(string s) => "'" + s.Replace("'", "''") + "'";
@@ -129,12 +129,12 @@ sealed class Translator
     { "FROM", "WHERE", "GROUP", "ORDER", "HAVING", "UNION", "EXCEPT", "INTERSECT", "JOIN", "INNER", "LEFT", "RIGHT", "FULL", "OUTER",
       "CROSS", "ON", "AND", "OR", "NOT", "AS", "INTO", "VALUES", "WHEN", "THEN", "CASE", "IS", "NULL", "LIKE", "IN", "BETWEEN", "OPTION",
       "FOR", "BY", "ASC", "DESC", "DISTINCT", "TOP", "APPLY", "ESCAPE", "COLLATE" };
-    bool AtStmtEnd => AtEnd || IsOp(";") || (Cur.K == TK.Id && !Cur.Q && StmtStart.Contains(Cur.S));
+    bool AtStmtEnd => AtEnd || IsOp(";") || (Cur.Kind == TokenKind.Id && !Cur.Quoted && StmtStart.Contains(Cur.Text));
 
     string Name()
     {
-        if (Cur.K != TK.Id) throw Syntax();
-        return t[p++].S;
+        if (Cur.Kind != TokenKind.Id) throw Syntax();
+        return t[p++].Text;
     }
 
     /// <summary>a, a.b, a.b.c, a..b: returns the last part (schema and database are dropped).</summary>
@@ -167,8 +167,8 @@ sealed class Translator
         if (AtEnd) return null;
         cur = new Stmt();
         if (IsOp("(") && IsKw(Peek(), "SELECT")) return QueryStmt();
-        if (Cur.K != TK.Id || Cur.Q) throw Syntax();
-        switch (Cur.S.ToUpperInvariant())
+        if (Cur.Kind != TokenKind.Id || Cur.Quoted) throw Syntax();
+        switch (Cur.Text.ToUpperInvariant())
         {
             case "SELECT": return QueryStmt();
             case "INSERT": return Insert();
@@ -190,20 +190,20 @@ sealed class Translator
             }
             case "BEGIN":
                 p++;
-                if (Accept("TRAN") || Accept("TRANSACTION")) { if (Cur.K == TK.Id && !AtStmtEnd) p++; return Tran("BEGIN"); }
+                if (Accept("TRAN") || Accept("TRANSACTION")) { if (Cur.Kind == TokenKind.Id && !AtStmtEnd) p++; return Tran("BEGIN"); }
                 cur.Kind = SK.Nop; return cur;  // a BEGIN ... END block: its statements simply follow
             case "END": p++; cur.Kind = SK.Nop; return cur;
             case "COMMIT": case "ROLLBACK":
             {
-                var w = Cur.S.ToUpperInvariant(); p++;
-                if (Accept("TRAN") || Accept("TRANSACTION") || Accept("WORK")) { if (Cur.K == TK.Id && !AtStmtEnd) p++; }
+                var w = Cur.Text.ToUpperInvariant(); p++;
+                if (Accept("TRAN") || Accept("TRANSACTION") || Accept("WORK")) { if (Cur.Kind == TokenKind.Id && !AtStmtEnd) p++; }
                 return Tran(w);
             }
             case "USE": p++; cur.Kind = SK.Use; cur.Name = Name(); return cur;
             case "PRINT": p++; Expr(new Scope()); cur.Kind = SK.Nop; return cur;
             case "GO": p++; cur.Kind = SK.Nop; return cur;
         }
-        if (Is("DECLARE") || Is("WHILE") || Is("MERGE") || Is("WITH") || Is("RAISERROR") || Is("RETURN")) throw NotSupported(Cur.S.ToUpperInvariant());
+        if (Is("DECLARE") || Is("WHILE") || Is("MERGE") || Is("WITH") || Is("RAISERROR") || Is("RETURN")) throw NotSupported(Cur.Text.ToUpperInvariant());
         throw Syntax();
     }
 
@@ -269,7 +269,7 @@ sealed class Translator
             var n = ObjName(); var c = rel.Find(n);
             if (c == null && !dry) throw new TsqlError(207, $"Invalid column name '{n}'.");
             c ??= new Col { Name = n };
-            string op = Cur.S; if (Cur.K != TK.Op || op is not ("=" or "+=" or "-=" or "*=" or "/=")) throw Syntax();
+            string op = Cur.Text; if (Cur.Kind != TokenKind.Op || op is not ("=" or "+=" or "-=" or "*=" or "/=")) throw Syntax();
             p++;
             var e = Expr(sc);
             if (op != "=") e = Arith(ColE(c, Q(c.Name)), op[..1], e);
@@ -297,10 +297,10 @@ sealed class Translator
     Stmt Set()
     {
         p++;
-        if (Cur.K == TK.Var) throw NotSupported("SET @variable");
-        cur.Kind = SK.Set; cur.Opt = Cur.S.ToUpperInvariant();
+        if (Cur.Kind == TokenKind.Var) throw NotSupported("SET @variable");
+        cur.Kind = SK.Set; cur.Opt = Cur.Text.ToUpperInvariant();
         string last = null;
-        while (!AtStmtEnd) last = t[p++].S;
+        while (!AtStmtEnd) last = t[p++].Text;
         cur.On = Eq(last, "ON");
         return cur;
     }
@@ -346,21 +346,21 @@ sealed class Translator
         if (IsOp("("))
         {
             p++; var sb = new StringBuilder();
-            do { if (Cur.K != TK.Str) throw Syntax(); sb.Append(t[p++].S); } while (AcceptOp("+"));
+            do { if (Cur.Kind != TokenKind.Str) throw Syntax(); sb.Append(t[p++].Text); } while (AcceptOp("+"));
             ExpectOp(")");
-            cur.Args.Add((null, new Tok { K = TK.Str, S = sb.ToString() }));
+            cur.Args.Add((null, new Token { Kind = TokenKind.Str, Text = sb.ToString() }));
             return cur;
         }
-        if (Cur.K == TK.Var && Peek().S == "=") p += 2;
+        if (Cur.Kind == TokenKind.Var && Peek().Text == "=") p += 2;
         cur.Name = ObjName();
         while (!AtStmtEnd)
         {
             string n = null;
-            if (Cur.K == TK.Var && Peek().K == TK.Op && Peek().S == "=") { n = Cur.S; p += 2; }
+            if (Cur.Kind == TokenKind.Var && Peek().Kind == TokenKind.Op && Peek().Text == "=") { n = Cur.Text; p += 2; }
             bool neg = AcceptOp("-");
             var v = t[p++];
-            if (neg) v = new Tok { K = TK.Num, S = "-" + v.S };
-            if (v.K == TK.Id && !Eq(v.S, "NULL") && !Eq(v.S, "DEFAULT")) throw Syntax();
+            if (neg) v = new Token { Kind = TokenKind.Num, Text = "-" + v.Text };
+            if (v.Kind == TokenKind.Id && !Eq(v.Text, "NULL") && !Eq(v.Text, "DEFAULT")) throw Syntax();
             cur.Args.Add((n, v));
             Accept("OUTPUT"); Accept("OUT");
             if (!AcceptOp(",")) break;
@@ -371,11 +371,11 @@ sealed class Translator
     Stmt Backup()
     {
         p++;
-        if (!Accept("DATABASE")) throw NotSupported("BACKUP " + Cur.S);
+        if (!Accept("DATABASE")) throw NotSupported("BACKUP " + Cur.Text);
         cur.Kind = SK.Backup; cur.Name = Name();
         Expect("TO"); Expect("DISK"); ExpectOp("=");
-        if (Cur.K != TK.Str) throw Syntax();
-        cur.Sql = t[p++].S;
+        if (Cur.Kind != TokenKind.Str) throw Syntax();
+        cur.Sql = t[p++].Text;
         if (Accept("WITH")) while (!AtStmtEnd) p++;
         return cur;
     }
@@ -398,7 +398,7 @@ sealed class Translator
             return cur;
         }
         if (Accept("DATABASE")) { cur.Kind = SK.Ddl; cur.Name = Name(); cur.Opt = "DATABASE"; while (!AtStmtEnd) p++; return cur; }
-        throw NotSupported("CREATE " + Cur.S.ToUpperInvariant());
+        throw NotSupported("CREATE " + Cur.Text.ToUpperInvariant());
     }
 
     Stmt CreateTable()
@@ -497,7 +497,7 @@ sealed class Translator
     }
     void SkipWithOn()
     {
-        if (Is("WITH") && Peek().S == "(") { p++; SkipParens(); }
+        if (Is("WITH") && Peek().Text == "(") { p++; SkipParens(); }
         if (Accept("ON")) Name();
     }
     List<string> NameList()
@@ -513,9 +513,9 @@ sealed class Translator
         if (IsOp("(")) sb.Append(" (" + string.Join(", ", NameList().ConvertAll(Q)) + ")");
         while (Is("ON") && (IsKw(Peek(), "DELETE") || IsKw(Peek(), "UPDATE")))
         {
-            sb.Append(" ON " + Peek().S.ToUpperInvariant()); p += 2;
+            sb.Append(" ON " + Peek().Text.ToUpperInvariant()); p += 2;
             if (Accept("NO")) { Expect("ACTION"); sb.Append(" NO ACTION"); }
-            else if (Accept("SET")) { sb.Append(" SET " + Cur.S.ToUpperInvariant()); p++; }
+            else if (Accept("SET")) { sb.Append(" SET " + Cur.Text.ToUpperInvariant()); p++; }
             else { Expect("CASCADE"); sb.Append(" CASCADE"); }
         }
         if (Accept("NOT")) { Expect("FOR"); Expect("REPLICATION"); }
@@ -554,7 +554,7 @@ sealed class Translator
                 var ix = Name(); Expect("ON"); var tb = ObjName();
                 cur.Kind = SK.Ddl; cur.Sql = "DROP INDEX IF EXISTS " + Q(tb + "_" + ix); return cur;
             }
-            throw NotSupported("DROP " + Cur.S.ToUpperInvariant());
+            throw NotSupported("DROP " + Cur.Text.ToUpperInvariant());
         }
         bool ifExists = false;
         if (Is("IF") && IsKw(Peek(), "EXISTS")) { p += 2; ifExists = true; }
@@ -616,8 +616,8 @@ sealed class Translator
         var n = ObjName(); string a = null, b = null;
         if (AcceptOp("("))
         {
-            a = Cur.S; p++;
-            if (AcceptOp(",")) { b = Cur.S; p++; }
+            a = Cur.Text; p++;
+            if (AcceptOp(",")) { b = Cur.Text; p++; }
             ExpectOp(")");
         }
         if (Eq(n, "double")) Accept("PRECISION");
@@ -652,11 +652,11 @@ sealed class Translator
         for (int i = p; i < end; i++)
         {
             var k = t[i];
-            if (k.K == TK.End) return -1;
-            if (k.K == TK.Op) { if (k.S == "(") depth++; else if (k.S == ")") { if (--depth < 0) return -1; } else if (k.S == ";" && depth == 0) return -1; continue; }
-            if (depth > 0 || k.K != TK.Id || k.Q) continue;
-            if (Eq(k.S, "FROM")) return i;
-            if (ListStop.Contains(k.S)) return -1;
+            if (k.Kind == TokenKind.End) return -1;
+            if (k.Kind == TokenKind.Op) { if (k.Text == "(") depth++; else if (k.Text == ")") { if (--depth < 0) return -1; } else if (k.Text == ";" && depth == 0) return -1; continue; }
+            if (depth > 0 || k.Kind != TokenKind.Id || k.Quoted) continue;
+            if (Eq(k.Text, "FROM")) return i;
+            if (ListStop.Contains(k.Text)) return -1;
         }
         return -1;
     }
@@ -669,7 +669,7 @@ sealed class Translator
         string limit = null;
         if (Accept("TOP"))
         {
-            limit = IsOp("(") ? Primary(sc).S : Cur.K == TK.Num || Cur.K == TK.Var ? Primary(sc).S : throw Syntax();
+            limit = IsOp("(") ? Primary(sc).S : Cur.Kind == TokenKind.Num || Cur.Kind == TokenKind.Var ? Primary(sc).S : throw Syntax();
             if (Is("PERCENT")) throw NotSupported("TOP PERCENT");
             if (Accept("WITH")) Expect("TIES");
         }
@@ -708,7 +708,7 @@ sealed class Translator
             do
             {
                 // an output alias that is no column of the sources: ORDER BY its position
-                int ix = Cur.K == TK.Id && Peek().S != "." && Peek().S != "(" && Resolve(sc, null, Cur.S) == null ? cols.FindIndex(c => Eq(c.Name, Cur.S)) : -1;
+                int ix = Cur.Kind == TokenKind.Id && Peek().Text != "." && Peek().Text != "(" && Resolve(sc, null, Cur.Text) == null ? cols.FindIndex(c => Eq(c.Name, Cur.Text)) : -1;
                 string item;
                 if (ix >= 0) { p++; item = (ix + 1).ToString(CultureInfo.InvariantCulture); } else item = Expr(sc).S;
                 if (Accept("DESC")) item += " DESC"; else Accept("ASC");
@@ -723,9 +723,9 @@ sealed class Translator
 
     void SelectItem(Scope sc, List<Col> cols, List<string> items, List<Col> targets)
     {
-        if (IsOp("*") || (Cur.K == TK.Id && Peek().S == "." && Peek(2).S == "*"))
+        if (IsOp("*") || (Cur.Kind == TokenKind.Id && Peek().Text == "." && Peek(2).Text == "*"))
         {
-            string q = IsOp("*") ? null : Cur.S; p += q == null ? 1 : 3;
+            string q = IsOp("*") ? null : Cur.Text; p += q == null ? 1 : 3;
             foreach (var src in sc.Srcs)
             {
                 if (q != null && !Eq(src.Alias, q)) continue;
@@ -741,10 +741,10 @@ sealed class Translator
             return;
         }
         string alias = null;
-        if (Cur.K == TK.Id && Peek().K == TK.Op && Peek().S == "=") { alias = Cur.S; p += 2; }
+        if (Cur.Kind == TokenKind.Id && Peek().Kind == TokenKind.Op && Peek().Text == "=") { alias = Cur.Text; p += 2; }
         var e = Expr(sc);
-        if (Accept("AS")) { if (Cur.K is not (TK.Id or TK.Str)) throw Syntax(); alias = t[p++].S; }
-        else if (alias == null && ((Cur.K == TK.Id && (Cur.Q || !Reserved.Contains(Cur.S))) || Cur.K == TK.Str)) alias = t[p++].S;
+        if (Accept("AS")) { if (Cur.Kind is not (TokenKind.Id or TokenKind.Str)) throw Syntax(); alias = t[p++].Text; }
+        else if (alias == null && ((Cur.Kind == TokenKind.Id && (Cur.Quoted || !Reserved.Contains(Cur.Text))) || Cur.Kind == TokenKind.Str)) alias = t[p++].Text;
         Col col;
         if (e.C != null)
         {
@@ -767,7 +767,7 @@ sealed class Translator
             string jt;
             if (Accept("JOIN")) jt = "JOIN";
             else if (Accept("INNER")) { Expect("JOIN"); jt = "INNER JOIN"; }
-            else if (Is("LEFT") || Is("RIGHT") || Is("FULL")) { jt = Cur.S.ToUpperInvariant(); p++; Accept("OUTER"); Expect("JOIN"); jt += " JOIN"; }
+            else if (Is("LEFT") || Is("RIGHT") || Is("FULL")) { jt = Cur.Text.ToUpperInvariant(); p++; Accept("OUTER"); Expect("JOIN"); jt += " JOIN"; }
             else if (Is("CROSS") && IsKw(Peek(), "JOIN")) { p += 2; sb.Append(" CROSS JOIN ").Append(TableSrc(sc)); continue; }
             else if (Is("CROSS") || (Is("OUTER") && IsKw(Peek(), "APPLY"))) throw NotSupported("APPLY");
             else break;
@@ -805,8 +805,8 @@ sealed class Translator
         else { rel = NeedRel(name); sql = Q(rel.Name); }
         string al = null;
         if (Accept("AS")) al = Name();
-        else if (Cur.K == TK.Id && (Cur.Q || !Reserved.Contains(Cur.S)) && !Is("WITH")) al = Name();
-        if (Is("WITH") && Peek().S == "(") { p++; SkipParens(); }
+        else if (Cur.Kind == TokenKind.Id && (Cur.Quoted || !Reserved.Contains(Cur.Text)) && !Is("WITH")) al = Name();
+        if (Is("WITH") && Peek().Text == "(") { p++; SkipParens(); }
         sc.Srcs.Add(new Src { Alias = al ?? name, Rel = rel });
         return sql + (al != null ? " AS " + Q(al) : sql.StartsWith("temp.") ? " AS " + Q(name) : "");
     }
@@ -830,9 +830,9 @@ sealed class Translator
     {
         if (Accept("EXISTS")) { ExpectOp("("); var q = Query(sc, null, false); ExpectOp(")"); return new E { S = "EXISTS (" + q.Sql + ")" }; }
         var l = Expr(sc);
-        if (Cur.K == TK.Op && Cur.S is "=" or "<>" or "!=" or "<" or ">" or "<=" or ">=" or "!<" or "!>")
+        if (Cur.Kind == TokenKind.Op && Cur.Text is "=" or "<>" or "!=" or "<" or ">" or "<=" or ">=" or "!<" or "!>")
         {
-            var op = Cur.S switch { "!<" => ">=", "!>" => "<=", _ => Cur.S }; p++;
+            var op = Cur.Text switch { "!<" => ">=", "!>" => "<=", _ => Cur.Text }; p++;
             if (Is("ALL") || Is("ANY") || Is("SOME")) throw NotSupported("ALL/ANY/SOME");
             var r = Expr(sc); Fix(l, r); Fix(r, l);
             return new E { S = l.S + " " + op + " " + r.S };
@@ -904,20 +904,20 @@ sealed class Translator
     E Expr(Scope sc)
     {
         var l = Mul(sc);
-        while (Cur.K == TK.Op && Cur.S is "+" or "-" or "&" or "|" or "^") { var op = t[p++].S; l = Arith(l, op, Mul(sc)); }
+        while (Cur.Kind == TokenKind.Op && Cur.Text is "+" or "-" or "&" or "|" or "^") { var op = t[p++].Text; l = Arith(l, op, Mul(sc)); }
         return l;
     }
     E Mul(Scope sc)
     {
         var l = Unary(sc);
-        while (Cur.K == TK.Op && Cur.S is "*" or "/" or "%") { var op = t[p++].S; l = Arith(l, op, Unary(sc)); }
+        while (Cur.Kind == TokenKind.Op && Cur.Text is "*" or "/" or "%") { var op = t[p++].Text; l = Arith(l, op, Unary(sc)); }
         return l;
     }
     E Unary(Scope sc)
     {
         if (IsOp("-") || IsOp("+") || IsOp("~"))
         {
-            var op = t[p++].S; var e = Unary(sc);
+            var op = t[p++].Text; var e = Unary(sc);
             return new E { S = op == "+" ? e.S : "(" + op + e.S + ")", T = e.T, Null = e.Null };
         }
         return Primary(sc);
@@ -982,23 +982,23 @@ sealed class Translator
     E Primary(Scope sc)
     {
         var k = Cur;
-        switch (k.K)
+        switch (k.Kind)
         {
-            case TK.Num:
+            case TokenKind.Num:
                 p++;
-                if (k.S.StartsWith("0x", StringComparison.OrdinalIgnoreCase)) return new E { S = "X'" + k.S[2..] + "'", T = new SqlType("varbinary", 0, 0, 8000) };
-                if (k.S.Contains('e') || k.S.Contains('E')) return new E { S = k.S, T = SqlType.Float };
-                if (k.S.Contains('.'))
+                if (k.Text.StartsWith("0x", StringComparison.OrdinalIgnoreCase)) return new E { S = "X'" + k.Text[2..] + "'", T = new SqlType("varbinary", 0, 0, 8000) };
+                if (k.Text.Contains('e') || k.Text.Contains('E')) return new E { S = k.Text, T = SqlType.Float };
+                if (k.Text.Contains('.'))
                 {
-                    int dot = k.S.IndexOf('.'), sc2 = k.S.Length - dot - 1;
-                    return new E { S = k.S.StartsWith('.') ? "0" + k.S : k.S, T = SqlType.Decimal(Math.Max(1, k.S.Length - 1), sc2) };
+                    int dot = k.Text.IndexOf('.'), sc2 = k.Text.Length - dot - 1;
+                    return new E { S = k.Text.StartsWith('.') ? "0" + k.Text : k.Text, T = SqlType.Decimal(Math.Max(1, k.Text.Length - 1), sc2) };
                 }
-                return new E { S = k.S, T = long.TryParse(k.S, out var v) ? v is >= int.MinValue and <= int.MaxValue ? SqlType.Int : SqlType.BigInt : SqlType.Decimal(38, 0) };
-            case TK.Str:
-                p++; return new E { S = Lit(k.S), Lit = k.S, T = SqlType.NVarChar(Math.Max(1, k.S.Length)) };
-            case TK.Var:
-                p++; return Var(k.S);
-            case TK.Op when k.S == "(":
+                return new E { S = k.Text, T = long.TryParse(k.Text, out var v) ? v is >= int.MinValue and <= int.MaxValue ? SqlType.Int : SqlType.BigInt : SqlType.Decimal(38, 0) };
+            case TokenKind.Str:
+                p++; return new E { S = Lit(k.Text), Lit = k.Text, T = SqlType.NVarChar(Math.Max(1, k.Text.Length)) };
+            case TokenKind.Var:
+                p++; return Var(k.Text);
+            case TokenKind.Op when k.Text == "(":
                 if (IsKw(Peek(), "SELECT"))
                 {
                     p++; var (s, cols) = Query(sc, null, false); ExpectOp(")");
@@ -1008,16 +1008,16 @@ sealed class Translator
                     p++; var e = Cond(sc); ExpectOp(")");
                     return new E { S = "(" + e.S + ")", T = e.T, C = e.C, Lit = e.Lit, Null = e.Null, Name = e.Name };
                 }
-            case TK.Id:
-                if (!k.Q)
+            case TokenKind.Id:
+                if (!k.Quoted)
                 {
-                    var u = k.S.ToUpperInvariant();
+                    var u = k.Text.ToUpperInvariant();
                     if (u == "NULL") { p++; return new E { S = "NULL", Null = true }; }
                     if (u == "CASE") return Case(sc);
                     if (u == "EXISTS") return Pred(sc);
                     if (u is "CURRENT_TIMESTAMP") { p++; return new E { S = "datetime('now','localtime')", T = SqlType.DateTime }; }
                     if (u is "CURRENT_USER" or "SYSTEM_USER" or "SESSION_USER") { p++; return new E { S = "'dbo'", T = SqlType.NVarChar(128) }; }
-                    if (Peek().K == TK.Op && Peek().S == "(") return Func(sc, u);
+                    if (Peek().Kind == TokenKind.Op && Peek().Text == "(") return Func(sc, u);
                 }
                 return ColRef(sc);
         }
@@ -1045,7 +1045,7 @@ sealed class Translator
     E ColRef(Scope sc)
     {
         var parts = new List<string> { Name() };
-        while (IsOp(".") && Peek().K == TK.Id) { p++; parts.Add(Name()); }
+        while (IsOp(".") && Peek().Kind == TokenKind.Id) { p++; parts.Add(Name()); }
         string col = parts[^1], qual = parts.Count > 1 ? parts[^2] : null;
         var c = Resolve(sc, qual, col);
         var s = (qual != null ? Q(qual) + "." : "") + Q(col);
@@ -1098,7 +1098,7 @@ sealed class Translator
 
     string DatePartName()
     {
-        var n = Cur.K == TK.Str ? Cur.S : Name(); if (Cur.K == TK.Str) p++;
+        var n = Cur.Kind == TokenKind.Str ? Cur.Text : Name(); if (Cur.Kind == TokenKind.Str) p++;
         return n.ToLowerInvariant() switch
         {
             "year" or "yy" or "yyyy" => "year", "quarter" or "qq" or "q" => "quarter", "month" or "mm" or "m" => "month",
@@ -1111,7 +1111,7 @@ sealed class Translator
 
     E Func(Scope sc, string u)
     {
-        var fname = Cur.S; p += 2;
+        var fname = Cur.Text; p += 2;
         E one() { var a = Args(sc); if (a.Count != 1) throw new TsqlError(174, $"The {fname} function requires 1 argument(s)."); return a[0]; }
         switch (u)
         {

@@ -126,7 +126,7 @@ sealed class Session : IDisposable
             Server.Log("  -> " + s.Kind + ": " + s.Sql);
             try { Execute(s, sql, toks, pars, o); }
             catch { Failed(); throw; }
-            if (s.Kind == SK.Use) tr = new Translator(toks, tr.Pos, to, cat, types, DbName);
+            if (s.Kind == StatementKind.Use) tr = new Translator(toks, tr.Pos, to, cat, types, DbName);
         }
     }
 
@@ -153,7 +153,7 @@ sealed class Session : IDisposable
     {
         switch (s.Kind)
         {
-            case SK.Query:
+            case StatementKind.Query:
             {
                 if (s.SysDb) FillSysDb();
                 using var c = Cmd(s.Sql, pars);
@@ -169,7 +169,7 @@ sealed class Session : IDisposable
                 o.Done(0xC1, rows.Count, !nocount);
                 return;
             }
-            case SK.Dml:
+            case StatementKind.Dml:
             {
                 if (fmtOnly) return;
                 using var c = Cmd(s.Sql, pars);
@@ -177,7 +177,7 @@ sealed class Session : IDisposable
                 o.Done((ushort)s.Cmd, n, !nocount);
                 return;
             }
-            case SK.Ddl:
+            case StatementKind.Ddl:
                 if (fmtOnly) return;
                 if (s.Opt == "DATABASE") { CreateDatabase(s.Name); o.Done(0, 0, false); return; }
                 using (var tx = conn.AutoCommit() ? conn.BeginTransaction() : null)   // inside BEGIN TRAN: part of it
@@ -189,13 +189,13 @@ sealed class Session : IDisposable
                 }
                 o.Done(0, 0, false);
                 return;
-            case SK.Set:
+            case StatementKind.Set:
                 if (s.Opt == "FMTONLY") fmtOnly = s.On;
                 else if (s.Opt == "NO_BROWSETABLE") browse = s.On;
                 else if (s.Opt == "NOCOUNT") nocount = s.On;
                 else if (s.Opt == "XACT_ABORT") xactAbort = s.On;
                 return;
-            case SK.If:
+            case StatementKind.If:
             {
                 long v;
                 using (var c = Cmd(s.Sql, pars)) v = Convert.ToInt64(c.ExecuteScalar(), CultureInfo.InvariantCulture);
@@ -203,11 +203,11 @@ sealed class Session : IDisposable
                 else if (s.ElseFrom >= 0) Run(sql, toks, s.ElseFrom, s.ElseTo, pars, o);
                 return;
             }
-            case SK.Exec:
+            case StatementKind.Exec:
                 ExecProc(s.Name, s.Args.Select(a => (a.Name, ArgValue(a.Val, pars))).ToList(), o);
                 return;
-            case SK.Backup: Backup(s.Name, s.Sql, o); return;
-            case SK.Tran:
+            case StatementKind.Backup: Backup(s.Name, s.Sql, o); return;
+            case StatementKind.Tran:
                 if (fmtOnly) return;
                 if (s.Sql == "BEGIN" && !conn.AutoCommit()) { o.Done(0, 0, false); return; }
                 if (s.Sql != "BEGIN" && conn.AutoCommit())
@@ -215,7 +215,7 @@ sealed class Session : IDisposable
                 Exec(s.Sql);
                 o.Done(0, 0, false);
                 return;
-            case SK.Use:
+            case StatementKind.Use:
                 if (Server.FindDb(s.Name) == null && !string.Equals(s.Name, "master", StringComparison.OrdinalIgnoreCase))
                     throw new TsqlError(911, $"Database '{s.Name}' does not exist. Make sure that the name is entered correctly.");
                 var old = DbName; UseDb(s.Name);

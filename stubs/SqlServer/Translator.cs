@@ -8,12 +8,12 @@ namespace ValvoFen.SqlServer;
 enum TokenKind { Id, Str, Num, Var, Op, End }
 sealed class Token { public TokenKind Kind; public string Text; public bool Quoted; public int Pos; public override string ToString() => Text; }
 
-enum SK { Query, Dml, Ddl, Set, If, Exec, Backup, Tran, Use, Nop }
+enum StatementKind { Query, Dml, Ddl, Set, If, Exec, Backup, Tran, Use, Nop }
 
 /// <summary>One translated statement.</summary>
 sealed class Stmt
 {
-    public SK Kind; public string Sql; public List<Col> Cols; public int Cmd;
+    public StatementKind Kind; public string Sql; public List<Col> Cols; public int Cmd;
     public Rel NewRel; public List<string> Dropped = new(); public bool SysDb;
     public string Opt; public bool On;                           // SET
     public int ThenFrom, ThenTo, ElseFrom = -1, ElseTo;          // IF: token ranges of the branches
@@ -21,9 +21,9 @@ sealed class Stmt
 }
 
 /// <summary>A translated expression: SQLite text, inferred T-SQL type, the column it is (if it is one), the string literal it is.</summary>
-sealed class E
+sealed class Expression
 {
-    public string S; public SqlType T = SqlType.Unknown; public Col C; public string Lit; public bool Null;
+    public string Sql; public SqlType Type = SqlType.Unknown; public Col Column; public string Lit; public bool Null;
     public string Name;   // a column reference: the name as written (SQL Server names the result column so)
 }
 
@@ -184,35 +184,35 @@ sealed class Translator
             case "TRUNCATE":
             {
                 p++; Expect("TABLE"); var rel = NeedRel(ObjName());
-                cur.Kind = SK.Dml; cur.Cmd = 0xC4;
+                cur.Kind = StatementKind.Dml; cur.Cmd = 0xC4;
                 cur.Sql = "DELETE FROM " + Q(rel.Name) + (rel.Cols.Exists(c => c.Identity) ? "; DELETE FROM sqlite_sequence WHERE name = " + Lit(rel.Name) + " COLLATE NOCASE" : "");
                 return cur;
             }
             case "BEGIN":
                 p++;
                 if (Accept("TRAN") || Accept("TRANSACTION")) { if (Cur.Kind == TokenKind.Id && !AtStmtEnd) p++; return Tran("BEGIN"); }
-                cur.Kind = SK.Nop; return cur;  // a BEGIN ... END block: its statements simply follow
-            case "END": p++; cur.Kind = SK.Nop; return cur;
+                cur.Kind = StatementKind.Nop; return cur;  // a BEGIN ... END block: its statements simply follow
+            case "END": p++; cur.Kind = StatementKind.Nop; return cur;
             case "COMMIT": case "ROLLBACK":
             {
                 var w = Cur.Text.ToUpperInvariant(); p++;
                 if (Accept("TRAN") || Accept("TRANSACTION") || Accept("WORK")) { if (Cur.Kind == TokenKind.Id && !AtStmtEnd) p++; }
                 return Tran(w);
             }
-            case "USE": p++; cur.Kind = SK.Use; cur.Name = Name(); return cur;
-            case "PRINT": p++; Expr(new Scope()); cur.Kind = SK.Nop; return cur;
-            case "GO": p++; cur.Kind = SK.Nop; return cur;
+            case "USE": p++; cur.Kind = StatementKind.Use; cur.Name = Name(); return cur;
+            case "PRINT": p++; Expr(new Scope()); cur.Kind = StatementKind.Nop; return cur;
+            case "GO": p++; cur.Kind = StatementKind.Nop; return cur;
         }
         if (Is("DECLARE") || Is("WHILE") || Is("MERGE") || Is("WITH") || Is("RAISERROR") || Is("RETURN")) throw NotSupported(Cur.Text.ToUpperInvariant());
         throw Syntax();
     }
 
-    Stmt Tran(string sql) { cur.Kind = SK.Tran; cur.Sql = sql; return cur; }
+    Stmt Tran(string sql) { cur.Kind = StatementKind.Tran; cur.Sql = sql; return cur; }
 
     Stmt QueryStmt()
     {
         var (sql, cols) = Query(null, null, true);
-        cur.Kind = SK.Query; cur.Sql = sql; cur.Cols = cols; cur.Cmd = 0xC1;
+        cur.Kind = StatementKind.Query; cur.Sql = sql; cur.Cols = cols; cur.Cmd = 0xC1;
         return cur;
     }
 
@@ -251,7 +251,7 @@ sealed class Translator
         else if (Accept("DEFAULT")) { Expect("VALUES"); body = "DEFAULT VALUES"; targets.Clear(); }
         else if (Is("SELECT") || IsOp("(")) body = Query(null, targets, false).Sql;
         else throw Syntax();
-        cur.Kind = SK.Dml; cur.Cmd = 0xC3;
+        cur.Kind = StatementKind.Dml; cur.Cmd = 0xC3;
         cur.Sql = "INSERT INTO " + Q(rel.Name) + (targets.Count > 0 ? " (" + string.Join(", ", targets.ConvertAll(c => Q(c.Name))) + ") " : " ") + body;
         return cur;
     }
@@ -276,8 +276,8 @@ sealed class Translator
             sets.Add(Q(c.Name) + " = " + Coerce(e, c));
         } while (AcceptOp(","));
         if (Is("FROM")) throw NotSupported("UPDATE ... FROM");
-        cur.Kind = SK.Dml; cur.Cmd = 0xC5;
-        cur.Sql = "UPDATE " + Q(rel.Name) + " SET " + string.Join(", ", sets) + (Accept("WHERE") ? " WHERE " + Cond(sc).S : "");
+        cur.Kind = StatementKind.Dml; cur.Cmd = 0xC5;
+        cur.Sql = "UPDATE " + Q(rel.Name) + " SET " + string.Join(", ", sets) + (Accept("WHERE") ? " WHERE " + Cond(sc).Sql : "");
         return cur;
     }
 
@@ -289,8 +289,8 @@ sealed class Translator
         var name = ObjName(); var rel = NeedRel(name);
         var sc = new Scope(); sc.Srcs.Add(new Src { Alias = name, Rel = rel });
         if (Is("FROM")) throw NotSupported("DELETE ... FROM");
-        cur.Kind = SK.Dml; cur.Cmd = 0xC4;
-        cur.Sql = "DELETE FROM " + Q(rel.Name) + (Accept("WHERE") ? " WHERE " + Cond(sc).S : "");
+        cur.Kind = StatementKind.Dml; cur.Cmd = 0xC4;
+        cur.Sql = "DELETE FROM " + Q(rel.Name) + (Accept("WHERE") ? " WHERE " + Cond(sc).Sql : "");
         return cur;
     }
 
@@ -298,7 +298,7 @@ sealed class Translator
     {
         p++;
         if (Cur.Kind == TokenKind.Var) throw NotSupported("SET @variable");
-        cur.Kind = SK.Set; cur.Opt = Cur.Text.ToUpperInvariant();
+        cur.Kind = StatementKind.Set; cur.Opt = Cur.Text.ToUpperInvariant();
         string last = null;
         while (!AtStmtEnd) last = t[p++].Text;
         cur.On = Eq(last, "ON");
@@ -309,7 +309,7 @@ sealed class Translator
     {
         p++;
         var c = Cond(new Scope());
-        cur.Kind = SK.If; cur.Sql = "SELECT CASE WHEN " + c.S + " THEN 1 ELSE 0 END";
+        cur.Kind = StatementKind.If; cur.Sql = "SELECT CASE WHEN " + c.Sql + " THEN 1 ELSE 0 END";
         var st = cur;
         (st.ThenFrom, st.ThenTo) = Branch();
         if (Accept("ELSE")) (st.ElseFrom, st.ElseTo) = Branch();
@@ -342,7 +342,7 @@ sealed class Translator
     Stmt Exec()
     {
         p++;
-        cur.Kind = SK.Exec; cur.Args = new();
+        cur.Kind = StatementKind.Exec; cur.Args = new();
         if (IsOp("("))
         {
             p++; var sb = new StringBuilder();
@@ -372,7 +372,7 @@ sealed class Translator
     {
         p++;
         if (!Accept("DATABASE")) throw NotSupported("BACKUP " + Cur.Text);
-        cur.Kind = SK.Backup; cur.Name = Name();
+        cur.Kind = StatementKind.Backup; cur.Name = Name();
         Expect("TO"); Expect("DISK"); ExpectOp("=");
         if (Cur.Kind != TokenKind.Str) throw Syntax();
         cur.Sql = t[p++].Text;
@@ -393,11 +393,11 @@ sealed class Translator
             do { var c = Name(); cols.Add(Q(c) + (Accept("DESC") ? " DESC" : Accept("ASC") ? "" : "")); } while (AcceptOp(","));
             ExpectOp(")");
             while (!AtStmtEnd) p++;   // INCLUDE (...), WITH (...), ON [PRIMARY]
-            cur.Kind = SK.Ddl;
+            cur.Kind = StatementKind.Ddl;
             cur.Sql = $"CREATE {(unique ? "UNIQUE " : "")}INDEX {Q(rel.Name + "_" + ix)} ON {Q(rel.Name)} ({string.Join(", ", cols)})";
             return cur;
         }
-        if (Accept("DATABASE")) { cur.Kind = SK.Ddl; cur.Name = Name(); cur.Opt = "DATABASE"; while (!AtStmtEnd) p++; return cur; }
+        if (Accept("DATABASE")) { cur.Kind = StatementKind.Ddl; cur.Name = Name(); cur.Opt = "DATABASE"; while (!AtStmtEnd) p++; return cur; }
         throw NotSupported("CREATE " + Cur.Text.ToUpperInvariant());
     }
 
@@ -463,7 +463,7 @@ sealed class Translator
         foreach (var (c, at) in computed)
         {
             p = at; var e = Expr(sc);
-            c.T = e.T.IsUnknown ? SqlType.NVarChar(4000) : e.T; gen[c] = e.S;
+            c.T = e.Type.IsUnknown ? SqlType.NVarChar(4000) : e.Type; gen[c] = e.Sql;
         }
         p = after;
         if (pk != null)
@@ -485,7 +485,7 @@ sealed class Translator
         if (pk.Count > 0 && !(ident != null && pk.Count == 1 && Eq(pk[0], ident.Name)))
             cons.Add((ident != null ? "UNIQUE (" : "PRIMARY KEY (") + string.Join(", ", pk.ConvertAll(Q)) + ")");
         defsSql.AddRange(cons);
-        cur.Kind = SK.Ddl; cur.NewRel = rel;
+        cur.Kind = StatementKind.Ddl; cur.NewRel = rel;
         cur.Sql = "CREATE TABLE " + Q(name) + " (" + string.Join(", ", defsSql) + ")";
         return cur;
     }
@@ -539,7 +539,7 @@ sealed class Translator
             if (string.IsNullOrEmpty(c.Name)) throw new TsqlError(4511, $"Create View or Function failed because no column name was specified for column {i + 1}.");
             rel.Cols.Add(c);
         }
-        cur.Kind = SK.Ddl; cur.NewRel = rel;
+        cur.Kind = StatementKind.Ddl; cur.NewRel = rel;
         cur.Sql = $"CREATE VIEW {Q(name)} ({string.Join(", ", rel.Cols.ConvertAll(c => Q(c.Name)))}) AS {sql}";
         return cur;
     }
@@ -552,7 +552,7 @@ sealed class Translator
             if (Accept("INDEX"))
             {
                 var ix = Name(); Expect("ON"); var tb = ObjName();
-                cur.Kind = SK.Ddl; cur.Sql = "DROP INDEX IF EXISTS " + Q(tb + "_" + ix); return cur;
+                cur.Kind = StatementKind.Ddl; cur.Sql = "DROP INDEX IF EXISTS " + Q(tb + "_" + ix); return cur;
             }
             throw NotSupported("DROP " + Cur.Text.ToUpperInvariant());
         }
@@ -567,7 +567,7 @@ sealed class Translator
             if (r == null) continue;
             sql.Add($"DROP {(r.View ? "VIEW" : "TABLE")} {Q(r.Name)}"); cur.Dropped.Add(r.Name);
         } while (AcceptOp(","));
-        cur.Kind = SK.Ddl; cur.Sql = string.Join("; ", sql);
+        cur.Kind = StatementKind.Ddl; cur.Sql = string.Join("; ", sql);
         return cur;
     }
 
@@ -607,7 +607,7 @@ sealed class Translator
             } while (AcceptOp(","));
         }
         else throw NotSupported("This ALTER TABLE");
-        cur.Kind = SK.Ddl; cur.NewRel = nrel; cur.Sql = string.Join("; ", sql);
+        cur.Kind = StatementKind.Ddl; cur.NewRel = nrel; cur.Sql = string.Join("; ", sql);
         return cur;
     }
 
@@ -669,7 +669,7 @@ sealed class Translator
         string limit = null;
         if (Accept("TOP"))
         {
-            limit = IsOp("(") ? Primary(sc).S : Cur.Kind == TokenKind.Num || Cur.Kind == TokenKind.Var ? Primary(sc).S : throw Syntax();
+            limit = IsOp("(") ? Primary(sc).Sql : Cur.Kind == TokenKind.Num || Cur.Kind == TokenKind.Var ? Primary(sc).Sql : throw Syntax();
             if (Is("PERCENT")) throw NotSupported("TOP PERCENT");
             if (Accept("WITH")) Expect("TIES");
         }
@@ -694,14 +694,14 @@ sealed class Translator
         if (distinct) sb.Append("DISTINCT ");
         sb.Append(string.Join(", ", items));
         if (from != null) sb.Append(" FROM ").Append(from);
-        if (Accept("WHERE")) sb.Append(" WHERE ").Append(Cond(sc).S);
+        if (Accept("WHERE")) sb.Append(" WHERE ").Append(Cond(sc).Sql);
         if (Accept("GROUP"))
         {
             Expect("BY"); var g = new List<string>();
-            do g.Add(Expr(sc).S); while (AcceptOp(","));
+            do g.Add(Expr(sc).Sql); while (AcceptOp(","));
             sb.Append(" GROUP BY ").Append(string.Join(", ", g));
         }
-        if (Accept("HAVING")) sb.Append(" HAVING ").Append(Cond(sc).S);
+        if (Accept("HAVING")) sb.Append(" HAVING ").Append(Cond(sc).Sql);
         if (Accept("ORDER"))
         {
             Expect("BY"); var o = new List<string>();
@@ -710,7 +710,7 @@ sealed class Translator
                 // an output alias that is no column of the sources: ORDER BY its position
                 int ix = Cur.Kind == TokenKind.Id && Peek().Text != "." && Peek().Text != "(" && Resolve(sc, null, Cur.Text) == null ? cols.FindIndex(c => Eq(c.Name, Cur.Text)) : -1;
                 string item;
-                if (ix >= 0) { p++; item = (ix + 1).ToString(CultureInfo.InvariantCulture); } else item = Expr(sc).S;
+                if (ix >= 0) { p++; item = (ix + 1).ToString(CultureInfo.InvariantCulture); } else item = Expr(sc).Sql;
                 if (Accept("DESC")) item += " DESC"; else Accept("ASC");
                 o.Add(item);
             } while (AcceptOp(","));
@@ -734,7 +734,7 @@ sealed class Translator
                 {
                     var o = c.Clone(); o.BaseTable ??= src.Rel.View ? null : src.Rel.Name; o.BaseCol ??= c.Name;
                     string s = Q(src.Alias) + "." + Q(c.Name);
-                    if (targets != null && cols.Count < targets.Count) s = Coerce(new E { S = s, T = c.T, C = c }, targets[cols.Count]);
+                    if (targets != null && cols.Count < targets.Count) s = Coerce(new Expression { Sql = s, Type = c.T, Column = c }, targets[cols.Count]);
                     cols.Add(o); items.Add(s);
                 }
             }
@@ -746,13 +746,13 @@ sealed class Translator
         if (Accept("AS")) { if (Cur.Kind is not (TokenKind.Id or TokenKind.Str)) throw Syntax(); alias = t[p++].Text; }
         else if (alias == null && ((Cur.Kind == TokenKind.Id && (Cur.Quoted || !Reserved.Contains(Cur.Text))) || Cur.Kind == TokenKind.Str)) alias = t[p++].Text;
         Col col;
-        if (e.C != null)
+        if (e.Column != null)
         {
-            col = e.C.Clone(); col.Name = alias ?? e.Name ?? e.C.Name; col.Hidden = false;
-            col.BaseTable = e.C.BaseTable; col.BaseCol = e.C.BaseCol ?? e.C.Name;
+            col = e.Column.Clone(); col.Name = alias ?? e.Name ?? e.Column.Name; col.Hidden = false;
+            col.BaseTable = e.Column.BaseTable; col.BaseCol = e.Column.BaseCol ?? e.Column.Name;
         }
-        else col = new Col { Name = alias ?? e.Name ?? "", T = e.T, Expr = true };
-        string sql = e.S;
+        else col = new Col { Name = alias ?? e.Name ?? "", T = e.Type, Expr = true };
+        string sql = e.Sql;
         if (targets != null && cols.Count < targets.Count) sql = Coerce(e, targets[cols.Count]);
         if (alias != null) sql += " AS " + Q(alias);
         cols.Add(col); items.Add(sql);
@@ -773,7 +773,7 @@ sealed class Translator
             else break;
             sb.Append(' ').Append(jt).Append(' ').Append(TableSrc(sc));
             Expect("ON");
-            sb.Append(" ON ").Append(Cond(sc).S);
+            sb.Append(" ON ").Append(Cond(sc).Sql);
         }
         return sb.ToString();
     }
@@ -812,68 +812,68 @@ sealed class Translator
     }
 
     // ---------------------------------------------------------------- expressions
-    E Cond(Scope sc)
+    Expression Cond(Scope sc)
     {
         var l = And(sc);
-        while (Accept("OR")) { var r = And(sc); l = new E { S = l.S + " OR " + r.S }; }
+        while (Accept("OR")) { var r = And(sc); l = new Expression { Sql = l.Sql + " OR " + r.Sql }; }
         return l;
     }
-    E And(Scope sc)
+    Expression And(Scope sc)
     {
         var l = Not(sc);
-        while (Accept("AND")) { var r = Not(sc); l = new E { S = l.S + " AND " + r.S }; }
+        while (Accept("AND")) { var r = Not(sc); l = new Expression { Sql = l.Sql + " AND " + r.Sql }; }
         return l;
     }
-    E Not(Scope sc) => Accept("NOT") ? new E { S = "NOT " + Not(sc).S } : Pred(sc);
+    Expression Not(Scope sc) => Accept("NOT") ? new Expression { Sql = "NOT " + Not(sc).Sql } : Pred(sc);
 
-    E Pred(Scope sc)
+    Expression Pred(Scope sc)
     {
-        if (Accept("EXISTS")) { ExpectOp("("); var q = Query(sc, null, false); ExpectOp(")"); return new E { S = "EXISTS (" + q.Sql + ")" }; }
+        if (Accept("EXISTS")) { ExpectOp("("); var q = Query(sc, null, false); ExpectOp(")"); return new Expression { Sql = "EXISTS (" + q.Sql + ")" }; }
         var l = Expr(sc);
         if (Cur.Kind == TokenKind.Op && Cur.Text is "=" or "<>" or "!=" or "<" or ">" or "<=" or ">=" or "!<" or "!>")
         {
             var op = Cur.Text switch { "!<" => ">=", "!>" => "<=", _ => Cur.Text }; p++;
             if (Is("ALL") || Is("ANY") || Is("SOME")) throw NotSupported("ALL/ANY/SOME");
             var r = Expr(sc); Fix(l, r); Fix(r, l);
-            return new E { S = l.S + " " + op + " " + r.S };
+            return new Expression { Sql = l.Sql + " " + op + " " + r.Sql };
         }
         bool not = false;
         if (Is("NOT") && (IsKw(Peek(), "LIKE") || IsKw(Peek(), "IN") || IsKw(Peek(), "BETWEEN"))) { p++; not = true; }
         string n = not ? " NOT" : "";
         if (Accept("LIKE"))
         {
-            var r = Expr(sc); var s = l.S + n + " LIKE " + r.S;
-            if (Accept("ESCAPE")) s += " ESCAPE " + Expr(sc).S;
-            return new E { S = s };
+            var r = Expr(sc); var s = l.Sql + n + " LIKE " + r.Sql;
+            if (Accept("ESCAPE")) s += " ESCAPE " + Expr(sc).Sql;
+            return new Expression { Sql = s };
         }
         if (Accept("IN"))
         {
             ExpectOp("(");
-            if (Is("SELECT")) { var q = Query(sc, null, false); ExpectOp(")"); return new E { S = l.S + n + " IN (" + q.Sql + ")" }; }
+            if (Is("SELECT")) { var q = Query(sc, null, false); ExpectOp(")"); return new Expression { Sql = l.Sql + n + " IN (" + q.Sql + ")" }; }
             var items = new List<string>();
-            do { var r = Expr(sc); Fix(l, r); items.Add(r.S); } while (AcceptOp(","));
+            do { var r = Expr(sc); Fix(l, r); items.Add(r.Sql); } while (AcceptOp(","));
             ExpectOp(")");
-            return new E { S = l.S + n + " IN (" + string.Join(", ", items) + ")" };
+            return new Expression { Sql = l.Sql + n + " IN (" + string.Join(", ", items) + ")" };
         }
         if (Accept("BETWEEN"))
         {
             var a = Expr(sc); Expect("AND"); var b = Expr(sc); Fix(l, a); Fix(l, b);
-            return new E { S = l.S + n + " BETWEEN " + a.S + " AND " + b.S };
+            return new Expression { Sql = l.Sql + n + " BETWEEN " + a.Sql + " AND " + b.Sql };
         }
-        if (Accept("IS")) { bool nn = Accept("NOT"); Expect("NULL"); return new E { S = l.S + (nn ? " IS NOT NULL" : " IS NULL") }; }
+        if (Accept("IS")) { bool nn = Accept("NOT"); Expect("NULL"); return new Expression { Sql = l.Sql + (nn ? " IS NOT NULL" : " IS NULL") }; }
         return l;
     }
 
     /// <summary>Makes 'other' comparable with 'col': date strings to ISO text, 'True'/'False' to 1/0.</summary>
-    void Fix(E col, E other)
+    void Fix(Expression col, Expression other)
     {
         if (other.Null) return;
-        if (col.T.IsDate && !other.T.IsDate)
+        if (col.Type.IsDate && !other.Type.IsDate)
         {
-            if (other.Lit != null) { other.S = Lit(NormDate(other.Lit, col.T.Name == "date")); other.T = col.T; }
-            else if (other.T.IsStr) other.S = (col.T.Name == "date" ? "ts_date(" : "ts_dt(") + other.S + ")";
+            if (other.Lit != null) { other.Sql = Lit(NormDate(other.Lit, col.Type.Name == "date")); other.Type = col.Type; }
+            else if (other.Type.IsStr) other.Sql = (col.Type.Name == "date" ? "ts_date(" : "ts_dt(") + other.Sql + ")";
         }
-        else if (col.T.Name == "bit" && other.Lit != null) { other.S = BitLit(other.Lit); other.Lit = null; other.T = SqlType.Bit; }
+        else if (col.Type.Name == "bit" && other.Lit != null) { other.Sql = BitLit(other.Lit); other.Lit = null; other.Type = SqlType.Bit; }
     }
 
     static string NormDate(string s, bool dateOnly) => Dates.Norm(s, dateOnly);
@@ -884,56 +884,56 @@ sealed class Translator
     };
 
     /// <summary>The value written into a column of the given type.</summary>
-    string Coerce(E e, Col c)
+    string Coerce(Expression e, Col c)
     {
-        if (c == null || e.Null) return e.S;
+        if (c == null || e.Null) return e.Sql;
         var t = c.T;
         if (t.IsDate)
         {
             bool d = t.Name == "date";
             if (e.Lit != null) return Lit(NormDate(e.Lit, d));
-            if (e.T.IsDate && (!d || e.T.Name == "date")) return e.S;
-            return (d ? "ts_date(" : "ts_dt(") + e.S + ")";
+            if (e.Type.IsDate && (!d || e.Type.Name == "date")) return e.Sql;
+            return (d ? "ts_date(" : "ts_dt(") + e.Sql + ")";
         }
-        if (t.Name == "bit") return e.Lit != null ? BitLit(e.Lit) : e.T.Name == "bit" ? e.S : e.T.IsNum ? $"(({e.S}) <> 0)" : "ts_bit(" + e.S + ")";
-        if (t.IsExact) return e.T.IsInt ? e.S : $"round({e.S}, {t.Scale})";
-        if (t.IsInt && (e.T.IsExact || e.T.IsFloat)) return $"CAST({e.S} AS INTEGER)";
-        return e.S;
+        if (t.Name == "bit") return e.Lit != null ? BitLit(e.Lit) : e.Type.Name == "bit" ? e.Sql : e.Type.IsNum ? $"(({e.Sql}) <> 0)" : "ts_bit(" + e.Sql + ")";
+        if (t.IsExact) return e.Type.IsInt ? e.Sql : $"round({e.Sql}, {t.Scale})";
+        if (t.IsInt && (e.Type.IsExact || e.Type.IsFloat)) return $"CAST({e.Sql} AS INTEGER)";
+        return e.Sql;
     }
 
-    E Expr(Scope sc)
+    Expression Expr(Scope sc)
     {
         var l = Mul(sc);
         while (Cur.Kind == TokenKind.Op && Cur.Text is "+" or "-" or "&" or "|" or "^") { var op = t[p++].Text; l = Arith(l, op, Mul(sc)); }
         return l;
     }
-    E Mul(Scope sc)
+    Expression Mul(Scope sc)
     {
         var l = Unary(sc);
         while (Cur.Kind == TokenKind.Op && Cur.Text is "*" or "/" or "%") { var op = t[p++].Text; l = Arith(l, op, Unary(sc)); }
         return l;
     }
-    E Unary(Scope sc)
+    Expression Unary(Scope sc)
     {
         if (IsOp("-") || IsOp("+") || IsOp("~"))
         {
             var op = t[p++].Text; var e = Unary(sc);
-            return new E { S = op == "+" ? e.S : "(" + op + e.S + ")", T = e.T, Null = e.Null };
+            return new Expression { Sql = op == "+" ? e.Sql : "(" + op + e.Sql + ")", Type = e.Type, Null = e.Null };
         }
         return Primary(sc);
     }
 
-    static bool Strish(E e) => e.Lit != null || e.T.IsStr;
+    static bool Strish(Expression e) => e.Lit != null || e.Type.IsStr;
 
-    E Arith(E l, string op, E r)
+    Expression Arith(Expression l, string op, Expression r)
     {
-        if (op == "+" && ((Strish(l) && (Strish(r) || r.T.IsUnknown || r.Null)) || (Strish(r) && (l.T.IsUnknown || l.Null))))
-            return new E { S = "(" + l.S + " || " + r.S + ")", T = SqlType.NVarChar(Math.Min(4000, Math.Max(1, LenOf(l) + LenOf(r)))) };
-        if ((op == "+" || op == "-") && l.T.IsDate && r.T.IsNum)
-            return new E { S = $"ts_dateadd('day', {(op == "-" ? "-" : "")}({r.S}), {l.S})", T = l.T };
-        return new E { S = "(" + l.S + " " + op + " " + r.S + ")", T = NumType(l.T, op, r.T) };
+        if (op == "+" && ((Strish(l) && (Strish(r) || r.Type.IsUnknown || r.Null)) || (Strish(r) && (l.Type.IsUnknown || l.Null))))
+            return new Expression { Sql = "(" + l.Sql + " || " + r.Sql + ")", Type = SqlType.NVarChar(Math.Min(4000, Math.Max(1, LenOf(l) + LenOf(r)))) };
+        if ((op == "+" || op == "-") && l.Type.IsDate && r.Type.IsNum)
+            return new Expression { Sql = $"ts_dateadd('day', {(op == "-" ? "-" : "")}({r.Sql}), {l.Sql})", Type = l.Type };
+        return new Expression { Sql = "(" + l.Sql + " " + op + " " + r.Sql + ")", Type = NumType(l.Type, op, r.Type) };
     }
-    static int LenOf(E e) => e.Lit != null ? e.Lit.Length : e.T.Len > 0 ? e.T.Len : 4000;
+    static int LenOf(Expression e) => e.Lit != null ? e.Lit.Length : e.Type.Len > 0 ? e.Type.Len : 4000;
 
     static SqlType AsDecimal(SqlType t) => t.Name switch
     {
@@ -977,46 +977,46 @@ sealed class Translator
         return a.IsNum ? a : b;
     }
 
-    E ColE(Col c, string s) => new() { S = s, T = c.T, C = c };
+    Expression ColE(Col c, string s) => new() { Sql = s, Type = c.T, Column = c };
 
-    E Primary(Scope sc)
+    Expression Primary(Scope sc)
     {
         var k = Cur;
         switch (k.Kind)
         {
             case TokenKind.Num:
                 p++;
-                if (k.Text.StartsWith("0x", StringComparison.OrdinalIgnoreCase)) return new E { S = "X'" + k.Text[2..] + "'", T = new SqlType("varbinary", 0, 0, 8000) };
-                if (k.Text.Contains('e') || k.Text.Contains('E')) return new E { S = k.Text, T = SqlType.Float };
+                if (k.Text.StartsWith("0x", StringComparison.OrdinalIgnoreCase)) return new Expression { Sql = "X'" + k.Text[2..] + "'", Type = new SqlType("varbinary", 0, 0, 8000) };
+                if (k.Text.Contains('e') || k.Text.Contains('E')) return new Expression { Sql = k.Text, Type = SqlType.Float };
                 if (k.Text.Contains('.'))
                 {
                     int dot = k.Text.IndexOf('.'), sc2 = k.Text.Length - dot - 1;
-                    return new E { S = k.Text.StartsWith('.') ? "0" + k.Text : k.Text, T = SqlType.Decimal(Math.Max(1, k.Text.Length - 1), sc2) };
+                    return new Expression { Sql = k.Text.StartsWith('.') ? "0" + k.Text : k.Text, Type = SqlType.Decimal(Math.Max(1, k.Text.Length - 1), sc2) };
                 }
-                return new E { S = k.Text, T = long.TryParse(k.Text, out var v) ? v is >= int.MinValue and <= int.MaxValue ? SqlType.Int : SqlType.BigInt : SqlType.Decimal(38, 0) };
+                return new Expression { Sql = k.Text, Type = long.TryParse(k.Text, out var v) ? v is >= int.MinValue and <= int.MaxValue ? SqlType.Int : SqlType.BigInt : SqlType.Decimal(38, 0) };
             case TokenKind.Str:
-                p++; return new E { S = Lit(k.Text), Lit = k.Text, T = SqlType.NVarChar(Math.Max(1, k.Text.Length)) };
+                p++; return new Expression { Sql = Lit(k.Text), Lit = k.Text, Type = SqlType.NVarChar(Math.Max(1, k.Text.Length)) };
             case TokenKind.Var:
                 p++; return Var(k.Text);
             case TokenKind.Op when k.Text == "(":
                 if (IsKw(Peek(), "SELECT"))
                 {
                     p++; var (s, cols) = Query(sc, null, false); ExpectOp(")");
-                    return new E { S = "(" + s + ")", T = cols.Count > 0 ? cols[0].T : SqlType.Unknown };
+                    return new Expression { Sql = "(" + s + ")", Type = cols.Count > 0 ? cols[0].T : SqlType.Unknown };
                 }
                 {
                     p++; var e = Cond(sc); ExpectOp(")");
-                    return new E { S = "(" + e.S + ")", T = e.T, C = e.C, Lit = e.Lit, Null = e.Null, Name = e.Name };
+                    return new Expression { Sql = "(" + e.Sql + ")", Type = e.Type, Column = e.Column, Lit = e.Lit, Null = e.Null, Name = e.Name };
                 }
             case TokenKind.Id:
                 if (!k.Quoted)
                 {
                     var u = k.Text.ToUpperInvariant();
-                    if (u == "NULL") { p++; return new E { S = "NULL", Null = true }; }
+                    if (u == "NULL") { p++; return new Expression { Sql = "NULL", Null = true }; }
                     if (u == "CASE") return Case(sc);
                     if (u == "EXISTS") return Pred(sc);
-                    if (u is "CURRENT_TIMESTAMP") { p++; return new E { S = "datetime('now','localtime')", T = SqlType.DateTime }; }
-                    if (u is "CURRENT_USER" or "SYSTEM_USER" or "SESSION_USER") { p++; return new E { S = "'dbo'", T = SqlType.NVarChar(128) }; }
+                    if (u is "CURRENT_TIMESTAMP") { p++; return new Expression { Sql = "datetime('now','localtime')", Type = SqlType.DateTime }; }
+                    if (u is "CURRENT_USER" or "SYSTEM_USER" or "SESSION_USER") { p++; return new Expression { Sql = "'dbo'", Type = SqlType.NVarChar(128) }; }
                     if (Peek().Kind == TokenKind.Op && Peek().Text == "(") return Func(sc, u);
                 }
                 return ColRef(sc);
@@ -1024,25 +1024,25 @@ sealed class Translator
         throw Syntax();
     }
 
-    E Var(string name)
+    Expression Var(string name)
     {
         switch (name.ToUpperInvariant())
         {
-            case "@@IDENTITY": return new E { S = "last_insert_rowid()", T = SqlType.Decimal(38, 0) };
-            case "@@ROWCOUNT": return new E { S = "changes()", T = SqlType.Int };
-            case "@@VERSION": return new E { S = Lit("Microsoft SQL Server stand-in for ValvoFen (SQLite " + SQLitePCL.raw.sqlite3_libversion().utf8_to_string() + ")"), T = SqlType.NVarChar(300) };
-            case "@@TRANCOUNT": case "@@ERROR": return new E { S = "0", T = SqlType.Int };
-            case "@@SPID": return new E { S = "51", T = SqlType.SmallInt };
-            case "@@SERVERNAME": return new E { S = "'VALVOFEN'", T = SqlType.NVarChar(128) };
+            case "@@IDENTITY": return new Expression { Sql = "last_insert_rowid()", Type = SqlType.Decimal(38, 0) };
+            case "@@ROWCOUNT": return new Expression { Sql = "changes()", Type = SqlType.Int };
+            case "@@VERSION": return new Expression { Sql = Lit("Microsoft SQL Server stand-in for ValvoFen (SQLite " + SQLitePCL.raw.sqlite3_libversion().utf8_to_string() + ")"), Type = SqlType.NVarChar(300) };
+            case "@@TRANCOUNT": case "@@ERROR": return new Expression { Sql = "0", Type = SqlType.Int };
+            case "@@SPID": return new Expression { Sql = "51", Type = SqlType.SmallInt };
+            case "@@SERVERNAME": return new Expression { Sql = "'VALVOFEN'", Type = SqlType.NVarChar(128) };
         }
         if (pars != null)
             foreach (var (n, ty) in pars)
-                if (Eq(n, name)) return new E { S = n, T = ty };
-        if (dry) return new E { S = "NULL", Null = true };
+                if (Eq(n, name)) return new Expression { Sql = n, Type = ty };
+        if (dry) return new Expression { Sql = "NULL", Null = true };
         throw new TsqlError(137, $"Must declare the scalar variable \"{name}\".", 15);
     }
 
-    E ColRef(Scope sc)
+    Expression ColRef(Scope sc)
     {
         var parts = new List<string> { Name() };
         while (IsOp(".") && Peek().Kind == TokenKind.Id) { p++; parts.Add(Name()); }
@@ -1050,7 +1050,7 @@ sealed class Translator
         var c = Resolve(sc, qual, col);
         var s = (qual != null ? Q(qual) + "." : "") + Q(col);
         if (c == null && qual == null) c = cat.FindAnyColumn(col);
-        return c == null ? new E { S = s, Name = col } : new E { S = s, T = c.T, C = c, Name = col };
+        return c == null ? new Expression { Sql = s, Name = col } : new Expression { Sql = s, Type = c.T, Column = c, Name = col };
     }
 
     Col Resolve(Scope sc, string qual, string name)
@@ -1069,28 +1069,28 @@ sealed class Translator
         return null;
     }
 
-    E Case(Scope sc)
+    Expression Case(Scope sc)
     {
         p++;
-        E input = Is("WHEN") ? null : Expr(sc);
-        var sb = new StringBuilder("CASE "); if (input != null) sb.Append(input.S).Append(' ');
+        Expression input = Is("WHEN") ? null : Expr(sc);
+        var sb = new StringBuilder("CASE "); if (input != null) sb.Append(input.Sql).Append(' ');
         SqlType ty = null;
         while (Accept("WHEN"))
         {
             var w = input != null ? Expr(sc) : Cond(sc);
             if (input != null) Fix(input, w);
             Expect("THEN"); var r = Expr(sc);
-            sb.Append("WHEN ").Append(w.S).Append(" THEN ").Append(r.S).Append(' ');
-            if (!r.Null) ty = Combine(ty, r.T);
+            sb.Append("WHEN ").Append(w.Sql).Append(" THEN ").Append(r.Sql).Append(' ');
+            if (!r.Null) ty = Combine(ty, r.Type);
         }
-        if (Accept("ELSE")) { var r = Expr(sc); sb.Append("ELSE ").Append(r.S).Append(' '); if (!r.Null) ty = Combine(ty, r.T); }
+        if (Accept("ELSE")) { var r = Expr(sc); sb.Append("ELSE ").Append(r.Sql).Append(' '); if (!r.Null) ty = Combine(ty, r.Type); }
         Expect("END");
-        return new E { S = sb.Append("END").ToString(), T = ty ?? SqlType.Unknown };
+        return new Expression { Sql = sb.Append("END").ToString(), Type = ty ?? SqlType.Unknown };
     }
 
-    List<E> Args(Scope sc)
+    List<Expression> Args(Scope sc)
     {
-        var a = new List<E>();
+        var a = new List<Expression>();
         if (!IsOp(")")) do a.Add(Expr(sc)); while (AcceptOp(","));
         ExpectOp(")");
         return a;
@@ -1109,10 +1109,10 @@ sealed class Translator
         };
     }
 
-    E Func(Scope sc, string u)
+    Expression Func(Scope sc, string u)
     {
         var fname = Cur.Text; p += 2;
-        E one() { var a = Args(sc); if (a.Count != 1) throw new TsqlError(174, $"The {fname} function requires 1 argument(s)."); return a[0]; }
+        Expression one() { var a = Args(sc); if (a.Count != 1) throw new TsqlError(174, $"The {fname} function requires 1 argument(s)."); return a[0]; }
         switch (u)
         {
             case "CAST": case "TRY_CAST":
@@ -1123,127 +1123,127 @@ sealed class Translator
             case "CONVERT": case "TRY_CONVERT":
             {
                 var ty = TypeSpec(); ExpectOp(","); var e = Expr(sc);
-                string style = AcceptOp(",") ? Expr(sc).S : null; ExpectOp(")");
+                string style = AcceptOp(",") ? Expr(sc).Sql : null; ExpectOp(")");
                 return Convert(e, ty, style);
             }
             case "COUNT": case "COUNT_BIG":
             {
                 string inner;
-                if (AcceptOp("*")) inner = "*"; else { bool d = Accept("DISTINCT"); Accept("ALL"); inner = (d ? "DISTINCT " : "") + Expr(sc).S; }
+                if (AcceptOp("*")) inner = "*"; else { bool d = Accept("DISTINCT"); Accept("ALL"); inner = (d ? "DISTINCT " : "") + Expr(sc).Sql; }
                 ExpectOp(")");
-                return new E { S = "count(" + inner + ")", T = u == "COUNT" ? SqlType.Int : SqlType.BigInt };
+                return new Expression { Sql = "count(" + inner + ")", Type = u == "COUNT" ? SqlType.Int : SqlType.BigInt };
             }
             case "SUM": case "AVG": case "MIN": case "MAX":
             {
                 bool d = Accept("DISTINCT"); Accept("ALL"); var e = Expr(sc); ExpectOp(")");
-                var ty = e.T;
+                var ty = e.Type;
                 if (u is "SUM" or "AVG")
                     ty = ty.IsExact && !ty.IsMoney ? SqlType.Decimal(38, u == "AVG" ? Math.Max(6, ty.S) : ty.S) : ty.Name is "smallint" or "tinyint" or "bit" ? SqlType.Int : ty;
-                return new E { S = u.ToLowerInvariant() + "(" + (d ? "DISTINCT " : "") + e.S + ")", T = ty };
+                return new Expression { Sql = u.ToLowerInvariant() + "(" + (d ? "DISTINCT " : "") + e.Sql + ")", Type = ty };
             }
             case "ISNULL":
             {
                 var a = Args(sc); if (a.Count != 2) throw new TsqlError(174, "The isnull function requires 2 argument(s).");
                 Fix(a[0], a[1]);
-                return new E { S = $"ifnull({a[0].S}, {a[1].S})", T = a[0].T.IsUnknown ? a[1].T : a[0].T };
+                return new Expression { Sql = $"ifnull({a[0].Sql}, {a[1].Sql})", Type = a[0].Type.IsUnknown ? a[1].Type : a[0].Type };
             }
             case "COALESCE":
             {
                 var a = Args(sc); SqlType ty = null;
-                foreach (var x in a) { if (!x.Null) ty = Combine(ty, x.T); if (a[0].C != null) Fix(a[0], x); }
-                return new E { S = "coalesce(" + string.Join(", ", a.ConvertAll(x => x.S)) + ")", T = ty ?? SqlType.Unknown };
+                foreach (var x in a) { if (!x.Null) ty = Combine(ty, x.Type); if (a[0].Column != null) Fix(a[0], x); }
+                return new Expression { Sql = "coalesce(" + string.Join(", ", a.ConvertAll(x => x.Sql)) + ")", Type = ty ?? SqlType.Unknown };
             }
-            case "NULLIF": { var a = Args(sc); Fix(a[0], a[1]); return new E { S = $"nullif({a[0].S}, {a[1].S})", T = a[0].T }; }
+            case "NULLIF": { var a = Args(sc); Fix(a[0], a[1]); return new Expression { Sql = $"nullif({a[0].Sql}, {a[1].Sql})", Type = a[0].Type }; }
             case "IIF":
             {
                 var c = Cond(sc); ExpectOp(","); var a = Expr(sc); ExpectOp(","); var b = Expr(sc); ExpectOp(")");
-                return new E { S = $"(CASE WHEN {c.S} THEN {a.S} ELSE {b.S} END)", T = Combine(a.Null ? null : a.T, b.T) };
+                return new Expression { Sql = $"(CASE WHEN {c.Sql} THEN {a.Sql} ELSE {b.Sql} END)", Type = Combine(a.Null ? null : a.Type, b.Type) };
             }
-            case "GETDATE": case "SYSDATETIME": Args(sc); return new E { S = "datetime('now','localtime')", T = SqlType.DateTime };
-            case "GETUTCDATE": case "SYSUTCDATETIME": Args(sc); return new E { S = "datetime('now')", T = SqlType.DateTime };
+            case "GETDATE": case "SYSDATETIME": Args(sc); return new Expression { Sql = "datetime('now','localtime')", Type = SqlType.DateTime };
+            case "GETUTCDATE": case "SYSUTCDATETIME": Args(sc); return new Expression { Sql = "datetime('now')", Type = SqlType.DateTime };
             case "DATEADD":
             {
                 var part = DatePartName(); ExpectOp(","); var n = Expr(sc); ExpectOp(","); var d = Expr(sc); ExpectOp(")");
-                return new E { S = $"ts_dateadd('{part}', {n.S}, {d.S})", T = d.T.IsDate ? d.T : SqlType.DateTime };
+                return new Expression { Sql = $"ts_dateadd('{part}', {n.Sql}, {d.Sql})", Type = d.Type.IsDate ? d.Type : SqlType.DateTime };
             }
             case "DATEDIFF":
             {
                 var part = DatePartName(); ExpectOp(","); var a = Expr(sc); ExpectOp(","); var b = Expr(sc); ExpectOp(")");
-                return new E { S = $"ts_datediff('{part}', {a.S}, {b.S})", T = SqlType.Int };
+                return new Expression { Sql = $"ts_datediff('{part}', {a.Sql}, {b.Sql})", Type = SqlType.Int };
             }
             case "DATEPART": case "DATENAME":
             {
                 var part = DatePartName(); ExpectOp(","); var d = Expr(sc); ExpectOp(")");
-                return u == "DATEPART" ? new E { S = $"ts_datepart('{part}', {d.S})", T = SqlType.Int }
-                                       : new E { S = $"ts_datename('{part}', {d.S})", T = SqlType.NVarChar(30) };
+                return u == "DATEPART" ? new Expression { Sql = $"ts_datepart('{part}', {d.Sql})", Type = SqlType.Int }
+                                       : new Expression { Sql = $"ts_datename('{part}', {d.Sql})", Type = SqlType.NVarChar(30) };
             }
-            case "YEAR": case "MONTH": case "DAY": return new E { S = $"ts_datepart('{u.ToLowerInvariant()}', {one().S})", T = SqlType.Int };
-            case "EOMONTH": return new E { S = $"ts_date(ts_eomonth({one().S}))", T = SqlType.Date };
-            case "LEN": return new E { S = $"length(rtrim({one().S}, ' '))", T = SqlType.Int };
-            case "DATALENGTH": { var e = one(); return new E { S = e.T.IsStr && e.T.Name.StartsWith('n') ? $"(length({e.S}) * 2)" : $"length(CAST({e.S} AS BLOB))", T = SqlType.Int }; }
-            case "SUBSTRING": { var a = Args(sc); return new E { S = $"substr({a[0].S}, {a[1].S}, {a[2].S})", T = SqlType.NVarChar(LenOf(a[0])) }; }
-            case "LEFT": { var a = Args(sc); return new E { S = $"substr({a[0].S}, 1, {a[1].S})", T = SqlType.NVarChar(LenOf(a[0])) }; }
-            case "RIGHT": { var a = Args(sc); return new E { S = $"ts_right({a[0].S}, {a[1].S})", T = SqlType.NVarChar(LenOf(a[0])) }; }
+            case "YEAR": case "MONTH": case "DAY": return new Expression { Sql = $"ts_datepart('{u.ToLowerInvariant()}', {one().Sql})", Type = SqlType.Int };
+            case "EOMONTH": return new Expression { Sql = $"ts_date(ts_eomonth({one().Sql}))", Type = SqlType.Date };
+            case "LEN": return new Expression { Sql = $"length(rtrim({one().Sql}, ' '))", Type = SqlType.Int };
+            case "DATALENGTH": { var e = one(); return new Expression { Sql = e.Type.IsStr && e.Type.Name.StartsWith('n') ? $"(length({e.Sql}) * 2)" : $"length(CAST({e.Sql} AS BLOB))", Type = SqlType.Int }; }
+            case "SUBSTRING": { var a = Args(sc); return new Expression { Sql = $"substr({a[0].Sql}, {a[1].Sql}, {a[2].Sql})", Type = SqlType.NVarChar(LenOf(a[0])) }; }
+            case "LEFT": { var a = Args(sc); return new Expression { Sql = $"substr({a[0].Sql}, 1, {a[1].Sql})", Type = SqlType.NVarChar(LenOf(a[0])) }; }
+            case "RIGHT": { var a = Args(sc); return new Expression { Sql = $"ts_right({a[0].Sql}, {a[1].Sql})", Type = SqlType.NVarChar(LenOf(a[0])) }; }
             case "UPPER": case "LOWER": case "LTRIM": case "RTRIM": case "TRIM": case "REPLACE": case "REVERSE":
             {
                 var a = Args(sc);
                 var f = u switch { "REPLACE" => "ts_replace", "REVERSE" => "ts_reverse", _ => u.ToLowerInvariant() };
-                return new E { S = f + "(" + string.Join(", ", a.ConvertAll(x => x.S)) + ")", T = SqlType.NVarChar(u == "REPLACE" ? 4000 : LenOf(a[0])) };
+                return new Expression { Sql = f + "(" + string.Join(", ", a.ConvertAll(x => x.Sql)) + ")", Type = SqlType.NVarChar(u == "REPLACE" ? 4000 : LenOf(a[0])) };
             }
-            case "CHARINDEX": { var a = Args(sc); return new E { S = $"ts_charindex({a[0].S}, {a[1].S}, {(a.Count > 2 ? a[2].S : "1")})", T = SqlType.Int }; }
-            case "REPLICATE": { var a = Args(sc); return new E { S = $"ts_replicate({a[0].S}, {a[1].S})", T = SqlType.NVarChar(4000) }; }
-            case "SPACE": return new E { S = $"ts_replicate(' ', {one().S})", T = SqlType.NVarChar(4000) };
+            case "CHARINDEX": { var a = Args(sc); return new Expression { Sql = $"ts_charindex({a[0].Sql}, {a[1].Sql}, {(a.Count > 2 ? a[2].Sql : "1")})", Type = SqlType.Int }; }
+            case "REPLICATE": { var a = Args(sc); return new Expression { Sql = $"ts_replicate({a[0].Sql}, {a[1].Sql})", Type = SqlType.NVarChar(4000) }; }
+            case "SPACE": return new Expression { Sql = $"ts_replicate(' ', {one().Sql})", Type = SqlType.NVarChar(4000) };
             case "CONCAT":
             {
                 var a = Args(sc);
-                return new E { S = "(" + string.Join(" || ", a.ConvertAll(x => $"ifnull({x.S}, '')")) + ")", T = SqlType.NVarChar(4000) };
+                return new Expression { Sql = "(" + string.Join(" || ", a.ConvertAll(x => $"ifnull({x.Sql}, '')")) + ")", Type = SqlType.NVarChar(4000) };
             }
-            case "FORMAT": { var a = Args(sc); return new E { S = $"ts_format({a[0].S}, {a[1].S})", T = SqlType.NVarChar(4000) }; }
+            case "FORMAT": { var a = Args(sc); return new Expression { Sql = $"ts_format({a[0].Sql}, {a[1].Sql})", Type = SqlType.NVarChar(4000) }; }
             case "ROUND":
             {
                 var a = Args(sc);
-                return new E { S = a.Count > 2 ? $"ts_trunc({a[0].S}, {a[1].S})" : $"round({a[0].S}, {a[1].S})", T = a[0].T };
+                return new Expression { Sql = a.Count > 2 ? $"ts_trunc({a[0].Sql}, {a[1].Sql})" : $"round({a[0].Sql}, {a[1].Sql})", Type = a[0].Type };
             }
-            case "ABS": { var e = one(); return new E { S = $"abs({e.S})", T = e.T }; }
-            case "FLOOR": case "CEILING": { var e = one(); return new E { S = $"ts_{u.ToLowerInvariant()}({e.S})", T = e.T.IsExact ? SqlType.Decimal(e.T.P, 0) : e.T }; }
+            case "ABS": { var e = one(); return new Expression { Sql = $"abs({e.Sql})", Type = e.Type }; }
+            case "FLOOR": case "CEILING": { var e = one(); return new Expression { Sql = $"ts_{u.ToLowerInvariant()}({e.Sql})", Type = e.Type.IsExact ? SqlType.Decimal(e.Type.P, 0) : e.Type }; }
             case "POWER": case "SQRT": case "SQUARE": case "EXP": case "LOG":
-                return new E { S = $"ts_math('{u.ToLowerInvariant()}', {string.Join(", ", Args(sc).ConvertAll(x => x.S))})", T = SqlType.Float };
-            case "SCOPE_IDENTITY": Args(sc); return new E { S = "last_insert_rowid()", T = SqlType.Decimal(38, 0) };
-            case "IDENT_CURRENT": return new E { S = $"(SELECT seq FROM sqlite_sequence WHERE name = {one().S} COLLATE NOCASE)", T = SqlType.Decimal(38, 0) };
-            case "DB_NAME": Args(sc); return new E { S = Lit(dbName), T = SqlType.NVarChar(128) };
-            case "OBJECT_ID": { var a = Args(sc); return new E { S = $"ts_objid({a[0].S})", T = SqlType.Int }; }
-            case "USER_NAME": case "SUSER_SNAME": case "SUSER_NAME": Args(sc); return new E { S = "'dbo'", T = SqlType.NVarChar(128) };
-            case "NEWID": Args(sc); return new E { S = "ts_newid()", T = new SqlType("uniqueidentifier") };
-            case "ISNUMERIC": return new E { S = $"ts_isnumeric({one().S})", T = SqlType.Int };
+                return new Expression { Sql = $"ts_math('{u.ToLowerInvariant()}', {string.Join(", ", Args(sc).ConvertAll(x => x.Sql))})", Type = SqlType.Float };
+            case "SCOPE_IDENTITY": Args(sc); return new Expression { Sql = "last_insert_rowid()", Type = SqlType.Decimal(38, 0) };
+            case "IDENT_CURRENT": return new Expression { Sql = $"(SELECT seq FROM sqlite_sequence WHERE name = {one().Sql} COLLATE NOCASE)", Type = SqlType.Decimal(38, 0) };
+            case "DB_NAME": Args(sc); return new Expression { Sql = Lit(dbName), Type = SqlType.NVarChar(128) };
+            case "OBJECT_ID": { var a = Args(sc); return new Expression { Sql = $"ts_objid({a[0].Sql})", Type = SqlType.Int }; }
+            case "USER_NAME": case "SUSER_SNAME": case "SUSER_NAME": Args(sc); return new Expression { Sql = "'dbo'", Type = SqlType.NVarChar(128) };
+            case "NEWID": Args(sc); return new Expression { Sql = "ts_newid()", Type = new SqlType("uniqueidentifier") };
+            case "ISNUMERIC": return new Expression { Sql = $"ts_isnumeric({one().Sql})", Type = SqlType.Int };
         }
         var args = Args(sc);
-        return new E { S = fname + "(" + string.Join(", ", args.ConvertAll(x => x.S)) + ")" };
+        return new Expression { Sql = fname + "(" + string.Join(", ", args.ConvertAll(x => x.Sql)) + ")" };
     }
 
-    static E Convert(E e, SqlType t, string style)
+    static Expression Convert(Expression e, SqlType t, string style)
     {
-        if (e.Null) return new E { S = "NULL", T = t, Null = true };
+        if (e.Null) return new Expression { Sql = "NULL", Type = t, Null = true };
         string s;
-        if (t.IsInt) s = e.T.IsInt ? e.S : e.T.IsStr || e.Lit != null ? $"ts_int({e.S})" : $"CAST({e.S} AS INTEGER)";
-        else if (t.Name == "bit") s = e.Lit != null ? BitLit(e.Lit) : $"ts_bit({e.S})";
-        else if (t.IsExact) s = $"round(CAST({e.S} AS REAL), {t.Scale})";
-        else if (t.IsFloat) s = $"CAST({e.S} AS REAL)";
+        if (t.IsInt) s = e.Type.IsInt ? e.Sql : e.Type.IsStr || e.Lit != null ? $"ts_int({e.Sql})" : $"CAST({e.Sql} AS INTEGER)";
+        else if (t.Name == "bit") s = e.Lit != null ? BitLit(e.Lit) : $"ts_bit({e.Sql})";
+        else if (t.IsExact) s = $"round(CAST({e.Sql} AS REAL), {t.Scale})";
+        else if (t.IsFloat) s = $"CAST({e.Sql} AS REAL)";
         else if (t.IsDate)
         {
             bool d = t.Name == "date";
-            s = e.Lit != null && style == null ? Lit(NormDate(e.Lit, d)) : style != null && e.T.IsStr ? $"ts_dtstyle({e.S}, {style}, {(d ? 1 : 0)})" : (d ? "ts_date(" : "ts_dt(") + e.S + ")";
+            s = e.Lit != null && style == null ? Lit(NormDate(e.Lit, d)) : style != null && e.Type.IsStr ? $"ts_dtstyle({e.Sql}, {style}, {(d ? 1 : 0)})" : (d ? "ts_date(" : "ts_dt(") + e.Sql + ")";
         }
         else if (t.IsStr)
         {
-            if (e.T.IsDate) s = $"ts_datestr({e.S}, {style ?? "0"})";
-            else if (e.T.IsExact) s = $"ts_numstr({e.S}, {e.T.Scale})";
-            else if (e.T.IsStr || e.Lit != null) s = e.S;
-            else s = $"CAST({e.S} AS TEXT)";
+            if (e.Type.IsDate) s = $"ts_datestr({e.Sql}, {style ?? "0"})";
+            else if (e.Type.IsExact) s = $"ts_numstr({e.Sql}, {e.Type.Scale})";
+            else if (e.Type.IsStr || e.Lit != null) s = e.Sql;
+            else s = $"CAST({e.Sql} AS TEXT)";
             int len = t.Len == 0 ? 30 : t.Len;   // CAST/CONVERT without a length: 30
             if (len > 0) s = $"substr({s}, 1, {len})";
             t = new SqlType(t.Name, 0, 0, len);
         }
-        else s = e.S;
-        return new E { S = s, T = t };
+        else s = e.Sql;
+        return new Expression { Sql = s, Type = t };
     }
 }

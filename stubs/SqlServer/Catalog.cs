@@ -13,12 +13,12 @@ sealed class TsqlError : Exception
 /// <summary>A T-SQL data type: name (lower case), precision/scale for decimal, length in characters (-1 = max).</summary>
 sealed class SqlType
 {
-    public readonly string Name; public readonly int P, S, Len;
-    public SqlType(string name, int p = 0, int s = 0, int len = 0) { Name = name; P = p; S = s; Len = len; }
+    public readonly string Name; public readonly int Precision, DecimalScale, Len;
+    public SqlType(string name, int precision = 0, int decimalScale = 0, int len = 0) { Name = name; Precision = precision; DecimalScale = decimalScale; Len = len; }
     public static readonly SqlType Unknown = new("unknown"), Int = new("int"), BigInt = new("bigint"), SmallInt = new("smallint"),
         Bit = new("bit"), Float = new("float"), Money = new("money"), DateTime = new("datetime"), Date = new("date");
     public static SqlType NVarChar(int len) => new("nvarchar", 0, 0, len);
-    public static SqlType Decimal(int p, int s) => new("decimal", Math.Min(p, 38), Math.Min(s, Math.Min(p, 38)));
+    public static SqlType Decimal(int precision, int scale) => new("decimal", Math.Min(precision, 38), Math.Min(scale, Math.Min(precision, 38)));
 
     public bool IsUnknown => Name == "unknown";
     public bool IsInt => Name is "int" or "bigint" or "smallint" or "tinyint";
@@ -30,7 +30,7 @@ sealed class SqlType
     public bool IsStr => Name is "nvarchar" or "varchar" or "nchar" or "char" or "ntext" or "text" or "uniqueidentifier" or "time" or "xml" or "sysname";
     public bool IsBin => Name is "varbinary" or "binary" or "image" or "timestamp" or "rowversion";
     public bool IsLong => Len < 0 || Name is "ntext" or "text" or "image" or "xml";
-    public int Scale => IsMoney ? 4 : S;
+    public int Scale => IsMoney ? 4 : DecimalScale;
 
     /// <summary>Column type in SQLite: its affinity (decimals as REAL so that 5/100 is 0.05).</summary>
     public string Affinity => IsInt || Name == "bit" ? "INTEGER" : IsExact || IsFloat ? "REAL" : IsBin ? "BLOB" : "TEXT COLLATE NOCASE";
@@ -58,7 +58,7 @@ sealed class SqlType
     }
 
     /// <summary>Text kept in the catalog table; read back by FromText.</summary>
-    public override string ToString() => Name == "decimal" ? $"decimal({P},{S})" : Len != 0 ? $"{Name}({(Len < 0 ? "max" : Len.ToString(CultureInfo.InvariantCulture))})" : Name;
+    public override string ToString() => Name == "decimal" ? $"decimal({Precision},{DecimalScale})" : Len != 0 ? $"{Name}({(Len < 0 ? "max" : Len.ToString(CultureInfo.InvariantCulture))})" : Name;
     public static SqlType FromText(string t)
     {
         int i = t.IndexOf('(');
@@ -71,7 +71,7 @@ sealed class SqlType
 /// <summary>A column of a table or view, or of a result set (then Name is the output name and Base* say where it comes from).</summary>
 sealed class Col
 {
-    public string Name; public SqlType T = SqlType.Unknown;
+    public string Name; public SqlType Type = SqlType.Unknown;
     public bool Identity, Computed, Key, Nullable = true, Hidden, Expr;
     public string BaseTable, BaseCol;
     public Col Clone() => (Col)MemberwiseClone();
@@ -114,7 +114,7 @@ sealed class Catalog
                 int f = r.GetInt32(4);
                 rel.Cols.Add(new Col
                 {
-                    Name = r.GetString(2), T = SqlType.FromText(r.GetString(3)), Identity = (f & 1) != 0, Computed = (f & 2) != 0,
+                    Name = r.GetString(2), Type = SqlType.FromText(r.GetString(3)), Identity = (f & 1) != 0, Computed = (f & 2) != 0,
                     Key = (f & 4) != 0, Nullable = (f & 8) != 0, BaseTable = r.IsDBNull(5) ? null : r.GetString(5), BaseCol = r.IsDBNull(6) ? null : r.GetString(6)
                 });
             }
@@ -129,7 +129,7 @@ sealed class Catalog
             using var cmd = conn.CreateCommand();
             cmd.CommandText = "INSERT INTO __tsql_catalog VALUES ($t, $k, $c, $ty, $f, $bt, $bc)";
             cmd.Parameters.AddWithValue("$t", rel.Name); cmd.Parameters.AddWithValue("$k", rel.View ? "V" : "U");
-            cmd.Parameters.AddWithValue("$c", c.Name); cmd.Parameters.AddWithValue("$ty", c.T.ToString());
+            cmd.Parameters.AddWithValue("$c", c.Name); cmd.Parameters.AddWithValue("$ty", c.Type.ToString());
             cmd.Parameters.AddWithValue("$f", (c.Identity ? 1 : 0) | (c.Computed ? 2 : 0) | (c.Key ? 4 : 0) | (c.Nullable ? 8 : 0));
             cmd.Parameters.AddWithValue("$bt", (object)c.BaseTable ?? DBNull.Value); cmd.Parameters.AddWithValue("$bc", (object)c.BaseCol ?? DBNull.Value);
             cmd.ExecuteNonQuery();

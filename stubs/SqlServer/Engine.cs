@@ -4,7 +4,7 @@ using Microsoft.Data.Sqlite;
 
 namespace ValvoFen.SqlServer;
 
-class Param { public string Name; public SqlType T; public object Value; }
+class Param { public string Name; public SqlType Type; public object Value; }
 
 /// <summary>Server settings and the database files: one SQLite file DIR/NAME.db per database.</summary>
 static class Server
@@ -103,7 +103,7 @@ sealed class Session : IDisposable
 
     public void RunBatch(string sql, List<Param> pars, IOut o)
     {
-        Server.Log("BATCH: " + sql.Replace("\n", " ") + (pars is { Count: > 0 } ? "  PARAMS: " + string.Join(", ", pars.Select(x => $"{x.Name} {x.T}={x.Value}")) : ""));
+        Server.Log("BATCH: " + sql.Replace("\n", " ") + (pars is { Count: > 0 } ? "  PARAMS: " + string.Join(", ", pars.Select(x => $"{x.Name} {x.Type}={x.Value}")) : ""));
         var toks = Translator.Lex(sql);
         Run(sql, toks, 0, toks.Count - 1, pars ?? new List<Param>(), o);
     }
@@ -111,7 +111,7 @@ sealed class Session : IDisposable
     void Run(string sql, List<Token> toks, int from, int to, List<Param> pars, IOut o)
     {
         var types = new Dictionary<string, SqlType>(StringComparer.OrdinalIgnoreCase);
-        foreach (var p in pars) types[p.Name] = p.T;
+        foreach (var p in pars) types[p.Name] = p.Type;
         var tr = new Translator(toks, from, to, cat, types, DbName);
         while (true)
         {
@@ -142,7 +142,7 @@ sealed class Session : IDisposable
         null or DBNull => DBNull.Value,
         bool b => b ? 1L : 0L,
         decimal d => (double)d,
-        DateTime d => (p.T.Name == "date" ? d.Date : d).ToString(Dates.Iso, CultureInfo.InvariantCulture),
+        DateTime d => (p.Type.Name == "date" ? d.Date : d).ToString(Dates.Iso, CultureInfo.InvariantCulture),
         DateTimeOffset d => d.DateTime.ToString(Dates.Iso, CultureInfo.InvariantCulture),
         TimeSpan ts => ts.ToString(),
         Guid g => g.ToString().ToUpperInvariant(),
@@ -228,14 +228,14 @@ sealed class Session : IDisposable
     {
         switch (v.Kind)
         {
-            case TokenKind.Str: return new Param { T = SqlType.NVarChar(Math.Max(1, v.Text.Length)), Value = v.Text };
+            case TokenKind.Str: return new Param { Type = SqlType.NVarChar(Math.Max(1, v.Text.Length)), Value = v.Text };
             case TokenKind.Num:
-                return v.Text.Contains('.') ? new Param { T = SqlType.Decimal(38, v.Text.Length - v.Text.IndexOf('.') - 1), Value = decimal.Parse(v.Text, CultureInfo.InvariantCulture) }
-                                        : new Param { T = SqlType.BigInt, Value = long.Parse(v.Text, CultureInfo.InvariantCulture) };
+                return v.Text.Contains('.') ? new Param { Type = SqlType.Decimal(38, v.Text.Length - v.Text.IndexOf('.') - 1), Value = decimal.Parse(v.Text, CultureInfo.InvariantCulture) }
+                                        : new Param { Type = SqlType.BigInt, Value = long.Parse(v.Text, CultureInfo.InvariantCulture) };
             case TokenKind.Var:
                 return pars.Find(x => string.Equals(x.Name, v.Text, StringComparison.OrdinalIgnoreCase))
                     ?? throw new TsqlError(137, $"Must declare the scalar variable \"{v.Text}\".", 15);
-            default: return new Param { T = SqlType.Unknown };
+            default: return new Param { Type = SqlType.Unknown };
         }
     }
 
@@ -254,14 +254,14 @@ sealed class Session : IDisposable
             var a = given[i];
             var d = a.Name == null ? (i < decl.Count ? decl[i] : null) : decl.Find(x => string.Equals(x.Name, a.Name, StringComparison.OrdinalIgnoreCase));
             if (d == null) throw new TsqlError(8145, $"{a.Name ?? "@" + (i + 1)} is not a parameter for procedure sp_executesql.");
-            d.Value = a.Val.Value; if (d.T.IsUnknown) d.T = a.Val.T;
+            d.Value = a.Val.Value; if (d.Type.IsUnknown) d.Type = a.Val.Type;
             d.Given = true;
         }
         var miss = decl.Find(x => !x.Given);
         if (miss != null)
             throw new TsqlError(8178, $"The parameterized query '({(string)args[1].Val.Value}){stmt}' expects the parameter '{miss.Name}', which was not supplied.");
         var set = (fmtOnly, browse, nocount, xactAbort);   // SET options run inside sp_executesql revert when it returns, as in SQL Server
-        try { RunBatch(stmt, decl.Select(x => new Param { Name = x.Name, T = x.T, Value = x.Value }).ToList(), o); }
+        try { RunBatch(stmt, decl.Select(x => new Param { Name = x.Name, Type = x.Type, Value = x.Value }).ToList(), o); }
         finally { (fmtOnly, browse, nocount, xactAbort) = set; }
     }
 
@@ -277,7 +277,7 @@ sealed class Session : IDisposable
             if (t[i].Kind == TokenKind.Id && t[i].Text.Equals("AS", StringComparison.OrdinalIgnoreCase)) i++;
             string name = t[i++].Text, a = null, b = null;
             if (t[i].Text == "(") { a = t[i + 1].Text; i += 2; if (t[i].Text == ",") { b = t[i + 1].Text; i += 2; } i++; }
-            p.T = SqlType.Parse(name, a, b);
+            p.Type = SqlType.Parse(name, a, b);
             while (t[i].Kind == TokenKind.Id && (t[i].Text.Equals("OUTPUT", StringComparison.OrdinalIgnoreCase) || t[i].Text.Equals("OUT", StringComparison.OrdinalIgnoreCase) || t[i].Text.Equals("READONLY", StringComparison.OrdinalIgnoreCase))) i++;
             if (t[i].Text == "=") { i++; p.Given = true; var v = t[i++]; p.Value = v.Kind == TokenKind.Str ? v.Text : v.Kind == TokenKind.Num ? decimal.Parse(v.Text, CultureInfo.InvariantCulture) : null; }
             r.Add(p);

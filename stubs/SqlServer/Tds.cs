@@ -73,7 +73,7 @@ sealed class TokenWriter : IOut
     public void Result(List<Col> cols, List<object[]> rows, bool browse)
     {
         var types = new SqlType[cols.Count];
-        for (int i = 0; i < cols.Count; i++) types[i] = Finalise(cols[i].T, rows, i);
+        for (int i = 0; i < cols.Count; i++) types[i] = Finalise(cols[i].Type, rows, i);
         Flush(true);
         w.Write((byte)0x81); w.Write((ushort)cols.Count);
         for (int i = 0; i < cols.Count; i++)
@@ -143,7 +143,7 @@ sealed class TokenWriter : IOut
         {
             case "int": case "bigint": case "smallint": case "tinyint": w.Write((byte)0x26); w.Write((byte)IntSize(t)); break;
             case "bit": w.Write((byte)0x68); w.Write((byte)1); break;
-            case "decimal": case "numeric": w.Write((byte)0x6A); w.Write((byte)17); w.Write((byte)Math.Max(1, t.P)); w.Write((byte)t.S); break;
+            case "decimal": case "numeric": w.Write((byte)0x6A); w.Write((byte)17); w.Write((byte)Math.Max(1, t.Precision)); w.Write((byte)t.DecimalScale); break;
             case "money": case "smallmoney": w.Write((byte)0x6E); w.Write((byte)8); break;
             case "float": w.Write((byte)0x6D); w.Write((byte)8); break;
             case "real": w.Write((byte)0x6D); w.Write((byte)4); break;
@@ -182,8 +182,8 @@ sealed class TokenWriter : IOut
                 case "decimal": case "numeric":
                 {
                     if (v == null) { w.Write((byte)0); return; }
-                    decimal d = Math.Round(Dec(v), t.S, MidpointRounding.AwayFromZero);
-                    var mag = BigInteger.Parse(Math.Abs(d).ToString("F" + t.S, Inv).Replace(".", ""), Inv).ToByteArray();
+                    decimal d = Math.Round(Dec(v), t.DecimalScale, MidpointRounding.AwayFromZero);
+                    var mag = BigInteger.Parse(Math.Abs(d).ToString("F" + t.DecimalScale, Inv).Replace(".", ""), Inv).ToByteArray();
                     w.Write((byte)17); w.Write((byte)(d < 0 ? 0 : 1));
                     var buf = new byte[16]; Array.Copy(mag, buf, Math.Min(16, mag.Length)); w.Write(buf);
                     return;
@@ -452,18 +452,18 @@ sealed class TdsConnection
         int len; bool plp = false;
         switch (type)
         {
-            case 0x30: p.T = new SqlType("tinyint"); p.Value = (long)r.ReadByte(); return p;
-            case 0x32: p.T = SqlType.Bit; p.Value = r.ReadByte() != 0; return p;
-            case 0x34: p.T = SqlType.SmallInt; p.Value = (long)r.ReadInt16(); return p;
-            case 0x38: p.T = SqlType.Int; p.Value = (long)r.ReadInt32(); return p;
-            case 0x7F: p.T = SqlType.BigInt; p.Value = r.ReadInt64(); return p;
-            case 0x3E: p.T = SqlType.Float; p.Value = r.ReadDouble(); return p;
-            case 0x3B: p.T = new SqlType("real"); p.Value = (double)r.ReadSingle(); return p;
-            case 0x1F: p.T = SqlType.Unknown; return p;
+            case 0x30: p.Type = new SqlType("tinyint"); p.Value = (long)r.ReadByte(); return p;
+            case 0x32: p.Type = SqlType.Bit; p.Value = r.ReadByte() != 0; return p;
+            case 0x34: p.Type = SqlType.SmallInt; p.Value = (long)r.ReadInt16(); return p;
+            case 0x38: p.Type = SqlType.Int; p.Value = (long)r.ReadInt32(); return p;
+            case 0x7F: p.Type = SqlType.BigInt; p.Value = r.ReadInt64(); return p;
+            case 0x3E: p.Type = SqlType.Float; p.Value = r.ReadDouble(); return p;
+            case 0x3B: p.Type = new SqlType("real"); p.Value = (double)r.ReadSingle(); return p;
+            case 0x1F: p.Type = SqlType.Unknown; return p;
             case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F: case 0x24:
             {
                 int max = r.ReadByte(); len = r.ReadByte();
-                p.T = type switch
+                p.Type = type switch
                 {
                     0x26 => max == 8 ? SqlType.BigInt : max == 2 ? SqlType.SmallInt : max == 1 ? new SqlType("tinyint") : SqlType.Int,
                     0x68 => SqlType.Bit, 0x6D => SqlType.Float, 0x6E => SqlType.Money, 0x6F => SqlType.DateTime, _ => new SqlType("uniqueidentifier"),
@@ -485,7 +485,7 @@ sealed class TdsConnection
             case 0x6A: case 0x6C:
             {
                 r.ReadByte(); int prec = r.ReadByte(), scale = r.ReadByte(); len = r.ReadByte();
-                p.T = SqlType.Decimal(prec, scale);
+                p.Type = SqlType.Decimal(prec, scale);
                 if (len == 0) return p;
                 bool pos = r.ReadByte() == 1; var mag = r.ReadBytes(len - 1);
                 var bi = new BigInteger(mag.Concat(new byte[] { 0 }).ToArray());
@@ -495,7 +495,7 @@ sealed class TdsConnection
             case 0x28: case 0x29: case 0x2A: case 0x2B:
             {
                 int scale = type == 0x28 ? 0 : r.ReadByte(); len = r.ReadByte();
-                p.T = type == 0x28 ? SqlType.Date : type == 0x29 ? new SqlType("time") : new SqlType("datetime2");
+                p.Type = type == 0x28 ? SqlType.Date : type == 0x29 ? new SqlType("time") : new SqlType("datetime2");
                 if (len == 0) return p;
                 var b = r.ReadBytes(len);
                 long TimeTicks(int n) { long v = 0; for (int i = n - 1; i >= 0; i--) v = (v << 8) | b[i]; return v * (long)Math.Pow(10, 7 - scale); }
@@ -515,7 +515,7 @@ sealed class TdsConnection
                 int max = r.ReadUInt16(); bool chars = type is 0xE7 or 0xEF or 0xA7 or 0xAF;
                 if (chars) r.ReadBytes(5);
                 plp = max == 0xFFFF;
-                p.T = type is 0xA5 or 0xAD ? new SqlType("varbinary", 0, 0, plp ? -1 : max) : SqlType.NVarChar(plp ? -1 : type is 0xE7 or 0xEF ? max / 2 : max);
+                p.Type = type is 0xA5 or 0xAD ? new SqlType("varbinary", 0, 0, plp ? -1 : max) : SqlType.NVarChar(plp ? -1 : type is 0xE7 or 0xEF ? max / 2 : max);
                 byte[] b;
                 if (plp)
                 {
@@ -532,7 +532,7 @@ sealed class TdsConnection
             case 0x63: case 0x23: case 0x22:
             {
                 r.ReadInt32(); if (type != 0x22) r.ReadBytes(5);
-                p.T = type == 0x22 ? new SqlType("image") : new SqlType(type == 0x63 ? "ntext" : "text");
+                p.Type = type == 0x22 ? new SqlType("image") : new SqlType(type == 0x63 ? "ntext" : "text");
                 len = r.ReadInt32(); if (len < 0) return p;
                 var b = r.ReadBytes(len);
                 p.Value = type == 0x22 ? b : type == 0x63 ? Encoding.Unicode.GetString(b) : Encoding.Latin1.GetString(b);

@@ -434,8 +434,8 @@ sealed class Translator
                 // PERSISTED / NOT NULL were skipped with the expression; the SQLite column is generated either way
                 continue;
             }
-            c.T = TypeSpec();
-            if ((c.T.Name.EndsWith("char") || c.T.Name.EndsWith("binary")) && c.T.Len == 0) c.T = new SqlType(c.T.Name, 0, 0, 1);
+            c.Type = TypeSpec();
+            if ((c.Type.Name.EndsWith("char") || c.Type.Name.EndsWith("binary")) && c.Type.Len == 0) c.Type = new SqlType(c.Type.Name, 0, 0, 1);
             var sb = new StringBuilder();
             while (!IsOp(",") && !IsOp(")") && !AtEnd)
             {
@@ -463,7 +463,7 @@ sealed class Translator
         foreach (var (c, at) in computed)
         {
             p = at; var e = Expr(sc);
-            c.T = e.Type.IsUnknown ? SqlType.NVarChar(4000) : e.Type; gen[c] = e.Sql;
+            c.Type = e.Type.IsUnknown ? SqlType.NVarChar(4000) : e.Type; gen[c] = e.Sql;
         }
         p = after;
         if (pk != null)
@@ -478,9 +478,9 @@ sealed class Translator
         foreach (var c in rel.Cols)
         {
             c.BaseTable = name; c.BaseCol = c.Name;
-            if (c.Computed) { defsSql.Add($"{Q(c.Name)} {c.T.Affinity} GENERATED ALWAYS AS ({gen[c]}) VIRTUAL"); continue; }
+            if (c.Computed) { defsSql.Add($"{Q(c.Name)} {c.Type.Affinity} GENERATED ALWAYS AS ({gen[c]}) VIRTUAL"); continue; }
             if (c == ident) { defsSql.Add(Q(c.Name) + " INTEGER PRIMARY KEY AUTOINCREMENT"); continue; }
-            defsSql.Add(Q(c.Name) + " " + c.T.Affinity + (c.Nullable ? "" : " NOT NULL") + (defs[c] != null ? " DEFAULT (" + defs[c] + ")" : ""));
+            defsSql.Add(Q(c.Name) + " " + c.Type.Affinity + (c.Nullable ? "" : " NOT NULL") + (defs[c] != null ? " DEFAULT (" + defs[c] + ")" : ""));
         }
         if (pk.Count > 0 && !(ident != null && pk.Count == 1 && Eq(pk[0], ident.Name)))
             cons.Add((ident != null ? "UNIQUE (" : "PRIMARY KEY (") + string.Join(", ", pk.ConvertAll(Q)) + ")");
@@ -583,7 +583,7 @@ sealed class Translator
                 throw NotSupported("ALTER TABLE ADD CONSTRAINT");
             do
             {
-                var c = new Col { Name = Name(), T = TypeSpec(), BaseTable = rel.Name }; c.BaseCol = c.Name;
+                var c = new Col { Name = Name(), Type = TypeSpec(), BaseTable = rel.Name }; c.BaseCol = c.Name;
                 string def = null;
                 while (!IsOp(",") && !AtStmtEnd)
                 {
@@ -594,7 +594,7 @@ sealed class Translator
                     else throw Syntax();
                 }
                 nrel.Cols.Add(c);
-                sql.Add($"ALTER TABLE {Q(rel.Name)} ADD COLUMN {Q(c.Name)} {c.T.Affinity}{(c.Nullable || def == null ? "" : " NOT NULL")}{(def != null ? " DEFAULT (" + def + ")" : "")}");
+                sql.Add($"ALTER TABLE {Q(rel.Name)} ADD COLUMN {Q(c.Name)} {c.Type.Affinity}{(c.Nullable || def == null ? "" : " NOT NULL")}{(def != null ? " DEFAULT (" + def + ")" : "")}");
             } while (AcceptOp(","));
         }
         else if (Accept("DROP"))
@@ -734,7 +734,7 @@ sealed class Translator
                 {
                     var o = c.Clone(); o.BaseTable ??= src.Rel.View ? null : src.Rel.Name; o.BaseCol ??= c.Name;
                     string s = Q(src.Alias) + "." + Q(c.Name);
-                    if (targets != null && cols.Count < targets.Count) s = Coerce(new Expression { Sql = s, Type = c.T, Column = c }, targets[cols.Count]);
+                    if (targets != null && cols.Count < targets.Count) s = Coerce(new Expression { Sql = s, Type = c.Type, Column = c }, targets[cols.Count]);
                     cols.Add(o); items.Add(s);
                 }
             }
@@ -751,7 +751,7 @@ sealed class Translator
             col = e.Column.Clone(); col.Name = alias ?? e.Name ?? e.Column.Name; col.Hidden = false;
             col.BaseTable = e.Column.BaseTable; col.BaseCol = e.Column.BaseCol ?? e.Column.Name;
         }
-        else col = new Col { Name = alias ?? e.Name ?? "", T = e.Type, Expr = true };
+        else col = new Col { Name = alias ?? e.Name ?? "", Type = e.Type, Expr = true };
         string sql = e.Sql;
         if (targets != null && cols.Count < targets.Count) sql = Coerce(e, targets[cols.Count]);
         if (alias != null) sql += " AS " + Q(alias);
@@ -798,9 +798,9 @@ sealed class Translator
         {
             cur.SysDb = true; sql = "temp._sysdb";
             rel = new Rel { Name = name, Cols = {
-                new Col { Name = "name", T = SqlType.NVarChar(128) }, new Col { Name = "dbid", T = SqlType.SmallInt },
-                new Col { Name = "database_id", T = SqlType.Int }, new Col { Name = "crdate", T = SqlType.DateTime },
-                new Col { Name = "create_date", T = SqlType.DateTime } } };
+                new Col { Name = "name", Type = SqlType.NVarChar(128) }, new Col { Name = "dbid", Type = SqlType.SmallInt },
+                new Col { Name = "database_id", Type = SqlType.Int }, new Col { Name = "crdate", Type = SqlType.DateTime },
+                new Col { Name = "create_date", Type = SqlType.DateTime } } };
         }
         else { rel = NeedRel(name); sql = Q(rel.Name); }
         string al = null;
@@ -887,7 +887,7 @@ sealed class Translator
     string Coerce(Expression e, Col c)
     {
         if (c == null || e.Null) return e.Sql;
-        var t = c.T;
+        var t = c.Type;
         if (t.IsDate)
         {
             bool d = t.Name == "date";
@@ -955,9 +955,9 @@ sealed class Translator
             int p, s;
             switch (op)
             {
-                case "*": p = x.P + y.P + 1; s = x.S + y.S; break;
-                case "/": s = Math.Max(6, x.S + y.P + 1); p = x.P - x.S + y.S + s; break;
-                default: s = Math.Max(x.S, y.S); p = s + Math.Max(x.P - x.S, y.P - y.S) + 1; break;
+                case "*": p = x.Precision + y.Precision + 1; s = x.DecimalScale + y.DecimalScale; break;
+                case "/": s = Math.Max(6, x.DecimalScale + y.Precision + 1); p = x.Precision - x.DecimalScale + y.DecimalScale + s; break;
+                default: s = Math.Max(x.DecimalScale, y.DecimalScale); p = s + Math.Max(x.Precision - x.DecimalScale, y.Precision - y.DecimalScale) + 1; break;
             }
             if (p > 38) { s = Math.Max(Math.Min(s, 6), s - (p - 38)); p = 38; }
             return SqlType.Decimal(p, Math.Min(s, 12));
@@ -973,11 +973,11 @@ sealed class Translator
         if (b.IsUnknown) return a;
         if (a.IsDate || b.IsDate) return a.IsDate ? a : b;
         if (a.IsStr && b.IsStr) return a.Len < 0 || (b.Len >= 0 && a.Len >= b.Len) ? a : b;
-        if (a.IsNum && b.IsNum) return a.Name == b.Name && a.P == b.P && a.S == b.S ? a : NumType(a, "+", b);
+        if (a.IsNum && b.IsNum) return a.Name == b.Name && a.Precision == b.Precision && a.DecimalScale == b.DecimalScale ? a : NumType(a, "+", b);
         return a.IsNum ? a : b;
     }
 
-    Expression ColE(Col c, string s) => new() { Sql = s, Type = c.T, Column = c };
+    Expression ColE(Col c, string s) => new() { Sql = s, Type = c.Type, Column = c };
 
     Expression Primary(Scope sc)
     {
@@ -1002,7 +1002,7 @@ sealed class Translator
                 if (IsKw(Peek(), "SELECT"))
                 {
                     p++; var (s, cols) = Query(sc, null, false); ExpectOp(")");
-                    return new Expression { Sql = "(" + s + ")", Type = cols.Count > 0 ? cols[0].T : SqlType.Unknown };
+                    return new Expression { Sql = "(" + s + ")", Type = cols.Count > 0 ? cols[0].Type : SqlType.Unknown };
                 }
                 {
                     p++; var e = Cond(sc); ExpectOp(")");
@@ -1050,7 +1050,7 @@ sealed class Translator
         var c = Resolve(sc, qual, col);
         var s = (qual != null ? Q(qual) + "." : "") + Q(col);
         if (c == null && qual == null) c = cat.FindAnyColumn(col);
-        return c == null ? new Expression { Sql = s, Name = col } : new Expression { Sql = s, Type = c.T, Column = c, Name = col };
+        return c == null ? new Expression { Sql = s, Name = col } : new Expression { Sql = s, Type = c.Type, Column = c, Name = col };
     }
 
     Col Resolve(Scope sc, string qual, string name)
@@ -1138,7 +1138,7 @@ sealed class Translator
                 bool d = Accept("DISTINCT"); Accept("ALL"); var e = Expr(sc); ExpectOp(")");
                 var ty = e.Type;
                 if (u is "SUM" or "AVG")
-                    ty = ty.IsExact && !ty.IsMoney ? SqlType.Decimal(38, u == "AVG" ? Math.Max(6, ty.S) : ty.S) : ty.Name is "smallint" or "tinyint" or "bit" ? SqlType.Int : ty;
+                    ty = ty.IsExact && !ty.IsMoney ? SqlType.Decimal(38, u == "AVG" ? Math.Max(6, ty.DecimalScale) : ty.DecimalScale) : ty.Name is "smallint" or "tinyint" or "bit" ? SqlType.Int : ty;
                 return new Expression { Sql = u.ToLowerInvariant() + "(" + (d ? "DISTINCT " : "") + e.Sql + ")", Type = ty };
             }
             case "ISNULL":
@@ -1205,7 +1205,7 @@ sealed class Translator
                 return new Expression { Sql = a.Count > 2 ? $"ts_trunc({a[0].Sql}, {a[1].Sql})" : $"round({a[0].Sql}, {a[1].Sql})", Type = a[0].Type };
             }
             case "ABS": { var e = one(); return new Expression { Sql = $"abs({e.Sql})", Type = e.Type }; }
-            case "FLOOR": case "CEILING": { var e = one(); return new Expression { Sql = $"ts_{u.ToLowerInvariant()}({e.Sql})", Type = e.Type.IsExact ? SqlType.Decimal(e.Type.P, 0) : e.Type }; }
+            case "FLOOR": case "CEILING": { var e = one(); return new Expression { Sql = $"ts_{u.ToLowerInvariant()}({e.Sql})", Type = e.Type.IsExact ? SqlType.Decimal(e.Type.Precision, 0) : e.Type }; }
             case "POWER": case "SQRT": case "SQUARE": case "EXP": case "LOG":
                 return new Expression { Sql = $"ts_math('{u.ToLowerInvariant()}', {string.Join(", ", Args(sc).ConvertAll(x => x.Sql))})", Type = SqlType.Float };
             case "SCOPE_IDENTITY": Args(sc); return new Expression { Sql = "last_insert_rowid()", Type = SqlType.Decimal(38, 0) };

@@ -32,15 +32,15 @@ sealed class Scope { public Scope Up; public List<Src> Srcs = new(); }
 
 sealed class Translator
 {
-    readonly List<Token> t; int p; readonly int end;
+    readonly List<Token> tokens; int pos; readonly int end;
     readonly Catalog cat; readonly Dictionary<string, SqlType> pars; readonly string dbName;
-    public bool Browse; bool dry; Stmt cur;
+    public bool Browse; bool dry; Stmt statement;
 
     public Translator(List<Token> toks, int from, int to, Catalog cat, Dictionary<string, SqlType> pars, string dbName)
-    { t = toks; p = from; end = to; this.cat = cat; this.pars = pars; this.dbName = dbName; }
+    { tokens = toks; pos = from; end = to; this.cat = cat; this.pars = pars; this.dbName = dbName; }
 
-    public int Pos => p;
-    public List<Token> Tokens => t;
+    public int Pos => pos;
+    public List<Token> Tokens => tokens;
 
     // ---------------------------------------------------------------- lexer
     public static List<Token> Lex(string s)
@@ -105,21 +105,21 @@ sealed class Translator
     }
 
     // ---------------------------------------------------------------- helpers
-    Token Cur => p < end ? t[p] : t[^1];
-    Token Peek(int k = 1) => p + k < end ? t[p + k] : t[^1];
+    Token Cur => pos < end ? tokens[pos] : tokens[^1];
+    Token Peek(int k = 1) => pos + k < end ? tokens[pos + k] : tokens[^1];
     static bool Eq(string a, string b) => string.Equals(a, b, StringComparison.OrdinalIgnoreCase);
     bool IsKw(Token k, string w) => k.Kind == TokenKind.Id && !k.Quoted && Eq(k.Text, w);
     bool Is(string w) => IsKw(Cur, w);
     bool IsOp(string o) => Cur.Kind == TokenKind.Op && Cur.Text == o;
-    bool Accept(string w) { if (!Is(w)) return false; p++; return true; }
-    bool AcceptOp(string o) { if (!IsOp(o)) return false; p++; return true; }
+    bool Accept(string w) { if (!Is(w)) return false; pos++; return true; }
+    bool AcceptOp(string o) { if (!IsOp(o)) return false; pos++; return true; }
     void Expect(string w) { if (!Accept(w)) throw Syntax(); }
     void ExpectOp(string o) { if (!AcceptOp(o)) throw Syntax(); }
-    bool AtEnd => Cur.Kind == TokenKind.End || p >= end;
+    bool AtEnd => Cur.Kind == TokenKind.End || pos >= end;
     TsqlError Syntax() => AtEnd ? new TsqlError(102, "Incorrect syntax near the end of the statement.")
         : new TsqlError(102, $"Incorrect syntax near '{Cur.Text}'.");
     static TsqlError NotSupported(string what) => new(50000, what + " is not supported by the ValvoFen SQL Server stand-in.");
-    public static string Q(string n) => "\"" + n.Replace("\"", "\"\"") + "\"";
+    public static string QuoteName(string n) => "\"" + n.Replace("\"", "\"\"") + "\"";
     public static string Lit(string s) => "'" + s.Replace("'", "''") + "'";
 
     static readonly HashSet<string> StmtStart = new(StringComparer.OrdinalIgnoreCase)
@@ -134,7 +134,7 @@ sealed class Translator
     string Name()
     {
         if (Cur.Kind != TokenKind.Id) throw Syntax();
-        return t[p++].Text;
+        return tokens[pos++].Text;
     }
 
     /// <summary>a, a.b, a.b.c, a..b: returns the last part (schema and database are dropped).</summary>
@@ -143,7 +143,7 @@ sealed class Translator
         var parts = new List<string> { Name() };
         while (IsOp("."))
         {
-            p++;
+            pos++;
             if (IsOp(".")) { parts.Add(""); continue; }
             parts.Add(Name());
         }
@@ -163,9 +163,9 @@ sealed class Translator
     /// <summary>Translates the next statement; null at the end of the batch.</summary>
     public Stmt Next()
     {
-        while (IsOp(";")) p++;
+        while (IsOp(";")) pos++;
         if (AtEnd) return null;
-        cur = new Stmt();
+        statement = new Stmt();
         if (IsOp("(") && IsKw(Peek(), "SELECT")) return QueryStmt();
         if (Cur.Kind != TokenKind.Id || Cur.Quoted) throw Syntax();
         switch (Cur.Text.ToUpperInvariant())
@@ -183,47 +183,47 @@ sealed class Translator
             case "BACKUP": return Backup();
             case "TRUNCATE":
             {
-                p++; Expect("TABLE"); var rel = NeedRel(ObjName());
-                cur.Kind = StatementKind.Dml; cur.Cmd = 0xC4;
-                cur.Sql = "DELETE FROM " + Q(rel.Name) + (rel.Cols.Exists(c => c.Identity) ? "; DELETE FROM sqlite_sequence WHERE name = " + Lit(rel.Name) + " COLLATE NOCASE" : "");
-                return cur;
+                pos++; Expect("TABLE"); var rel = NeedRel(ObjName());
+                statement.Kind = StatementKind.Dml; statement.Cmd = 0xC4;
+                statement.Sql = "DELETE FROM " + QuoteName(rel.Name) + (rel.Cols.Exists(c => c.Identity) ? "; DELETE FROM sqlite_sequence WHERE name = " + Lit(rel.Name) + " COLLATE NOCASE" : "");
+                return statement;
             }
             case "BEGIN":
-                p++;
-                if (Accept("TRAN") || Accept("TRANSACTION")) { if (Cur.Kind == TokenKind.Id && !AtStmtEnd) p++; return Tran("BEGIN"); }
-                cur.Kind = StatementKind.Nop; return cur;  // a BEGIN ... END block: its statements simply follow
-            case "END": p++; cur.Kind = StatementKind.Nop; return cur;
+                pos++;
+                if (Accept("TRAN") || Accept("TRANSACTION")) { if (Cur.Kind == TokenKind.Id && !AtStmtEnd) pos++; return Tran("BEGIN"); }
+                statement.Kind = StatementKind.Nop; return statement;  // a BEGIN ... END block: its statements simply follow
+            case "END": pos++; statement.Kind = StatementKind.Nop; return statement;
             case "COMMIT": case "ROLLBACK":
             {
-                var w = Cur.Text.ToUpperInvariant(); p++;
-                if (Accept("TRAN") || Accept("TRANSACTION") || Accept("WORK")) { if (Cur.Kind == TokenKind.Id && !AtStmtEnd) p++; }
+                var w = Cur.Text.ToUpperInvariant(); pos++;
+                if (Accept("TRAN") || Accept("TRANSACTION") || Accept("WORK")) { if (Cur.Kind == TokenKind.Id && !AtStmtEnd) pos++; }
                 return Tran(w);
             }
-            case "USE": p++; cur.Kind = StatementKind.Use; cur.Name = Name(); return cur;
-            case "PRINT": p++; Expr(new Scope()); cur.Kind = StatementKind.Nop; return cur;
-            case "GO": p++; cur.Kind = StatementKind.Nop; return cur;
+            case "USE": pos++; statement.Kind = StatementKind.Use; statement.Name = Name(); return statement;
+            case "PRINT": pos++; Expr(new Scope()); statement.Kind = StatementKind.Nop; return statement;
+            case "GO": pos++; statement.Kind = StatementKind.Nop; return statement;
         }
         if (Is("DECLARE") || Is("WHILE") || Is("MERGE") || Is("WITH") || Is("RAISERROR") || Is("RETURN")) throw NotSupported(Cur.Text.ToUpperInvariant());
         throw Syntax();
     }
 
-    Stmt Tran(string sql) { cur.Kind = StatementKind.Tran; cur.Sql = sql; return cur; }
+    Stmt Tran(string sql) { statement.Kind = StatementKind.Tran; statement.Sql = sql; return statement; }
 
     Stmt QueryStmt()
     {
         var (sql, cols) = Query(null, null, true);
-        cur.Kind = StatementKind.Query; cur.Sql = sql; cur.Cols = cols; cur.Cmd = 0xC1;
-        return cur;
+        statement.Kind = StatementKind.Query; statement.Sql = sql; statement.Cols = cols; statement.Cmd = 0xC1;
+        return statement;
     }
 
     Stmt Insert()
     {
-        p++; Accept("INTO");
+        pos++; Accept("INTO");
         var rel = NeedRel(ObjName());
         List<Col> targets;
         if (IsOp("(") && !IsKw(Peek(), "SELECT"))
         {
-            p++; targets = new List<Col>();
+            pos++; targets = new List<Col>();
             do
             {
                 var n = ObjName(); var c = rel.Find(n);
@@ -251,14 +251,14 @@ sealed class Translator
         else if (Accept("DEFAULT")) { Expect("VALUES"); body = "DEFAULT VALUES"; targets.Clear(); }
         else if (Is("SELECT") || IsOp("(")) body = Query(null, targets, false).Sql;
         else throw Syntax();
-        cur.Kind = StatementKind.Dml; cur.Cmd = 0xC3;
-        cur.Sql = "INSERT INTO " + Q(rel.Name) + (targets.Count > 0 ? " (" + string.Join(", ", targets.ConvertAll(c => Q(c.Name))) + ") " : " ") + body;
-        return cur;
+        statement.Kind = StatementKind.Dml; statement.Cmd = 0xC3;
+        statement.Sql = "INSERT INTO " + QuoteName(rel.Name) + (targets.Count > 0 ? " (" + string.Join(", ", targets.ConvertAll(c => QuoteName(c.Name))) + ") " : " ") + body;
+        return statement;
     }
 
     Stmt Update()
     {
-        p++;
+        pos++;
         if (Accept("TOP")) throw NotSupported("UPDATE TOP");
         var name = ObjName(); var rel = NeedRel(name);
         var sc = new Scope(); sc.Srcs.Add(new Src { Alias = name, Rel = rel });
@@ -270,58 +270,58 @@ sealed class Translator
             if (c == null && !dry) throw new TsqlError(207, $"Invalid column name '{n}'.");
             c ??= new Col { Name = n };
             string op = Cur.Text; if (Cur.Kind != TokenKind.Op || op is not ("=" or "+=" or "-=" or "*=" or "/=")) throw Syntax();
-            p++;
+            pos++;
             var e = Expr(sc);
-            if (op != "=") e = Arith(ColE(c, Q(c.Name)), op[..1], e);
-            sets.Add(Q(c.Name) + " = " + Coerce(e, c));
+            if (op != "=") e = Arith(ColE(c, QuoteName(c.Name)), op[..1], e);
+            sets.Add(QuoteName(c.Name) + " = " + Coerce(e, c));
         } while (AcceptOp(","));
         if (Is("FROM")) throw NotSupported("UPDATE ... FROM");
-        cur.Kind = StatementKind.Dml; cur.Cmd = 0xC5;
-        cur.Sql = "UPDATE " + Q(rel.Name) + " SET " + string.Join(", ", sets) + (Accept("WHERE") ? " WHERE " + Cond(sc).Sql : "");
-        return cur;
+        statement.Kind = StatementKind.Dml; statement.Cmd = 0xC5;
+        statement.Sql = "UPDATE " + QuoteName(rel.Name) + " SET " + string.Join(", ", sets) + (Accept("WHERE") ? " WHERE " + Cond(sc).Sql : "");
+        return statement;
     }
 
     Stmt Delete()
     {
-        p++;
+        pos++;
         if (Accept("TOP")) throw NotSupported("DELETE TOP");
         Accept("FROM");
         var name = ObjName(); var rel = NeedRel(name);
         var sc = new Scope(); sc.Srcs.Add(new Src { Alias = name, Rel = rel });
         if (Is("FROM")) throw NotSupported("DELETE ... FROM");
-        cur.Kind = StatementKind.Dml; cur.Cmd = 0xC4;
-        cur.Sql = "DELETE FROM " + Q(rel.Name) + (Accept("WHERE") ? " WHERE " + Cond(sc).Sql : "");
-        return cur;
+        statement.Kind = StatementKind.Dml; statement.Cmd = 0xC4;
+        statement.Sql = "DELETE FROM " + QuoteName(rel.Name) + (Accept("WHERE") ? " WHERE " + Cond(sc).Sql : "");
+        return statement;
     }
 
     Stmt Set()
     {
-        p++;
+        pos++;
         if (Cur.Kind == TokenKind.Var) throw NotSupported("SET @variable");
-        cur.Kind = StatementKind.Set; cur.Opt = Cur.Text.ToUpperInvariant();
+        statement.Kind = StatementKind.Set; statement.Opt = Cur.Text.ToUpperInvariant();
         string last = null;
-        while (!AtStmtEnd) last = t[p++].Text;
-        cur.On = Eq(last, "ON");
-        return cur;
+        while (!AtStmtEnd) last = tokens[pos++].Text;
+        statement.On = Eq(last, "ON");
+        return statement;
     }
 
     Stmt If()
     {
-        p++;
+        pos++;
         var c = Cond(new Scope());
-        cur.Kind = StatementKind.If; cur.Sql = "SELECT CASE WHEN " + c.Sql + " THEN 1 ELSE 0 END";
-        var st = cur;
+        statement.Kind = StatementKind.If; statement.Sql = "SELECT CASE WHEN " + c.Sql + " THEN 1 ELSE 0 END";
+        var st = statement;
         (st.ThenFrom, st.ThenTo) = Branch();
         if (Accept("ELSE")) (st.ElseFrom, st.ElseTo) = Branch();
-        cur = st;
+        statement = st;
         return st;
     }
 
     /// <summary>Skips one statement or BEGIN ... END block, returning its token range (translated only if that branch runs).</summary>
     (int, int) Branch()
     {
-        while (IsOp(";")) p++;
-        int from = p;
+        while (IsOp(";")) pos++;
+        int from = pos;
         if (Is("BEGIN") && !IsKw(Peek(), "TRAN") && !IsKw(Peek(), "TRANSACTION"))
         {
             int depth = 0;
@@ -330,59 +330,59 @@ sealed class Translator
                 if (AtEnd) throw Syntax();
                 if ((Is("BEGIN") && !IsKw(Peek(), "TRAN") && !IsKw(Peek(), "TRANSACTION")) || Is("CASE")) depth++;
                 else if (Is("END")) depth--;
-                p++;
+                pos++;
             } while (depth > 0);
-            return (from + 1, p - 1);
+            return (from + 1, pos - 1);
         }
-        var save = cur; bool d = dry; dry = true;
-        try { Next(); } finally { dry = d; cur = save; }
-        return (from, p);
+        var save = statement; bool d = dry; dry = true;
+        try { Next(); } finally { dry = d; statement = save; }
+        return (from, pos);
     }
 
     Stmt Exec()
     {
-        p++;
-        cur.Kind = StatementKind.Exec; cur.Args = new();
+        pos++;
+        statement.Kind = StatementKind.Exec; statement.Args = new();
         if (IsOp("("))
         {
-            p++; var sb = new StringBuilder();
-            do { if (Cur.Kind != TokenKind.Str) throw Syntax(); sb.Append(t[p++].Text); } while (AcceptOp("+"));
+            pos++; var sb = new StringBuilder();
+            do { if (Cur.Kind != TokenKind.Str) throw Syntax(); sb.Append(tokens[pos++].Text); } while (AcceptOp("+"));
             ExpectOp(")");
-            cur.Args.Add((null, new Token { Kind = TokenKind.Str, Text = sb.ToString() }));
-            return cur;
+            statement.Args.Add((null, new Token { Kind = TokenKind.Str, Text = sb.ToString() }));
+            return statement;
         }
-        if (Cur.Kind == TokenKind.Var && Peek().Text == "=") p += 2;
-        cur.Name = ObjName();
+        if (Cur.Kind == TokenKind.Var && Peek().Text == "=") pos += 2;
+        statement.Name = ObjName();
         while (!AtStmtEnd)
         {
             string n = null;
-            if (Cur.Kind == TokenKind.Var && Peek().Kind == TokenKind.Op && Peek().Text == "=") { n = Cur.Text; p += 2; }
+            if (Cur.Kind == TokenKind.Var && Peek().Kind == TokenKind.Op && Peek().Text == "=") { n = Cur.Text; pos += 2; }
             bool neg = AcceptOp("-");
-            var v = t[p++];
+            var v = tokens[pos++];
             if (neg) v = new Token { Kind = TokenKind.Num, Text = "-" + v.Text };
             if (v.Kind == TokenKind.Id && !Eq(v.Text, "NULL") && !Eq(v.Text, "DEFAULT")) throw Syntax();
-            cur.Args.Add((n, v));
+            statement.Args.Add((n, v));
             Accept("OUTPUT"); Accept("OUT");
             if (!AcceptOp(",")) break;
         }
-        return cur;
+        return statement;
     }
 
     Stmt Backup()
     {
-        p++;
+        pos++;
         if (!Accept("DATABASE")) throw NotSupported("BACKUP " + Cur.Text);
-        cur.Kind = StatementKind.Backup; cur.Name = Name();
+        statement.Kind = StatementKind.Backup; statement.Name = Name();
         Expect("TO"); Expect("DISK"); ExpectOp("=");
         if (Cur.Kind != TokenKind.Str) throw Syntax();
-        cur.Sql = t[p++].Text;
-        if (Accept("WITH")) while (!AtStmtEnd) p++;
-        return cur;
+        statement.Sql = tokens[pos++].Text;
+        if (Accept("WITH")) while (!AtStmtEnd) pos++;
+        return statement;
     }
 
     Stmt Create()
     {
-        p++;
+        pos++;
         if (Accept("TABLE")) return CreateTable();
         if (Accept("VIEW")) return CreateView();
         bool unique = Accept("UNIQUE"); Accept("CLUSTERED"); Accept("NONCLUSTERED");
@@ -390,14 +390,14 @@ sealed class Translator
         {
             var ix = Name(); Expect("ON"); var rel = NeedRel(ObjName());
             ExpectOp("("); var cols = new List<string>();
-            do { var c = Name(); cols.Add(Q(c) + (Accept("DESC") ? " DESC" : Accept("ASC") ? "" : "")); } while (AcceptOp(","));
+            do { var c = Name(); cols.Add(QuoteName(c) + (Accept("DESC") ? " DESC" : Accept("ASC") ? "" : "")); } while (AcceptOp(","));
             ExpectOp(")");
-            while (!AtStmtEnd) p++;   // INCLUDE (...), WITH (...), ON [PRIMARY]
-            cur.Kind = StatementKind.Ddl;
-            cur.Sql = $"CREATE {(unique ? "UNIQUE " : "")}INDEX {Q(rel.Name + "_" + ix)} ON {Q(rel.Name)} ({string.Join(", ", cols)})";
-            return cur;
+            while (!AtStmtEnd) pos++;   // INCLUDE (...), WITH (...), ON [PRIMARY]
+            statement.Kind = StatementKind.Ddl;
+            statement.Sql = $"CREATE {(unique ? "UNIQUE " : "")}INDEX {QuoteName(rel.Name + "_" + ix)} ON {QuoteName(rel.Name)} ({string.Join(", ", cols)})";
+            return statement;
         }
-        if (Accept("DATABASE")) { cur.Kind = StatementKind.Ddl; cur.Name = Name(); cur.Opt = "DATABASE"; while (!AtStmtEnd) p++; return cur; }
+        if (Accept("DATABASE")) { statement.Kind = StatementKind.Ddl; statement.Name = Name(); statement.Opt = "DATABASE"; while (!AtStmtEnd) pos++; return statement; }
         throw NotSupported("CREATE " + Cur.Text.ToUpperInvariant());
     }
 
@@ -414,23 +414,23 @@ sealed class Translator
             if (Accept("CONSTRAINT")) Name();
             if (Is("PRIMARY") || Is("UNIQUE"))
             {
-                bool isPk = Accept("PRIMARY"); if (isPk) Expect("KEY"); else p++;
+                bool isPk = Accept("PRIMARY"); if (isPk) Expect("KEY"); else pos++;
                 Accept("CLUSTERED"); Accept("NONCLUSTERED");
                 ExpectOp("("); var cols = new List<string>();
                 do { cols.Add(Name()); Accept("ASC"); Accept("DESC"); } while (AcceptOp(","));
                 ExpectOp(")"); SkipWithOn();
-                if (isPk) pk = cols; else cons.Add("UNIQUE (" + string.Join(", ", cols.ConvertAll(Q)) + ")");
+                if (isPk) pk = cols; else cons.Add("UNIQUE (" + string.Join(", ", cols.ConvertAll(QuoteName)) + ")");
                 continue;
             }
-            if (Accept("FOREIGN")) { Expect("KEY"); cons.Add("FOREIGN KEY (" + string.Join(", ", NameList().ConvertAll(Q)) + ")" + References()); continue; }
+            if (Accept("FOREIGN")) { Expect("KEY"); cons.Add("FOREIGN KEY (" + string.Join(", ", NameList().ConvertAll(QuoteName)) + ")" + References()); continue; }
             if (Accept("CHECK")) { SkipParens(); continue; }
             var c = new Col { Name = Name() };
             rel.Cols.Add(c);
             if (Accept("AS"))
             {
-                c.Computed = true; computed[c] = p;
+                c.Computed = true; computed[c] = pos;
                 int depth = 0;
-                while (!AtEnd && !(depth == 0 && (IsOp(",") || IsOp(")")))) { if (IsOp("(")) depth++; else if (IsOp(")")) depth--; p++; }
+                while (!AtEnd && !(depth == 0 && (IsOp(",") || IsOp(")")))) { if (IsOp("(")) depth++; else if (IsOp(")")) depth--; pos++; }
                 // PERSISTED / NOT NULL were skipped with the expression; the SQLite column is generated either way
                 continue;
             }
@@ -448,24 +448,24 @@ sealed class Translator
                 else if (Accept("DEFAULT")) defs[c] = Coerce(Expr(new Scope()), c);
                 else if (Accept("CHECK")) SkipParens();
                 else if (Accept("COLLATE")) Name();
-                else if (Is("REFERENCES")) cons.Add("FOREIGN KEY (" + Q(c.Name) + ")" + References());
+                else if (Is("REFERENCES")) cons.Add("FOREIGN KEY (" + QuoteName(c.Name) + ")" + References());
                 else if (Accept("ROWGUIDCOL") || Accept("SPARSE")) { }
                 else throw Syntax();
             }
             defs.TryAdd(c, null);
-            if (sb.Length > 0) cons.Add("UNIQUE (" + Q(c.Name) + ")");
+            if (sb.Length > 0) cons.Add("UNIQUE (" + QuoteName(c.Name) + ")");
         } while (AcceptOp(","));
         ExpectOp(")");
         SkipWithOn(); if (Accept("TEXTIMAGE_ON")) Name();
-        int after = p;
+        int after = pos;
         var sc = new Scope(); sc.Srcs.Add(new Src { Alias = name, Rel = rel });
         var gen = new Dictionary<Col, string>();
         foreach (var (c, at) in computed)
         {
-            p = at; var e = Expr(sc);
+            pos = at; var e = Expr(sc);
             c.Type = e.Type.IsUnknown ? SqlType.NVarChar(4000) : e.Type; gen[c] = e.Sql;
         }
-        p = after;
+        pos = after;
         if (pk != null)
             foreach (var k in pk)
             {
@@ -478,26 +478,26 @@ sealed class Translator
         foreach (var c in rel.Cols)
         {
             c.BaseTable = name; c.BaseCol = c.Name;
-            if (c.Computed) { defsSql.Add($"{Q(c.Name)} {c.Type.Affinity} GENERATED ALWAYS AS ({gen[c]}) VIRTUAL"); continue; }
-            if (c == ident) { defsSql.Add(Q(c.Name) + " INTEGER PRIMARY KEY AUTOINCREMENT"); continue; }
-            defsSql.Add(Q(c.Name) + " " + c.Type.Affinity + (c.Nullable ? "" : " NOT NULL") + (defs[c] != null ? " DEFAULT (" + defs[c] + ")" : ""));
+            if (c.Computed) { defsSql.Add($"{QuoteName(c.Name)} {c.Type.Affinity} GENERATED ALWAYS AS ({gen[c]}) VIRTUAL"); continue; }
+            if (c == ident) { defsSql.Add(QuoteName(c.Name) + " INTEGER PRIMARY KEY AUTOINCREMENT"); continue; }
+            defsSql.Add(QuoteName(c.Name) + " " + c.Type.Affinity + (c.Nullable ? "" : " NOT NULL") + (defs[c] != null ? " DEFAULT (" + defs[c] + ")" : ""));
         }
         if (pk.Count > 0 && !(ident != null && pk.Count == 1 && Eq(pk[0], ident.Name)))
-            cons.Add((ident != null ? "UNIQUE (" : "PRIMARY KEY (") + string.Join(", ", pk.ConvertAll(Q)) + ")");
+            cons.Add((ident != null ? "UNIQUE (" : "PRIMARY KEY (") + string.Join(", ", pk.ConvertAll(QuoteName)) + ")");
         defsSql.AddRange(cons);
-        cur.Kind = StatementKind.Ddl; cur.NewRel = rel;
-        cur.Sql = "CREATE TABLE " + Q(name) + " (" + string.Join(", ", defsSql) + ")";
-        return cur;
+        statement.Kind = StatementKind.Ddl; statement.NewRel = rel;
+        statement.Sql = "CREATE TABLE " + QuoteName(name) + " (" + string.Join(", ", defsSql) + ")";
+        return statement;
     }
 
     void SkipParens()
     {
         ExpectOp("("); int depth = 1;
-        while (depth > 0) { if (AtEnd) throw Syntax(); if (IsOp("(")) depth++; else if (IsOp(")")) depth--; p++; }
+        while (depth > 0) { if (AtEnd) throw Syntax(); if (IsOp("(")) depth++; else if (IsOp(")")) depth--; pos++; }
     }
     void SkipWithOn()
     {
-        if (Is("WITH") && Peek().Text == "(") { p++; SkipParens(); }
+        if (Is("WITH") && Peek().Text == "(") { pos++; SkipParens(); }
         if (Accept("ON")) Name();
     }
     List<string> NameList()
@@ -509,13 +509,13 @@ sealed class Translator
     // REFERENCES t (cols) [ON DELETE/UPDATE action]: the same clause for SQLite, which enforces it (PRAGMA foreign_keys in Server.Open)
     string References()
     {
-        Expect("REFERENCES"); var sb = new StringBuilder(" REFERENCES " + Q(ObjName()));
-        if (IsOp("(")) sb.Append(" (" + string.Join(", ", NameList().ConvertAll(Q)) + ")");
+        Expect("REFERENCES"); var sb = new StringBuilder(" REFERENCES " + QuoteName(ObjName()));
+        if (IsOp("(")) sb.Append(" (" + string.Join(", ", NameList().ConvertAll(QuoteName)) + ")");
         while (Is("ON") && (IsKw(Peek(), "DELETE") || IsKw(Peek(), "UPDATE")))
         {
-            sb.Append(" ON " + Peek().Text.ToUpperInvariant()); p += 2;
+            sb.Append(" ON " + Peek().Text.ToUpperInvariant()); pos += 2;
             if (Accept("NO")) { Expect("ACTION"); sb.Append(" NO ACTION"); }
-            else if (Accept("SET")) { sb.Append(" SET " + Cur.Text.ToUpperInvariant()); p++; }
+            else if (Accept("SET")) { sb.Append(" SET " + Cur.Text.ToUpperInvariant()); pos++; }
             else { Expect("CASCADE"); sb.Append(" CASCADE"); }
         }
         if (Accept("NOT")) { Expect("FOR"); Expect("REPLICATION"); }
@@ -527,7 +527,7 @@ sealed class Translator
         var name = ObjName();
         if (cat.Find(name) != null && !dry) throw new TsqlError(2714, $"There is already an object named '{name}' in the database.");
         List<string> names = null;
-        if (IsOp("(")) { p++; names = new(); do names.Add(Name()); while (AcceptOp(",")); ExpectOp(")"); }
+        if (IsOp("(")) { pos++; names = new(); do names.Add(Name()); while (AcceptOp(",")); ExpectOp(")"); }
         if (Accept("WITH")) Name();
         Expect("AS");
         var (sql, cols) = Query(null, null, false);
@@ -539,25 +539,25 @@ sealed class Translator
             if (string.IsNullOrEmpty(c.Name)) throw new TsqlError(4511, $"Create View or Function failed because no column name was specified for column {i + 1}.");
             rel.Cols.Add(c);
         }
-        cur.Kind = StatementKind.Ddl; cur.NewRel = rel;
-        cur.Sql = $"CREATE VIEW {Q(name)} ({string.Join(", ", rel.Cols.ConvertAll(c => Q(c.Name)))}) AS {sql}";
-        return cur;
+        statement.Kind = StatementKind.Ddl; statement.NewRel = rel;
+        statement.Sql = $"CREATE VIEW {QuoteName(name)} ({string.Join(", ", rel.Cols.ConvertAll(c => QuoteName(c.Name)))}) AS {sql}";
+        return statement;
     }
 
     Stmt Drop()
     {
-        p++;
+        pos++;
         bool view = Accept("VIEW"); if (!view && !Accept("TABLE"))
         {
             if (Accept("INDEX"))
             {
                 var ix = Name(); Expect("ON"); var tb = ObjName();
-                cur.Kind = StatementKind.Ddl; cur.Sql = "DROP INDEX IF EXISTS " + Q(tb + "_" + ix); return cur;
+                statement.Kind = StatementKind.Ddl; statement.Sql = "DROP INDEX IF EXISTS " + QuoteName(tb + "_" + ix); return statement;
             }
             throw NotSupported("DROP " + Cur.Text.ToUpperInvariant());
         }
         bool ifExists = false;
-        if (Is("IF") && IsKw(Peek(), "EXISTS")) { p += 2; ifExists = true; }
+        if (Is("IF") && IsKw(Peek(), "EXISTS")) { pos += 2; ifExists = true; }
         var sql = new List<string>();
         do
         {
@@ -565,15 +565,15 @@ sealed class Translator
             if (r == null && !ifExists && !dry)
                 throw new TsqlError(3701, $"Cannot drop the {(view ? "view" : "table")} '{n}', because it does not exist or you do not have permission.");
             if (r == null) continue;
-            sql.Add($"DROP {(r.View ? "VIEW" : "TABLE")} {Q(r.Name)}"); cur.Dropped.Add(r.Name);
+            sql.Add($"DROP {(r.View ? "VIEW" : "TABLE")} {QuoteName(r.Name)}"); statement.Dropped.Add(r.Name);
         } while (AcceptOp(","));
-        cur.Kind = StatementKind.Ddl; cur.Sql = string.Join("; ", sql);
-        return cur;
+        statement.Kind = StatementKind.Ddl; statement.Sql = string.Join("; ", sql);
+        return statement;
     }
 
     Stmt Alter()
     {
-        p++; Expect("TABLE");
+        pos++; Expect("TABLE");
         var rel = NeedRel(ObjName());
         var nrel = new Rel { Name = rel.Name, Cols = rel.Cols.ConvertAll(c => c.Clone()) };
         var sql = new List<string>();
@@ -594,7 +594,7 @@ sealed class Translator
                     else throw Syntax();
                 }
                 nrel.Cols.Add(c);
-                sql.Add($"ALTER TABLE {Q(rel.Name)} ADD COLUMN {Q(c.Name)} {c.Type.Affinity}{(c.Nullable || def == null ? "" : " NOT NULL")}{(def != null ? " DEFAULT (" + def + ")" : "")}");
+                sql.Add($"ALTER TABLE {QuoteName(rel.Name)} ADD COLUMN {QuoteName(c.Name)} {c.Type.Affinity}{(c.Nullable || def == null ? "" : " NOT NULL")}{(def != null ? " DEFAULT (" + def + ")" : "")}");
             } while (AcceptOp(","));
         }
         else if (Accept("DROP"))
@@ -603,12 +603,12 @@ sealed class Translator
             do
             {
                 var n = Name(); nrel.Cols.RemoveAll(c => Eq(c.Name, n));
-                sql.Add($"ALTER TABLE {Q(rel.Name)} DROP COLUMN {Q(n)}");
+                sql.Add($"ALTER TABLE {QuoteName(rel.Name)} DROP COLUMN {QuoteName(n)}");
             } while (AcceptOp(","));
         }
         else throw NotSupported("This ALTER TABLE");
-        cur.Kind = StatementKind.Ddl; cur.NewRel = nrel; cur.Sql = string.Join("; ", sql);
-        return cur;
+        statement.Kind = StatementKind.Ddl; statement.NewRel = nrel; statement.Sql = string.Join("; ", sql);
+        return statement;
     }
 
     SqlType TypeSpec()
@@ -616,8 +616,8 @@ sealed class Translator
         var n = ObjName(); string a = null, b = null;
         if (AcceptOp("("))
         {
-            a = Cur.Text; p++;
-            if (AcceptOp(",")) { b = Cur.Text; p++; }
+            a = Cur.Text; pos++;
+            if (AcceptOp(",")) { b = Cur.Text; pos++; }
             ExpectOp(")");
         }
         if (Eq(n, "double")) Accept("PRECISION");
@@ -628,7 +628,7 @@ sealed class Translator
     /// <summary>SELECT ... [UNION ...]; targets: the INSERT columns the select list is written into.</summary>
     (string Sql, List<Col> Cols) Query(Scope up, List<Col> targets, bool top)
     {
-        if (IsOp("(") && IsKw(Peek(), "SELECT")) { p++; var r = Query(up, targets, top); ExpectOp(")"); return ("SELECT * FROM (" + r.Sql + ")", r.Cols); }
+        if (IsOp("(") && IsKw(Peek(), "SELECT")) { pos++; var r = Query(up, targets, top); ExpectOp(")"); return ("SELECT * FROM (" + r.Sql + ")", r.Cols); }
         var sb = new StringBuilder(); List<Col> first = null;
         while (true)
         {
@@ -649,9 +649,9 @@ sealed class Translator
     int FindFrom()
     {
         int depth = 0;
-        for (int i = p; i < end; i++)
+        for (int i = pos; i < end; i++)
         {
-            var k = t[i];
+            var k = tokens[i];
             if (k.Kind == TokenKind.End) return -1;
             if (k.Kind == TokenKind.Op) { if (k.Text == "(") depth++; else if (k.Text == ")") { if (--depth < 0) return -1; } else if (k.Text == ";" && depth == 0) return -1; continue; }
             if (depth > 0 || k.Kind != TokenKind.Id || k.Quoted) continue;
@@ -673,11 +673,11 @@ sealed class Translator
             if (Is("PERCENT")) throw NotSupported("TOP PERCENT");
             if (Accept("WITH")) Expect("TIES");
         }
-        int listAt = p, fromAt = FindFrom(), afterFrom = -1; string from = null;
-        if (fromAt >= 0) { p = fromAt + 1; from = FromClause(sc); afterFrom = p; p = listAt; }
+        int listAt = pos, fromAt = FindFrom(), afterFrom = -1; string from = null;
+        if (fromAt >= 0) { pos = fromAt + 1; from = FromClause(sc); afterFrom = pos; pos = listAt; }
         var cols = new List<Col>(); var items = new List<string>();
         do SelectItem(sc, cols, items, targets); while (AcceptOp(","));
-        if (fromAt >= 0) { if (p != fromAt) throw Syntax(); p = afterFrom; }
+        if (fromAt >= 0) { if (pos != fromAt) throw Syntax(); pos = afterFrom; }
         else if (Is("INTO")) throw NotSupported("SELECT ... INTO");
         if (top && Browse && sc.Srcs.Count == 1 && sc.Srcs[0].Rel.Cols.Count > 0 && !distinct)
         {
@@ -687,7 +687,7 @@ sealed class Translator
                 if (!cols.Exists(c => !c.Expr && Eq(c.BaseCol, k.BaseCol ?? k.Name) && Eq(c.BaseTable, k.BaseTable ?? src.Rel.Name)))
                 {
                     var h = k.Clone(); h.Hidden = true; h.BaseTable ??= src.Rel.Name; h.BaseCol ??= k.Name;
-                    cols.Add(h); items.Add(Q(src.Alias) + "." + Q(k.Name));
+                    cols.Add(h); items.Add(QuoteName(src.Alias) + "." + QuoteName(k.Name));
                 }
         }
         var sb = new StringBuilder("SELECT ");
@@ -710,7 +710,7 @@ sealed class Translator
                 // an output alias that is no column of the sources: ORDER BY its position
                 int ix = Cur.Kind == TokenKind.Id && Peek().Text != "." && Peek().Text != "(" && Resolve(sc, null, Cur.Text) == null ? cols.FindIndex(c => Eq(c.Name, Cur.Text)) : -1;
                 string item;
-                if (ix >= 0) { p++; item = (ix + 1).ToString(CultureInfo.InvariantCulture); } else item = Expr(sc).Sql;
+                if (ix >= 0) { pos++; item = (ix + 1).ToString(CultureInfo.InvariantCulture); } else item = Expr(sc).Sql;
                 if (Accept("DESC")) item += " DESC"; else Accept("ASC");
                 o.Add(item);
             } while (AcceptOp(","));
@@ -725,7 +725,7 @@ sealed class Translator
     {
         if (IsOp("*") || (Cur.Kind == TokenKind.Id && Peek().Text == "." && Peek(2).Text == "*"))
         {
-            string q = IsOp("*") ? null : Cur.Text; p += q == null ? 1 : 3;
+            string q = IsOp("*") ? null : Cur.Text; pos += q == null ? 1 : 3;
             foreach (var src in sc.Srcs)
             {
                 if (q != null && !Eq(src.Alias, q)) continue;
@@ -733,7 +733,7 @@ sealed class Translator
                 foreach (var c in src.Rel.Cols)
                 {
                     var o = c.Clone(); o.BaseTable ??= src.Rel.View ? null : src.Rel.Name; o.BaseCol ??= c.Name;
-                    string s = Q(src.Alias) + "." + Q(c.Name);
+                    string s = QuoteName(src.Alias) + "." + QuoteName(c.Name);
                     if (targets != null && cols.Count < targets.Count) s = Coerce(new Expression { Sql = s, Type = c.Type, Column = c }, targets[cols.Count]);
                     cols.Add(o); items.Add(s);
                 }
@@ -741,10 +741,10 @@ sealed class Translator
             return;
         }
         string alias = null;
-        if (Cur.Kind == TokenKind.Id && Peek().Kind == TokenKind.Op && Peek().Text == "=") { alias = Cur.Text; p += 2; }
+        if (Cur.Kind == TokenKind.Id && Peek().Kind == TokenKind.Op && Peek().Text == "=") { alias = Cur.Text; pos += 2; }
         var e = Expr(sc);
-        if (Accept("AS")) { if (Cur.Kind is not (TokenKind.Id or TokenKind.Str)) throw Syntax(); alias = t[p++].Text; }
-        else if (alias == null && ((Cur.Kind == TokenKind.Id && (Cur.Quoted || !Reserved.Contains(Cur.Text))) || Cur.Kind == TokenKind.Str)) alias = t[p++].Text;
+        if (Accept("AS")) { if (Cur.Kind is not (TokenKind.Id or TokenKind.Str)) throw Syntax(); alias = tokens[pos++].Text; }
+        else if (alias == null && ((Cur.Kind == TokenKind.Id && (Cur.Quoted || !Reserved.Contains(Cur.Text))) || Cur.Kind == TokenKind.Str)) alias = tokens[pos++].Text;
         Col col;
         if (e.Column != null)
         {
@@ -754,7 +754,7 @@ sealed class Translator
         else col = new Col { Name = alias ?? e.Name ?? "", Type = e.Type, Expr = true };
         string sql = e.Sql;
         if (targets != null && cols.Count < targets.Count) sql = Coerce(e, targets[cols.Count]);
-        if (alias != null) sql += " AS " + Q(alias);
+        if (alias != null) sql += " AS " + QuoteName(alias);
         cols.Add(col); items.Add(sql);
     }
 
@@ -767,8 +767,8 @@ sealed class Translator
             string jt;
             if (Accept("JOIN")) jt = "JOIN";
             else if (Accept("INNER")) { Expect("JOIN"); jt = "INNER JOIN"; }
-            else if (Is("LEFT") || Is("RIGHT") || Is("FULL")) { jt = Cur.Text.ToUpperInvariant(); p++; Accept("OUTER"); Expect("JOIN"); jt += " JOIN"; }
-            else if (Is("CROSS") && IsKw(Peek(), "JOIN")) { p += 2; sb.Append(" CROSS JOIN ").Append(TableSrc(sc)); continue; }
+            else if (Is("LEFT") || Is("RIGHT") || Is("FULL")) { jt = Cur.Text.ToUpperInvariant(); pos++; Accept("OUTER"); Expect("JOIN"); jt += " JOIN"; }
+            else if (Is("CROSS") && IsKw(Peek(), "JOIN")) { pos += 2; sb.Append(" CROSS JOIN ").Append(TableSrc(sc)); continue; }
             else if (Is("CROSS") || (Is("OUTER") && IsKw(Peek(), "APPLY"))) throw NotSupported("APPLY");
             else break;
             sb.Append(' ').Append(jt).Append(' ').Append(TableSrc(sc));
@@ -784,31 +784,31 @@ sealed class Translator
         {
             if (IsKw(Peek(), "SELECT"))
             {
-                p++; var (s, cols) = Query(sc.Up, null, false); ExpectOp(")");
+                pos++; var (s, cols) = Query(sc.Up, null, false); ExpectOp(")");
                 Accept("AS"); var alias = Name();
                 sc.Srcs.Add(new Src { Alias = alias, Rel = new Rel { Name = alias, Cols = cols } });
-                return "(" + s + ") AS " + Q(alias);
+                return "(" + s + ") AS " + QuoteName(alias);
             }
-            p++; var inner = FromClause(sc); ExpectOp(")");
+            pos++; var inner = FromClause(sc); ExpectOp(")");
             return "(" + inner + ")";
         }
         var name = ObjName(out var schema);
         Rel rel; string sql;
         if (Eq(name, "sysdatabases") || (Eq(name, "databases") && Eq(schema, "sys")))
         {
-            cur.SysDb = true; sql = "temp._sysdb";
+            statement.SysDb = true; sql = "temp._sysdb";
             rel = new Rel { Name = name, Cols = {
                 new Col { Name = "name", Type = SqlType.NVarChar(128) }, new Col { Name = "dbid", Type = SqlType.SmallInt },
                 new Col { Name = "database_id", Type = SqlType.Int }, new Col { Name = "crdate", Type = SqlType.DateTime },
                 new Col { Name = "create_date", Type = SqlType.DateTime } } };
         }
-        else { rel = NeedRel(name); sql = Q(rel.Name); }
+        else { rel = NeedRel(name); sql = QuoteName(rel.Name); }
         string al = null;
         if (Accept("AS")) al = Name();
         else if (Cur.Kind == TokenKind.Id && (Cur.Quoted || !Reserved.Contains(Cur.Text)) && !Is("WITH")) al = Name();
-        if (Is("WITH") && Peek().Text == "(") { p++; SkipParens(); }
+        if (Is("WITH") && Peek().Text == "(") { pos++; SkipParens(); }
         sc.Srcs.Add(new Src { Alias = al ?? name, Rel = rel });
-        return sql + (al != null ? " AS " + Q(al) : sql.StartsWith("temp.") ? " AS " + Q(name) : "");
+        return sql + (al != null ? " AS " + QuoteName(al) : sql.StartsWith("temp.") ? " AS " + QuoteName(name) : "");
     }
 
     // ---------------------------------------------------------------- expressions
@@ -832,13 +832,13 @@ sealed class Translator
         var l = Expr(sc);
         if (Cur.Kind == TokenKind.Op && Cur.Text is "=" or "<>" or "!=" or "<" or ">" or "<=" or ">=" or "!<" or "!>")
         {
-            var op = Cur.Text switch { "!<" => ">=", "!>" => "<=", _ => Cur.Text }; p++;
+            var op = Cur.Text switch { "!<" => ">=", "!>" => "<=", _ => Cur.Text }; pos++;
             if (Is("ALL") || Is("ANY") || Is("SOME")) throw NotSupported("ALL/ANY/SOME");
             var r = Expr(sc); Fix(l, r); Fix(r, l);
             return new Expression { Sql = l.Sql + " " + op + " " + r.Sql };
         }
         bool not = false;
-        if (Is("NOT") && (IsKw(Peek(), "LIKE") || IsKw(Peek(), "IN") || IsKw(Peek(), "BETWEEN"))) { p++; not = true; }
+        if (Is("NOT") && (IsKw(Peek(), "LIKE") || IsKw(Peek(), "IN") || IsKw(Peek(), "BETWEEN"))) { pos++; not = true; }
         string n = not ? " NOT" : "";
         if (Accept("LIKE"))
         {
@@ -904,20 +904,20 @@ sealed class Translator
     Expression Expr(Scope sc)
     {
         var l = Mul(sc);
-        while (Cur.Kind == TokenKind.Op && Cur.Text is "+" or "-" or "&" or "|" or "^") { var op = t[p++].Text; l = Arith(l, op, Mul(sc)); }
+        while (Cur.Kind == TokenKind.Op && Cur.Text is "+" or "-" or "&" or "|" or "^") { var op = tokens[pos++].Text; l = Arith(l, op, Mul(sc)); }
         return l;
     }
     Expression Mul(Scope sc)
     {
         var l = Unary(sc);
-        while (Cur.Kind == TokenKind.Op && Cur.Text is "*" or "/" or "%") { var op = t[p++].Text; l = Arith(l, op, Unary(sc)); }
+        while (Cur.Kind == TokenKind.Op && Cur.Text is "*" or "/" or "%") { var op = tokens[pos++].Text; l = Arith(l, op, Unary(sc)); }
         return l;
     }
     Expression Unary(Scope sc)
     {
         if (IsOp("-") || IsOp("+") || IsOp("~"))
         {
-            var op = t[p++].Text; var e = Unary(sc);
+            var op = tokens[pos++].Text; var e = Unary(sc);
             return new Expression { Sql = op == "+" ? e.Sql : "(" + op + e.Sql + ")", Type = e.Type, Null = e.Null };
         }
         return Primary(sc);
@@ -985,7 +985,7 @@ sealed class Translator
         switch (k.Kind)
         {
             case TokenKind.Num:
-                p++;
+                pos++;
                 if (k.Text.StartsWith("0x", StringComparison.OrdinalIgnoreCase)) return new Expression { Sql = "X'" + k.Text[2..] + "'", Type = new SqlType("varbinary", 0, 0, 8000) };
                 if (k.Text.Contains('e') || k.Text.Contains('E')) return new Expression { Sql = k.Text, Type = SqlType.Float };
                 if (k.Text.Contains('.'))
@@ -995,28 +995,28 @@ sealed class Translator
                 }
                 return new Expression { Sql = k.Text, Type = long.TryParse(k.Text, out var v) ? v is >= int.MinValue and <= int.MaxValue ? SqlType.Int : SqlType.BigInt : SqlType.Decimal(38, 0) };
             case TokenKind.Str:
-                p++; return new Expression { Sql = Lit(k.Text), Lit = k.Text, Type = SqlType.NVarChar(Math.Max(1, k.Text.Length)) };
+                pos++; return new Expression { Sql = Lit(k.Text), Lit = k.Text, Type = SqlType.NVarChar(Math.Max(1, k.Text.Length)) };
             case TokenKind.Var:
-                p++; return Var(k.Text);
+                pos++; return Var(k.Text);
             case TokenKind.Op when k.Text == "(":
                 if (IsKw(Peek(), "SELECT"))
                 {
-                    p++; var (s, cols) = Query(sc, null, false); ExpectOp(")");
+                    pos++; var (s, cols) = Query(sc, null, false); ExpectOp(")");
                     return new Expression { Sql = "(" + s + ")", Type = cols.Count > 0 ? cols[0].Type : SqlType.Unknown };
                 }
                 {
-                    p++; var e = Cond(sc); ExpectOp(")");
+                    pos++; var e = Cond(sc); ExpectOp(")");
                     return new Expression { Sql = "(" + e.Sql + ")", Type = e.Type, Column = e.Column, Lit = e.Lit, Null = e.Null, Name = e.Name };
                 }
             case TokenKind.Id:
                 if (!k.Quoted)
                 {
                     var u = k.Text.ToUpperInvariant();
-                    if (u == "NULL") { p++; return new Expression { Sql = "NULL", Null = true }; }
+                    if (u == "NULL") { pos++; return new Expression { Sql = "NULL", Null = true }; }
                     if (u == "CASE") return Case(sc);
                     if (u == "EXISTS") return Pred(sc);
-                    if (u is "CURRENT_TIMESTAMP") { p++; return new Expression { Sql = "datetime('now','localtime')", Type = SqlType.DateTime }; }
-                    if (u is "CURRENT_USER" or "SYSTEM_USER" or "SESSION_USER") { p++; return new Expression { Sql = "'dbo'", Type = SqlType.NVarChar(128) }; }
+                    if (u is "CURRENT_TIMESTAMP") { pos++; return new Expression { Sql = "datetime('now','localtime')", Type = SqlType.DateTime }; }
+                    if (u is "CURRENT_USER" or "SYSTEM_USER" or "SESSION_USER") { pos++; return new Expression { Sql = "'dbo'", Type = SqlType.NVarChar(128) }; }
                     if (Peek().Kind == TokenKind.Op && Peek().Text == "(") return Func(sc, u);
                 }
                 return ColRef(sc);
@@ -1045,10 +1045,10 @@ sealed class Translator
     Expression ColRef(Scope sc)
     {
         var parts = new List<string> { Name() };
-        while (IsOp(".") && Peek().Kind == TokenKind.Id) { p++; parts.Add(Name()); }
+        while (IsOp(".") && Peek().Kind == TokenKind.Id) { pos++; parts.Add(Name()); }
         string col = parts[^1], qual = parts.Count > 1 ? parts[^2] : null;
         var c = Resolve(sc, qual, col);
-        var s = (qual != null ? Q(qual) + "." : "") + Q(col);
+        var s = (qual != null ? QuoteName(qual) + "." : "") + QuoteName(col);
         if (c == null && qual == null) c = cat.FindAnyColumn(col);
         return c == null ? new Expression { Sql = s, Name = col } : new Expression { Sql = s, Type = c.Type, Column = c, Name = col };
     }
@@ -1071,7 +1071,7 @@ sealed class Translator
 
     Expression Case(Scope sc)
     {
-        p++;
+        pos++;
         Expression input = Is("WHEN") ? null : Expr(sc);
         var sb = new StringBuilder("CASE "); if (input != null) sb.Append(input.Sql).Append(' ');
         SqlType ty = null;
@@ -1098,7 +1098,7 @@ sealed class Translator
 
     string DatePartName()
     {
-        var n = Cur.Kind == TokenKind.Str ? Cur.Text : Name(); if (Cur.Kind == TokenKind.Str) p++;
+        var n = Cur.Kind == TokenKind.Str ? Cur.Text : Name(); if (Cur.Kind == TokenKind.Str) pos++;
         return n.ToLowerInvariant() switch
         {
             "year" or "yy" or "yyyy" => "year", "quarter" or "qq" or "q" => "quarter", "month" or "mm" or "m" => "month",
@@ -1111,7 +1111,7 @@ sealed class Translator
 
     Expression Func(Scope sc, string u)
     {
-        var fname = Cur.Text; p += 2;
+        var fname = Cur.Text; pos += 2;
         Expression one() { var a = Args(sc); if (a.Count != 1) throw new TsqlError(174, $"The {fname} function requires 1 argument(s)."); return a[0]; }
         switch (u)
         {

@@ -272,7 +272,7 @@ sealed class Translator
             string op = Cur.Text; if (Cur.Kind != TokenKind.Op || op is not ("=" or "+=" or "-=" or "*=" or "/=")) throw Syntax();
             pos++;
             var e = Expr(sc);
-            if (op != "=") e = Arith(ColE(c, QuoteName(c.Name)), op[..1], e);
+            if (op != "=") e = Arith(ColumnExpression(c, QuoteName(c.Name)), op[..1], e);
             sets.Add(QuoteName(c.Name) + " = " + Coerce(e, c));
         } while (AcceptOp(","));
         if (Is("FROM")) throw NotSupported("UPDATE ... FROM");
@@ -632,7 +632,7 @@ sealed class Translator
         var sb = new StringBuilder(); List<Col> first = null;
         while (true)
         {
-            var (s, cols) = Core(up, targets, top && first == null);
+            var (s, cols) = SelectCore(up, targets, top && first == null);
             sb.Append(s); first ??= cols;
             if (Accept("UNION")) { sb.Append(Accept("ALL") ? " UNION ALL " : " UNION "); continue; }
             if (Accept("EXCEPT")) { sb.Append(" EXCEPT "); continue; }
@@ -661,7 +661,7 @@ sealed class Translator
         return -1;
     }
 
-    (string, List<Col>) Core(Scope up, List<Col> targets, bool top)
+    (string, List<Col>) SelectCore(Scope up, List<Col> targets, bool top)
     {
         Expect("SELECT");
         var sc = new Scope { Up = up };
@@ -834,7 +834,7 @@ sealed class Translator
         {
             var op = Cur.Text switch { "!<" => ">=", "!>" => "<=", _ => Cur.Text }; pos++;
             if (Is("ALL") || Is("ANY") || Is("SOME")) throw NotSupported("ALL/ANY/SOME");
-            var r = Expr(sc); Fix(l, r); Fix(r, l);
+            var r = Expr(sc); MakeComparable(l, r); MakeComparable(r, l);
             return new Expression { Sql = l.Sql + " " + op + " " + r.Sql };
         }
         bool not = false;
@@ -851,13 +851,13 @@ sealed class Translator
             ExpectOp("(");
             if (Is("SELECT")) { var q = Query(sc, null, false); ExpectOp(")"); return new Expression { Sql = l.Sql + n + " IN (" + q.Sql + ")" }; }
             var items = new List<string>();
-            do { var r = Expr(sc); Fix(l, r); items.Add(r.Sql); } while (AcceptOp(","));
+            do { var r = Expr(sc); MakeComparable(l, r); items.Add(r.Sql); } while (AcceptOp(","));
             ExpectOp(")");
             return new Expression { Sql = l.Sql + n + " IN (" + string.Join(", ", items) + ")" };
         }
         if (Accept("BETWEEN"))
         {
-            var a = Expr(sc); Expect("AND"); var b = Expr(sc); Fix(l, a); Fix(l, b);
+            var a = Expr(sc); Expect("AND"); var b = Expr(sc); MakeComparable(l, a); MakeComparable(l, b);
             return new Expression { Sql = l.Sql + n + " BETWEEN " + a.Sql + " AND " + b.Sql };
         }
         if (Accept("IS")) { bool nn = Accept("NOT"); Expect("NULL"); return new Expression { Sql = l.Sql + (nn ? " IS NOT NULL" : " IS NULL") }; }
@@ -865,7 +865,7 @@ sealed class Translator
     }
 
     /// <summary>Makes 'other' comparable with 'col': date strings to ISO text, 'True'/'False' to 1/0.</summary>
-    void Fix(Expression col, Expression other)
+    void MakeComparable(Expression col, Expression other)
     {
         if (other.Null) return;
         if (col.Type.IsDate && !other.Type.IsDate)
@@ -923,11 +923,11 @@ sealed class Translator
         return Primary(sc);
     }
 
-    static bool Strish(Expression e) => e.Lit != null || e.Type.IsStr;
+    static bool IsStringLike(Expression e) => e.Lit != null || e.Type.IsStr;
 
     Expression Arith(Expression l, string op, Expression r)
     {
-        if (op == "+" && ((Strish(l) && (Strish(r) || r.Type.IsUnknown || r.Null)) || (Strish(r) && (l.Type.IsUnknown || l.Null))))
+        if (op == "+" && ((IsStringLike(l) && (IsStringLike(r) || r.Type.IsUnknown || r.Null)) || (IsStringLike(r) && (l.Type.IsUnknown || l.Null))))
             return new Expression { Sql = "(" + l.Sql + " || " + r.Sql + ")", Type = SqlType.NVarChar(Math.Min(4000, Math.Max(1, LenOf(l) + LenOf(r)))) };
         if ((op == "+" || op == "-") && l.Type.IsDate && r.Type.IsNum)
             return new Expression { Sql = $"ts_dateadd('day', {(op == "-" ? "-" : "")}({r.Sql}), {l.Sql})", Type = l.Type };
@@ -977,7 +977,7 @@ sealed class Translator
         return a.IsNum ? a : b;
     }
 
-    Expression ColE(Col c, string s) => new() { Sql = s, Type = c.Type, Column = c };
+    Expression ColumnExpression(Col c, string s) => new() { Sql = s, Type = c.Type, Column = c };
 
     Expression Primary(Scope sc)
     {
@@ -1078,7 +1078,7 @@ sealed class Translator
         while (Accept("WHEN"))
         {
             var w = input != null ? Expr(sc) : Cond(sc);
-            if (input != null) Fix(input, w);
+            if (input != null) MakeComparable(input, w);
             Expect("THEN"); var r = Expr(sc);
             sb.Append("WHEN ").Append(w.Sql).Append(" THEN ").Append(r.Sql).Append(' ');
             if (!r.Null) ty = Combine(ty, r.Type);
@@ -1112,7 +1112,7 @@ sealed class Translator
     Expression Func(Scope sc, string u)
     {
         var fname = Cur.Text; pos += 2;
-        Expression one() { var a = Args(sc); if (a.Count != 1) throw new TsqlError(174, $"The {fname} function requires 1 argument(s)."); return a[0]; }
+        Expression SingleArg() { var a = Args(sc); if (a.Count != 1) throw new TsqlError(174, $"The {fname} function requires 1 argument(s)."); return a[0]; }
         switch (u)
         {
             case "CAST": case "TRY_CAST":
@@ -1144,16 +1144,16 @@ sealed class Translator
             case "ISNULL":
             {
                 var a = Args(sc); if (a.Count != 2) throw new TsqlError(174, "The isnull function requires 2 argument(s).");
-                Fix(a[0], a[1]);
+                MakeComparable(a[0], a[1]);
                 return new Expression { Sql = $"ifnull({a[0].Sql}, {a[1].Sql})", Type = a[0].Type.IsUnknown ? a[1].Type : a[0].Type };
             }
             case "COALESCE":
             {
                 var a = Args(sc); SqlType ty = null;
-                foreach (var x in a) { if (!x.Null) ty = Combine(ty, x.Type); if (a[0].Column != null) Fix(a[0], x); }
+                foreach (var x in a) { if (!x.Null) ty = Combine(ty, x.Type); if (a[0].Column != null) MakeComparable(a[0], x); }
                 return new Expression { Sql = "coalesce(" + string.Join(", ", a.ConvertAll(x => x.Sql)) + ")", Type = ty ?? SqlType.Unknown };
             }
-            case "NULLIF": { var a = Args(sc); Fix(a[0], a[1]); return new Expression { Sql = $"nullif({a[0].Sql}, {a[1].Sql})", Type = a[0].Type }; }
+            case "NULLIF": { var a = Args(sc); MakeComparable(a[0], a[1]); return new Expression { Sql = $"nullif({a[0].Sql}, {a[1].Sql})", Type = a[0].Type }; }
             case "IIF":
             {
                 var c = Cond(sc); ExpectOp(","); var a = Expr(sc); ExpectOp(","); var b = Expr(sc); ExpectOp(")");
@@ -1177,10 +1177,10 @@ sealed class Translator
                 return u == "DATEPART" ? new Expression { Sql = $"ts_datepart('{part}', {d.Sql})", Type = SqlType.Int }
                                        : new Expression { Sql = $"ts_datename('{part}', {d.Sql})", Type = SqlType.NVarChar(30) };
             }
-            case "YEAR": case "MONTH": case "DAY": return new Expression { Sql = $"ts_datepart('{u.ToLowerInvariant()}', {one().Sql})", Type = SqlType.Int };
-            case "EOMONTH": return new Expression { Sql = $"ts_date(ts_eomonth({one().Sql}))", Type = SqlType.Date };
-            case "LEN": return new Expression { Sql = $"length(rtrim({one().Sql}, ' '))", Type = SqlType.Int };
-            case "DATALENGTH": { var e = one(); return new Expression { Sql = e.Type.IsStr && e.Type.Name.StartsWith('n') ? $"(length({e.Sql}) * 2)" : $"length(CAST({e.Sql} AS BLOB))", Type = SqlType.Int }; }
+            case "YEAR": case "MONTH": case "DAY": return new Expression { Sql = $"ts_datepart('{u.ToLowerInvariant()}', {SingleArg().Sql})", Type = SqlType.Int };
+            case "EOMONTH": return new Expression { Sql = $"ts_date(ts_eomonth({SingleArg().Sql}))", Type = SqlType.Date };
+            case "LEN": return new Expression { Sql = $"length(rtrim({SingleArg().Sql}, ' '))", Type = SqlType.Int };
+            case "DATALENGTH": { var e = SingleArg(); return new Expression { Sql = e.Type.IsStr && e.Type.Name.StartsWith('n') ? $"(length({e.Sql}) * 2)" : $"length(CAST({e.Sql} AS BLOB))", Type = SqlType.Int }; }
             case "SUBSTRING": { var a = Args(sc); return new Expression { Sql = $"substr({a[0].Sql}, {a[1].Sql}, {a[2].Sql})", Type = SqlType.NVarChar(LenOf(a[0])) }; }
             case "LEFT": { var a = Args(sc); return new Expression { Sql = $"substr({a[0].Sql}, 1, {a[1].Sql})", Type = SqlType.NVarChar(LenOf(a[0])) }; }
             case "RIGHT": { var a = Args(sc); return new Expression { Sql = $"ts_right({a[0].Sql}, {a[1].Sql})", Type = SqlType.NVarChar(LenOf(a[0])) }; }
@@ -1192,7 +1192,7 @@ sealed class Translator
             }
             case "CHARINDEX": { var a = Args(sc); return new Expression { Sql = $"ts_charindex({a[0].Sql}, {a[1].Sql}, {(a.Count > 2 ? a[2].Sql : "1")})", Type = SqlType.Int }; }
             case "REPLICATE": { var a = Args(sc); return new Expression { Sql = $"ts_replicate({a[0].Sql}, {a[1].Sql})", Type = SqlType.NVarChar(4000) }; }
-            case "SPACE": return new Expression { Sql = $"ts_replicate(' ', {one().Sql})", Type = SqlType.NVarChar(4000) };
+            case "SPACE": return new Expression { Sql = $"ts_replicate(' ', {SingleArg().Sql})", Type = SqlType.NVarChar(4000) };
             case "CONCAT":
             {
                 var a = Args(sc);
@@ -1204,17 +1204,17 @@ sealed class Translator
                 var a = Args(sc);
                 return new Expression { Sql = a.Count > 2 ? $"ts_trunc({a[0].Sql}, {a[1].Sql})" : $"round({a[0].Sql}, {a[1].Sql})", Type = a[0].Type };
             }
-            case "ABS": { var e = one(); return new Expression { Sql = $"abs({e.Sql})", Type = e.Type }; }
-            case "FLOOR": case "CEILING": { var e = one(); return new Expression { Sql = $"ts_{u.ToLowerInvariant()}({e.Sql})", Type = e.Type.IsExact ? SqlType.Decimal(e.Type.Precision, 0) : e.Type }; }
+            case "ABS": { var e = SingleArg(); return new Expression { Sql = $"abs({e.Sql})", Type = e.Type }; }
+            case "FLOOR": case "CEILING": { var e = SingleArg(); return new Expression { Sql = $"ts_{u.ToLowerInvariant()}({e.Sql})", Type = e.Type.IsExact ? SqlType.Decimal(e.Type.Precision, 0) : e.Type }; }
             case "POWER": case "SQRT": case "SQUARE": case "EXP": case "LOG":
                 return new Expression { Sql = $"ts_math('{u.ToLowerInvariant()}', {string.Join(", ", Args(sc).ConvertAll(x => x.Sql))})", Type = SqlType.Float };
             case "SCOPE_IDENTITY": Args(sc); return new Expression { Sql = "last_insert_rowid()", Type = SqlType.Decimal(38, 0) };
-            case "IDENT_CURRENT": return new Expression { Sql = $"(SELECT seq FROM sqlite_sequence WHERE name = {one().Sql} COLLATE NOCASE)", Type = SqlType.Decimal(38, 0) };
+            case "IDENT_CURRENT": return new Expression { Sql = $"(SELECT seq FROM sqlite_sequence WHERE name = {SingleArg().Sql} COLLATE NOCASE)", Type = SqlType.Decimal(38, 0) };
             case "DB_NAME": Args(sc); return new Expression { Sql = Lit(dbName), Type = SqlType.NVarChar(128) };
             case "OBJECT_ID": { var a = Args(sc); return new Expression { Sql = $"ts_objid({a[0].Sql})", Type = SqlType.Int }; }
             case "USER_NAME": case "SUSER_SNAME": case "SUSER_NAME": Args(sc); return new Expression { Sql = "'dbo'", Type = SqlType.NVarChar(128) };
             case "NEWID": Args(sc); return new Expression { Sql = "ts_newid()", Type = new SqlType("uniqueidentifier") };
-            case "ISNUMERIC": return new Expression { Sql = $"ts_isnumeric({one().Sql})", Type = SqlType.Int };
+            case "ISNUMERIC": return new Expression { Sql = $"ts_isnumeric({SingleArg().Sql})", Type = SqlType.Int };
         }
         var args = Args(sc);
         return new Expression { Sql = fname + "(" + string.Join(", ", args.ConvertAll(x => x.Sql)) + ")" };

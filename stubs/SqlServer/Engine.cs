@@ -45,16 +45,16 @@ static class Server
         var key = path == null ? "" : Path.GetFullPath(path);
         lock (catalogs)
         {
-            if (catalogs.TryGetValue(key, out var cat) && key != "") return cat;
-            cat = new Catalog(); cat.Load(c);
-            if (key != "") catalogs[key] = cat;
-            return cat;
+            if (catalogs.TryGetValue(key, out var catalog) && key != "") return catalog;
+            catalog = new Catalog(); catalog.Load(c);
+            if (key != "") catalogs[key] = catalog;
+            return catalog;
         }
     }
 }
 
 /// <summary>What a session writes back: result sets, DONE counts, messages (the TDS token writer implements it).</summary>
-interface IOut
+interface IResultWriter
 {
     void Result(List<Col> cols, List<object[]> rows, bool browse);
     void Done(ushort cmd, long count, bool hasCount);
@@ -64,7 +64,7 @@ interface IOut
 
 sealed class Session : IDisposable
 {
-    public string DbName; string dbPath; SqliteConnection conn; Catalog cat;
+    public string DbName; string dbPath; SqliteConnection conn; Catalog catalog;
     readonly string initialDb;
     bool fmtOnly, browse, nocount, xactAbort;
     public string LastStatement;
@@ -80,11 +80,11 @@ sealed class Session : IDisposable
         conn?.Dispose();
         conn = Server.Open(path); dbPath = path;
         DbName = path == null ? "master" : Path.GetFileNameWithoutExtension(path);
-        cat = Server.CatalogOf(path, conn);
+        catalog = Server.CatalogOf(path, conn);
         Functions.Register(conn, this);
     }
 
-    public Catalog Cat => cat;
+    public Catalog Catalog => catalog;
     public void Interrupt() => SQLitePCL.raw.sqlite3_interrupt(conn.Handle);
     public void Dispose() => conn?.Dispose();
 
@@ -101,18 +101,18 @@ sealed class Session : IDisposable
 
     void Exec(string sql) { using var c = conn.CreateCommand(); c.CommandText = sql; c.ExecuteNonQuery(); }
 
-    public void RunBatch(string sql, List<Param> pars, IOut o)
+    public void RunBatch(string sql, List<Param> pars, IResultWriter o)
     {
         Server.Log("BATCH: " + sql.Replace("\n", " ") + (pars is { Count: > 0 } ? "  PARAMS: " + string.Join(", ", pars.Select(x => $"{x.Name} {x.Type}={x.Value}")) : ""));
         var toks = Translator.Lex(sql);
         Run(sql, toks, 0, toks.Count - 1, pars ?? new List<Param>(), o);
     }
 
-    void Run(string sql, List<Token> toks, int from, int to, List<Param> pars, IOut o)
+    void Run(string sql, List<Token> toks, int from, int to, List<Param> pars, IResultWriter o)
     {
         var types = new Dictionary<string, SqlType>(StringComparer.OrdinalIgnoreCase);
         foreach (var p in pars) types[p.Name] = p.Type;
-        var tr = new Translator(toks, from, to, cat, types, DbName);
+        var tr = new Translator(toks, from, to, catalog, types, DbName);
         while (true)
         {
             if (Cancelled()) return;
@@ -126,11 +126,11 @@ sealed class Session : IDisposable
             Server.Log("  -> " + s.Kind + ": " + s.Sql);
             try { Execute(s, sql, toks, pars, o); }
             catch { Failed(); throw; }
-            if (s.Kind == StatementKind.Use) tr = new Translator(toks, tr.Pos, to, cat, types, DbName);
+            if (s.Kind == StatementKind.Use) tr = new Translator(toks, tr.Pos, to, catalog, types, DbName);
         }
     }
 
-    SqliteCommand Cmd(string sql, List<Param> pars)
+    SqliteCommand Command(string sql, List<Param> pars)
     {
         var c = conn.CreateCommand(); c.CommandText = sql;
         foreach (var p in pars) c.Parameters.AddWithValue(p.Name, Bind(p));
@@ -149,14 +149,14 @@ sealed class Session : IDisposable
         var v => v,
     };
 
-    void Execute(Stmt s, string sql, List<Token> toks, List<Param> pars, IOut o)
+    void Execute(Stmt s, string sql, List<Token> toks, List<Param> pars, IResultWriter o)
     {
         switch (s.Kind)
         {
             case StatementKind.Query:
             {
                 if (s.SysDb) FillSysDb();
-                using var c = Cmd(s.Sql, pars);
+                using var c = Command(s.Sql, pars);
                 if (fmtOnly) { c.Prepare(); o.Result(s.Cols, null, browse); o.Done(0xC1, 0, false); return; }
                 var rows = new List<object[]>();
                 using (var r = c.ExecuteReader())
@@ -172,7 +172,7 @@ sealed class Session : IDisposable
             case StatementKind.Dml:
             {
                 if (fmtOnly) return;
-                using var c = Cmd(s.Sql, pars);
+                using var c = Command(s.Sql, pars);
                 int n = c.ExecuteNonQuery();
                 o.Done((ushort)s.Cmd, n, !nocount);
                 return;
@@ -182,9 +182,9 @@ sealed class Session : IDisposable
                 if (s.Opt == "DATABASE") { CreateDatabase(s.Name); o.Done(0, 0, false); return; }
                 using (var tx = conn.AutoCommit() ? conn.BeginTransaction() : null)   // inside BEGIN TRAN: part of it
                 {
-                    using (var c = Cmd(s.Sql, new List<Param>())) c.ExecuteNonQuery();
-                    foreach (var d in s.Dropped) cat.Drop(conn, d);
-                    if (s.NewRel != null) cat.Save(conn, s.NewRel);
+                    using (var c = Command(s.Sql, new List<Param>())) c.ExecuteNonQuery();
+                    foreach (var d in s.Dropped) catalog.Drop(conn, d);
+                    if (s.NewRel != null) catalog.Save(conn, s.NewRel);
                     tx?.Commit();
                 }
                 o.Done(0, 0, false);
@@ -198,7 +198,7 @@ sealed class Session : IDisposable
             case StatementKind.If:
             {
                 long v;
-                using (var c = Cmd(s.Sql, pars)) v = Convert.ToInt64(c.ExecuteScalar(), CultureInfo.InvariantCulture);
+                using (var c = Command(s.Sql, pars)) v = Convert.ToInt64(c.ExecuteScalar(), CultureInfo.InvariantCulture);
                 if (v == 1) Run(sql, toks, s.ThenFrom, s.ThenTo, pars, o);
                 else if (s.ElseFrom >= 0) Run(sql, toks, s.ElseFrom, s.ElseTo, pars, o);
                 return;
@@ -240,7 +240,7 @@ sealed class Session : IDisposable
     }
 
     /// <summary>Stored procedures: sp_executesql (named or positional arguments) and EXEC('...').</summary>
-    public void ExecProc(string name, List<(string Name, Param Val)> args, IOut o)
+    public void ExecProc(string name, List<(string Name, Param Val)> args, IResultWriter o)
     {
         if (name == null) { RunBatch((string)args[0].Val.Value, null, o); return; }
         if (!string.Equals(name, "sp_executesql", StringComparison.OrdinalIgnoreCase))
@@ -312,7 +312,7 @@ sealed class Session : IDisposable
     }
 
     /// <summary>BACKUP DATABASE: a real copy of that database file, written with SQLite's backup API.</summary>
-    void Backup(string name, string path, IOut o)
+    void Backup(string name, string path, IResultWriter o)
     {
         var src = Server.FindDb(name);
         if (src == null) throw new TsqlError(911, $"Database '{name}' does not exist. Make sure that the name is entered correctly.");
@@ -336,7 +336,7 @@ sealed class Session : IDisposable
     }
 
     /// <summary>Maps a SQLite error to the number and text SQL Server gives for it.</summary>
-    public static TsqlError Map(Exception ex)
+    public static TsqlError ToTsqlError(Exception ex)
     {
         if (ex is TsqlError te) return te;
         var m = ex is SqliteException se ? se.Message : ex.Message;
@@ -367,7 +367,7 @@ sealed class Session : IDisposable
     }
 }
 
-static class ConnExt
+static class SqliteConnectionExtensions
 {
     public static bool AutoCommit(this SqliteConnection c) => SQLitePCL.raw.sqlite3_get_autocommit(c.Handle) != 0;
 }

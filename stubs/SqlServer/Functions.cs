@@ -155,7 +155,7 @@ static class Functions
             var n = S(v); if (n == null) return (object)null;
             n = n.Split('.').Last().Trim('[', ']');
             if (n.Equals("sysdatabases", StringComparison.OrdinalIgnoreCase) || n.Equals("databases", StringComparison.OrdinalIgnoreCase)) return -1L;
-            return sess.Cat.Find(n) is Rel r ? (long)(StringComparer.OrdinalIgnoreCase.GetHashCode(r.Name) & 0x7fffffff) : null;
+            return sess.Catalog.Find(n) is Rel r ? (long)(StringComparer.OrdinalIgnoreCase.GetHashCode(r.Name) & 0x7fffffff) : null;
         });
     }
 }

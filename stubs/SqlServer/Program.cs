@@ -71,7 +71,7 @@ static class Program
         }
         catch (Exception ex)
         {
-            var e = Session.Map(ex);
+            var e = Session.ToTsqlError(ex);
             Console.Error.WriteLine($"Creating database {name} from {script} failed: Msg {e.Number}: {e.Message}");
             Console.Error.WriteLine("Statement: " + s?.LastStatement);
             s?.Dispose();

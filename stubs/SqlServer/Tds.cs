@@ -8,7 +8,7 @@ using System.Text;
 namespace ValvoFen.SqlServer;
 
 /// <summary>Builds the token stream of one answer.</summary>
-sealed class TokenWriter : IOut
+sealed class TokenWriter : IResultWriter
 {
     readonly MemoryStream ms = new();
     readonly BinaryWriter w;
@@ -305,7 +305,7 @@ sealed class TdsConnection
         try { run(w); }
         catch (Exception ex)
         {
-            var e = Session.Map(ex); error = true;
+            var e = Session.ToTsqlError(ex); error = true;
             Server.Log($"  ERROR {e.Number}: {e.Message}");
             w.Message(e.Number, e.Message, e.Class);
         }

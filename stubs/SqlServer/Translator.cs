@@ -33,11 +33,11 @@ sealed class Scope { public Scope Up; public List<Src> Srcs = new(); }
 sealed class Translator
 {
     readonly List<Token> tokens; int pos; readonly int end;
-    readonly Catalog cat; readonly Dictionary<string, SqlType> pars; readonly string dbName;
+    readonly Catalog catalog; readonly Dictionary<string, SqlType> pars; readonly string dbName;
     public bool Browse; bool dry; Stmt statement;
 
-    public Translator(List<Token> toks, int from, int to, Catalog cat, Dictionary<string, SqlType> pars, string dbName)
-    { tokens = toks; pos = from; end = to; this.cat = cat; this.pars = pars; this.dbName = dbName; }
+    public Translator(List<Token> toks, int from, int to, Catalog catalog, Dictionary<string, SqlType> pars, string dbName)
+    { tokens = toks; pos = from; end = to; this.catalog = catalog; this.pars = pars; this.dbName = dbName; }
 
     public int Pos => pos;
     public List<Token> Tokens => tokens;
@@ -154,7 +154,7 @@ sealed class Translator
 
     Rel NeedRel(string name)
     {
-        var r = cat.Find(name);
+        var r = catalog.Find(name);
         if (r == null && !dry) throw new TsqlError(208, $"Invalid object name '{name}'.");
         return r ?? new Rel { Name = name };
     }
@@ -404,7 +404,7 @@ sealed class Translator
     Stmt CreateTable()
     {
         var name = ObjName();
-        if (cat.Find(name) != null && !dry) throw new TsqlError(2714, $"There is already an object named '{name}' in the database.");
+        if (catalog.Find(name) != null && !dry) throw new TsqlError(2714, $"There is already an object named '{name}' in the database.");
         ExpectOp("(");
         var rel = new Rel { Name = name };
         var defs = new Dictionary<Col, string>(); var computed = new Dictionary<Col, int>();
@@ -525,7 +525,7 @@ sealed class Translator
     Stmt CreateView()
     {
         var name = ObjName();
-        if (cat.Find(name) != null && !dry) throw new TsqlError(2714, $"There is already an object named '{name}' in the database.");
+        if (catalog.Find(name) != null && !dry) throw new TsqlError(2714, $"There is already an object named '{name}' in the database.");
         List<string> names = null;
         if (IsOp("(")) { pos++; names = new(); do names.Add(Name()); while (AcceptOp(",")); ExpectOp(")"); }
         if (Accept("WITH")) Name();
@@ -561,7 +561,7 @@ sealed class Translator
         var sql = new List<string>();
         do
         {
-            var n = ObjName(); var r = cat.Find(n);
+            var n = ObjName(); var r = catalog.Find(n);
             if (r == null && !ifExists && !dry)
                 throw new TsqlError(3701, $"Cannot drop the {(view ? "view" : "table")} '{n}', because it does not exist or you do not have permission.");
             if (r == null) continue;
@@ -1049,7 +1049,7 @@ sealed class Translator
         string col = parts[^1], qual = parts.Count > 1 ? parts[^2] : null;
         var c = Resolve(sc, qual, col);
         var s = (qual != null ? QuoteName(qual) + "." : "") + QuoteName(col);
-        if (c == null && qual == null) c = cat.FindAnyColumn(col);
+        if (c == null && qual == null) c = catalog.FindAnyColumn(col);
         return c == null ? new Expression { Sql = s, Name = col } : new Expression { Sql = s, Type = c.Type, Column = c, Name = col };
     }
 
@@ -1062,7 +1062,7 @@ sealed class Translator
                 var c = src.Rel.Find(name);
                 if (c != null)
                 {
-                    if (c.BaseTable == null && !src.Rel.View && cat.Find(src.Rel.Name) == src.Rel) { c = c.Clone(); c.BaseTable = src.Rel.Name; c.BaseCol = c.Name; }
+                    if (c.BaseTable == null && !src.Rel.View && catalog.Find(src.Rel.Name) == src.Rel) { c = c.Clone(); c.BaseTable = src.Rel.Name; c.BaseCol = c.Name; }
                     return c;
                 }
             }

@@ -10,39 +10,39 @@ namespace ValvoFen.SqlServer;
 /// <summary>Builds the token stream of one answer.</summary>
 sealed class TokenWriter : IResultWriter
 {
-    readonly MemoryStream ms = new();
-    readonly BinaryWriter w;
+    readonly MemoryStream buffer = new();
+    readonly BinaryWriter writer;
     readonly bool rpc;
     (ushort Status, ushort Cmd, long Count)? pending;
     public static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };   // SQL_Latin1_General_CP1_CI_AS
 
-    public TokenWriter(bool rpc) { w = new BinaryWriter(ms, Encoding.Unicode); this.rpc = rpc; }
-    public byte[] ToArray() => ms.ToArray();
+    public TokenWriter(bool rpc) { writer = new BinaryWriter(buffer, Encoding.Unicode); this.rpc = rpc; }
+    public byte[] ToArray() => buffer.ToArray();
 
-    void BVar(string s) { s ??= ""; w.Write((byte)s.Length); w.Write(Encoding.Unicode.GetBytes(s)); }
-    void UsVar(string s) { w.Write((ushort)s.Length); w.Write(Encoding.Unicode.GetBytes(s)); }
+    void BVar(string s) { s ??= ""; writer.Write((byte)s.Length); writer.Write(Encoding.Unicode.GetBytes(s)); }
+    void UsVar(string s) { writer.Write((ushort)s.Length); writer.Write(Encoding.Unicode.GetBytes(s)); }
 
     /// <summary>Writes a token whose body has a u16 length prefix.</summary>
     void Sized(byte token, Action body)
     {
         Flush(true);
-        w.Write(token); long at = ms.Position; w.Write((ushort)0);
+        writer.Write(token); long at = buffer.Position; writer.Write((ushort)0);
         body();
-        long endAt = ms.Position; ms.Position = at; w.Write((ushort)(endAt - at - 2)); ms.Position = endAt;
+        long endAt = buffer.Position; buffer.Position = at; writer.Write((ushort)(endAt - at - 2)); buffer.Position = endAt;
     }
 
-    public void EnvChange(byte type, string nv, string ov) => Sized(0xE3, () => { w.Write(type); BVar(nv); BVar(ov); });
-    public void EnvCollation() => Sized(0xE3, () => { w.Write((byte)7); w.Write((byte)5); w.Write(Collation); w.Write((byte)0); });
+    public void EnvChange(byte type, string nv, string ov) => Sized(0xE3, () => { writer.Write(type); BVar(nv); BVar(ov); });
+    public void EnvCollation() => Sized(0xE3, () => { writer.Write((byte)7); writer.Write((byte)5); writer.Write(Collation); writer.Write((byte)0); });
 
     public void LoginAck() => Sized(0xAD, () =>
     {
-        w.Write((byte)1); w.Write(new byte[] { 0x74, 0x00, 0x00, 0x04 });
-        BVar("Microsoft SQL Server"); w.Write(new byte[] { 15, 0, 0x07, 0xD0 });
+        writer.Write((byte)1); writer.Write(new byte[] { 0x74, 0x00, 0x00, 0x04 });
+        BVar("Microsoft SQL Server"); writer.Write(new byte[] { 15, 0, 0x07, 0xD0 });
     });
 
     public void Message(int number, string msg, byte cls) => Sized(cls > 10 ? (byte)0xAA : (byte)0xAB, () =>
     {
-        w.Write(number); w.Write((byte)1); w.Write(cls); UsVar(msg); BVar("VALVOFEN"); BVar(""); w.Write(1);
+        writer.Write(number); writer.Write((byte)1); writer.Write(cls); UsVar(msg); BVar("VALVOFEN"); BVar(""); writer.Write(1);
     });
 
     public void Done(ushort cmd, long count, bool hasCount) { Flush(true); pending = ((ushort)(hasCount ? 0x10 : 0), cmd, count); }
@@ -51,7 +51,7 @@ sealed class TokenWriter : IResultWriter
     {
         if (pending is not var (st, cmd, count)) return;
         pending = null;
-        w.Write(rpc ? (byte)0xFF : (byte)0xFD); w.Write((ushort)(st | (more ? 1 : 0))); w.Write(cmd); w.Write(count);
+        writer.Write(rpc ? (byte)0xFF : (byte)0xFD); writer.Write((ushort)(st | (more ? 1 : 0))); writer.Write(cmd); writer.Write(count);
     }
 
     /// <summary>Closes the answer: the last DONE (batch) or RETURNSTATUS and DONEPROC (RPC); with the error bit when it failed.</summary>
@@ -60,8 +60,8 @@ sealed class TokenWriter : IResultWriter
         if (rpc)
         {
             Flush(true);
-            w.Write((byte)0x79); w.Write(error ? 1 : 0);
-            w.Write((byte)0xFE); w.Write((ushort)((error ? 2 : 0) | (attention ? 0x20 : 0))); w.Write((ushort)0); w.Write(0L);
+            writer.Write((byte)0x79); writer.Write(error ? 1 : 0);
+            writer.Write((byte)0xFE); writer.Write((ushort)((error ? 2 : 0) | (attention ? 0x20 : 0))); writer.Write((ushort)0); writer.Write(0L);
             return;
         }
         if (pending == null) pending = (0, 0, 0);
@@ -75,31 +75,31 @@ sealed class TokenWriter : IResultWriter
         var types = new SqlType[cols.Count];
         for (int i = 0; i < cols.Count; i++) types[i] = Finalise(cols[i].Type, rows, i);
         Flush(true);
-        w.Write((byte)0x81); w.Write((ushort)cols.Count);
+        writer.Write((byte)0x81); writer.Write((ushort)cols.Count);
         for (int i = 0; i < cols.Count; i++)
         {
             var c = cols[i]; var t = types[i];
-            w.Write(0);
+            writer.Write(0);
             int flags = 1;   // always nullable: the client reads NOT NULL columns as fixed-length types otherwise
             if (c.Identity) flags |= 0x10;
             else if (c.Computed) flags |= 0x20;
             else if (!c.Expr) flags |= 0x08;
-            w.Write((ushort)flags);
+            writer.Write((ushort)flags);
             TypeInfo(t);
             BVar(c.Name);
         }
         if (browse)
         {
             var tables = cols.Where(c => !c.Expr && c.BaseTable != null).Select(c => c.BaseTable).Distinct(StringComparer.OrdinalIgnoreCase).ToList();
-            Sized(0xA4, () => { foreach (var tb in tables) { w.Write((byte)1); UsVar(tb); } });
+            Sized(0xA4, () => { foreach (var tb in tables) { writer.Write((byte)1); UsVar(tb); } });
             Sized(0xA5, () =>
             {
                 for (int i = 0; i < cols.Count; i++)
                 {
                     var c = cols[i]; int tn = c.Expr || c.BaseTable == null ? 0 : tables.FindIndex(x => string.Equals(x, c.BaseTable, StringComparison.OrdinalIgnoreCase)) + 1;
                     bool diff = tn > 0 && c.BaseCol != null && c.BaseCol != c.Name;
-                    w.Write((byte)(i + 1)); w.Write((byte)tn);
-                    w.Write((byte)((tn == 0 ? 0x04 : 0) | (c.Key && tn > 0 ? 0x08 : 0) | (c.Hidden ? 0x10 : 0) | (diff ? 0x20 : 0)));
+                    writer.Write((byte)(i + 1)); writer.Write((byte)tn);
+                    writer.Write((byte)((tn == 0 ? 0x04 : 0) | (c.Key && tn > 0 ? 0x08 : 0) | (c.Hidden ? 0x10 : 0) | (diff ? 0x20 : 0)));
                     if (diff) BVar(c.BaseCol);
                 }
             });
@@ -107,7 +107,7 @@ sealed class TokenWriter : IResultWriter
         if (rows == null) return;
         foreach (var row in rows)
         {
-            w.Write((byte)0xD1);
+            writer.Write((byte)0xD1);
             for (int i = 0; i < cols.Count; i++) Value(types[i], row[i]);
         }
     }
@@ -141,17 +141,17 @@ sealed class TokenWriter : IResultWriter
     {
         switch (t.Name)
         {
-            case "int": case "bigint": case "smallint": case "tinyint": w.Write((byte)0x26); w.Write((byte)IntSize(t)); break;
-            case "bit": w.Write((byte)0x68); w.Write((byte)1); break;
-            case "decimal": case "numeric": w.Write((byte)0x6A); w.Write((byte)17); w.Write((byte)Math.Max(1, t.Precision)); w.Write((byte)t.DecimalScale); break;
-            case "money": case "smallmoney": w.Write((byte)0x6E); w.Write((byte)8); break;
-            case "float": w.Write((byte)0x6D); w.Write((byte)8); break;
-            case "real": w.Write((byte)0x6D); w.Write((byte)4); break;
-            case "datetime": case "smalldatetime": case "datetime2": w.Write((byte)0x6F); w.Write((byte)8); break;
-            case "date": w.Write((byte)0x28); break;
+            case "int": case "bigint": case "smallint": case "tinyint": writer.Write((byte)0x26); writer.Write((byte)IntSize(t)); break;
+            case "bit": writer.Write((byte)0x68); writer.Write((byte)1); break;
+            case "decimal": case "numeric": writer.Write((byte)0x6A); writer.Write((byte)17); writer.Write((byte)Math.Max(1, t.Precision)); writer.Write((byte)t.DecimalScale); break;
+            case "money": case "smallmoney": writer.Write((byte)0x6E); writer.Write((byte)8); break;
+            case "float": writer.Write((byte)0x6D); writer.Write((byte)8); break;
+            case "real": writer.Write((byte)0x6D); writer.Write((byte)4); break;
+            case "datetime": case "smalldatetime": case "datetime2": writer.Write((byte)0x6F); writer.Write((byte)8); break;
+            case "date": writer.Write((byte)0x28); break;
             default:
-                if (t.IsBin) { w.Write((byte)0xA5); w.Write((ushort)(t.IsLong ? 0xFFFF : Math.Clamp(t.Len, 1, 8000))); break; }
-                w.Write((byte)0xE7); w.Write((ushort)(t.IsLong ? 0xFFFF : Math.Clamp(t.Len, 1, 4000) * 2)); w.Write(Collation);
+                if (t.IsBin) { writer.Write((byte)0xA5); writer.Write((ushort)(t.IsLong ? 0xFFFF : Math.Clamp(t.Len, 1, 8000))); break; }
+                writer.Write((byte)0xE7); writer.Write((ushort)(t.IsLong ? 0xFFFF : Math.Clamp(t.Len, 1, 4000) * 2)); writer.Write(Collation);
                 break;
         }
     }
@@ -168,54 +168,54 @@ sealed class TokenWriter : IResultWriter
             {
                 case "int": case "bigint": case "smallint": case "tinyint":
                 {
-                    if (v == null) { w.Write((byte)0); return; }
+                    if (v == null) { writer.Write((byte)0); return; }
                     long x = v switch { long l => l, double d => (long)Math.Truncate(d), string s => (long)decimal.Parse(s, NumberStyles.Float, Inv), _ => Convert.ToInt64(v, Inv) };
-                    int n = IntSize(t); w.Write((byte)n);
-                    if (n == 8) w.Write(x); else if (n == 4) w.Write((int)x); else if (n == 2) w.Write((short)x); else w.Write((byte)x);
+                    int n = IntSize(t); writer.Write((byte)n);
+                    if (n == 8) writer.Write(x); else if (n == 4) writer.Write((int)x); else if (n == 2) writer.Write((short)x); else writer.Write((byte)x);
                     return;
                 }
                 case "bit":
-                    if (v == null) { w.Write((byte)0); return; }
-                    w.Write((byte)1);
-                    w.Write((byte)(v switch { string s => s.Trim().Equals("true", StringComparison.OrdinalIgnoreCase) || s.Trim() == "1", _ => Convert.ToDouble(v, Inv) != 0 } ? 1 : 0));
+                    if (v == null) { writer.Write((byte)0); return; }
+                    writer.Write((byte)1);
+                    writer.Write((byte)(v switch { string s => s.Trim().Equals("true", StringComparison.OrdinalIgnoreCase) || s.Trim() == "1", _ => Convert.ToDouble(v, Inv) != 0 } ? 1 : 0));
                     return;
                 case "decimal": case "numeric":
                 {
-                    if (v == null) { w.Write((byte)0); return; }
-                    decimal d = Math.Round(Dec(v), t.DecimalScale, MidpointRounding.AwayFromZero);
+                    if (v == null) { writer.Write((byte)0); return; }
+                    decimal d = Math.Round(ToDecimal(v), t.DecimalScale, MidpointRounding.AwayFromZero);
                     var mag = BigInteger.Parse(Math.Abs(d).ToString("F" + t.DecimalScale, Inv).Replace(".", ""), Inv).ToByteArray();
-                    w.Write((byte)17); w.Write((byte)(d < 0 ? 0 : 1));
-                    var buf = new byte[16]; Array.Copy(mag, buf, Math.Min(16, mag.Length)); w.Write(buf);
+                    writer.Write((byte)17); writer.Write((byte)(d < 0 ? 0 : 1));
+                    var buf = new byte[16]; Array.Copy(mag, buf, Math.Min(16, mag.Length)); writer.Write(buf);
                     return;
                 }
                 case "money": case "smallmoney":
                 {
-                    if (v == null) { w.Write((byte)0); return; }
-                    long m = (long)Math.Round(Dec(v) * 10000m, MidpointRounding.AwayFromZero);
-                    w.Write((byte)8); w.Write((int)(m >> 32)); w.Write((uint)m);
+                    if (v == null) { writer.Write((byte)0); return; }
+                    long m = (long)Math.Round(ToDecimal(v) * 10000m, MidpointRounding.AwayFromZero);
+                    writer.Write((byte)8); writer.Write((int)(m >> 32)); writer.Write((uint)m);
                     return;
                 }
                 case "float": case "real":
-                    if (v == null) { w.Write((byte)0); return; }
+                    if (v == null) { writer.Write((byte)0); return; }
                     double f = v is string fs ? double.Parse(fs, NumberStyles.Float, Inv) : Convert.ToDouble(v, Inv);
-                    if (t.Name == "real") { w.Write((byte)4); w.Write((float)f); } else { w.Write((byte)8); w.Write(f); }
+                    if (t.Name == "real") { writer.Write((byte)4); writer.Write((float)f); } else { writer.Write((byte)8); writer.Write(f); }
                     return;
                 case "datetime": case "smalldatetime": case "datetime2":
                 {
                     var d = v == null ? (DateTime?)null : ToDate(v);
-                    if (d == null) { w.Write((byte)0); return; }
+                    if (d == null) { writer.Write((byte)0); return; }
                     long ticks = (long)Math.Round(d.Value.TimeOfDay.Ticks / (TimeSpan.TicksPerSecond / 300.0));
                     int days = (d.Value.Date - new DateTime(1900, 1, 1)).Days;
                     if (ticks >= 300L * 86400) { ticks = 0; days++; }
-                    w.Write((byte)8); w.Write(days); w.Write((uint)ticks);
+                    writer.Write((byte)8); writer.Write(days); writer.Write((uint)ticks);
                     return;
                 }
                 case "date":
                 {
                     var d = v == null ? (DateTime?)null : ToDate(v);
-                    if (d == null) { w.Write((byte)0); return; }
+                    if (d == null) { writer.Write((byte)0); return; }
                     int days = (d.Value.Date - DateTime.MinValue).Days;
-                    w.Write((byte)3); w.Write((byte)days); w.Write((byte)(days >> 8)); w.Write((byte)(days >> 16));
+                    writer.Write((byte)3); writer.Write((byte)days); writer.Write((byte)(days >> 8)); writer.Write((byte)(days >> 16));
                     return;
                 }
             }
@@ -223,14 +223,14 @@ sealed class TokenWriter : IResultWriter
                 : Encoding.Unicode.GetBytes(v switch { string s => s, double d => d.ToString("R", Inv), byte[] b => Convert.ToHexString(b), _ => Convert.ToString(v, Inv) });
             if (t.IsLong)
             {
-                if (bytes == null) { w.Write(ulong.MaxValue); return; }
-                w.Write((ulong)bytes.Length);
-                if (bytes.Length > 0) { w.Write(bytes.Length); w.Write(bytes); }
-                w.Write(0);
+                if (bytes == null) { writer.Write(ulong.MaxValue); return; }
+                writer.Write((ulong)bytes.Length);
+                if (bytes.Length > 0) { writer.Write(bytes.Length); writer.Write(bytes); }
+                writer.Write(0);
                 return;
             }
-            if (bytes == null) { w.Write((ushort)0xFFFF); return; }
-            w.Write((ushort)bytes.Length); w.Write(bytes);
+            if (bytes == null) { writer.Write((ushort)0xFFFF); return; }
+            writer.Write((ushort)bytes.Length); writer.Write(bytes);
         }
         catch (Exception ex) when (ex is FormatException or OverflowException or InvalidCastException)
         {
@@ -238,7 +238,7 @@ sealed class TokenWriter : IResultWriter
         }
     }
 
-    static decimal Dec(object v) => v switch
+    static decimal ToDecimal(object v) => v switch
     {
         long l => l, double d => (decimal)d, string s => decimal.Parse(s.Trim(), NumberStyles.Float, Inv), _ => Convert.ToDecimal(v, Inv)
     };
@@ -254,14 +254,14 @@ sealed class TokenWriter : IResultWriter
 /// <summary>One client connection: reads TDS messages, answers them.</summary>
 sealed class TdsConnection
 {
-    readonly TcpClient client; readonly NetworkStream ns;
+    readonly TcpClient client; readonly NetworkStream stream;
     int packetSize = 4096; byte packetId;
     Session session;
     static int spidSeq = 51;
     readonly int spid = Interlocked.Increment(ref spidSeq);
     bool attention;
 
-    public TdsConnection(TcpClient c) { client = c; ns = c.GetStream(); c.NoDelay = true; }
+    public TdsConnection(TcpClient c) { client = c; stream = c.GetStream(); c.NoDelay = true; }
 
     public void Run()
     {
@@ -354,7 +354,7 @@ sealed class TdsConnection
     bool Fill(byte[] b, int n)
     {
         int got = 0;
-        while (got < n) { int r = ns.Read(b, got, n - got); if (r <= 0) return false; got += r; }
+        while (got < n) { int r = stream.Read(b, got, n - got); if (r <= 0) return false; got += r; }
         return true;
     }
 
@@ -368,7 +368,7 @@ sealed class TdsConnection
             pkt[0] = type; pkt[1] = (byte)(last ? 1 : 0); pkt[2] = (byte)((n + 8) >> 8); pkt[3] = (byte)(n + 8);
             pkt[4] = (byte)(spid >> 8); pkt[5] = (byte)spid; pkt[6] = ++packetId; pkt[7] = 0;
             Array.Copy(data, off, pkt, 8, n);
-            ns.Write(pkt); off += n;
+            stream.Write(pkt); off += n;
         } while (off < data.Length);
     }
 

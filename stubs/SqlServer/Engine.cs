@@ -59,7 +59,7 @@ interface IResultWriter
     void Result(List<Col> cols, List<object[]> rows, bool browse);
     void Done(ushort cmd, long count, bool hasCount);
     void Message(int number, string msg, byte cls);
-    void EnvChange(byte type, string nv, string ov);
+    void EnvChange(byte type, string newValue, string oldValue);
 }
 
 sealed class Session : IDisposable

@@ -31,7 +31,7 @@ sealed class TokenWriter : IResultWriter
         long endAt = buffer.Position; buffer.Position = at; writer.Write((ushort)(endAt - at - 2)); buffer.Position = endAt;
     }
 
-    public void EnvChange(byte type, string nv, string ov) => Sized(0xE3, () => { writer.Write(type); BVar(nv); BVar(ov); });
+    public void EnvChange(byte type, string newValue, string oldValue) => Sized(0xE3, () => { writer.Write(type); BVar(newValue); BVar(oldValue); });
     public void EnvCollation() => Sized(0xE3, () => { writer.Write((byte)7); writer.Write((byte)5); writer.Write(Collation); writer.Write((byte)0); });
 
     public void LoginAck() => Sized(0xAD, () =>
